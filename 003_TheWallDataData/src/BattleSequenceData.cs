@@ -1,6 +1,5 @@
 using System.Collections.Generic;
 using SolvaRexData;
-using SolvaRexFramework;
 using ProtoBuf;
 using TheWallData.Data;
 using Framework.Data;

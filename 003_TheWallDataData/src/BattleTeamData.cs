@@ -1,7 +1,5 @@
 using ProtoBuf;
 using SolvaRexData;
-using SolvaRexFramework;
-using SolvaRexFramework.Application;
 using Framework.Data;
 
 namespace TheWallData.Data

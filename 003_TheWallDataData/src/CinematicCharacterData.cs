@@ -43,7 +43,7 @@ namespace TheWallData.Data
 		}
 
 		[ProtoMember(5)]
-		public TheWall.DynamicCharacter DynamicCharacter 
+		public TheWallData.Data.DynamicCharacter DynamicCharacter 
 		{
 			get;
 			set;

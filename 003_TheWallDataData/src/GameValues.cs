@@ -1,7 +1,5 @@
 namespace TheWallData.Data
 {
-    using Fidelio.Data;
-    using Fidelio.Bi.Data;
     using System.Collections.Generic;
     using ProtoBuf;
     using System.Globalization;
@@ -367,7 +365,7 @@ namespace TheWallData.Data
                 // With min 1, max 3, percentage 0.25 and iv 2, the result is (2*0.25+1)*2 = 3.
                 value = ((max - min) * percentage + min) * iv;
             }
-            if (interpolation == ValueInterpolation.EXPONENTIAL)
+            if (interpolation == ValueInterpolation.EARLY)
             {
                 value = ((max - min) * percentage + min) * iv;
             }

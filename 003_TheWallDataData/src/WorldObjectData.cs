@@ -1,6 +1,5 @@
 using ProtoBuf;
 using Framework.Data;
-using Framework.Utils;
 
 namespace TheWallData.Data
 {

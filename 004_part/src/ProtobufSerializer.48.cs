@@ -1,7 +1,6 @@
 using ProtoBuf;
 using ProtoBuf.Meta;
 
-using FidelioFramework;
 using TheWallData.Data;
 
 public sealed partial class ProtobufSerializer : TypeModel

@@ -1,10 +1,5 @@
-using GooglePlayGames;
-using GooglePlayGames.BasicApi;
-using GooglePlayGames.BasicApi.SavedGame;
-using TheWallData.Util;
 using TheWallData.ViewController;
 using TheWallUtility;
-using UnityEngine.SocialPlatforms;
 
 namespace thewall {
 	/// <summary>

@@ -1,5 +1,4 @@
 using SolvaRexData;
-using SolvaRexFramework.Application.Modal;
 using ProtoBuf;
 using TheWallData.Data;
 using UnityEngine;

@@ -2,7 +2,6 @@ namespace GameScripts
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 
@@ -12,7 +11,6 @@ namespace GameScripts
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -34,7 +32,6 @@ namespace GameScripts
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -64,7 +61,6 @@ namespace GameScripts
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -89,7 +85,6 @@ namespace GameScripts
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -113,7 +108,6 @@ namespace GameScripts
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -162,7 +156,6 @@ namespace GameScripts
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -205,7 +198,6 @@ namespace GameScripts
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -229,7 +221,6 @@ namespace GameScripts
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -250,7 +241,6 @@ namespace TheWallData
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -292,7 +282,6 @@ namespace TheWallData.Data
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -324,7 +313,6 @@ namespace TheWallData.Data
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -356,7 +344,6 @@ namespace TheWallData.Data
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -390,7 +377,6 @@ namespace TheWallData.Data
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -434,7 +420,6 @@ namespace TheWallData.Data
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -448,7 +433,6 @@ namespace TheWallData.Data
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -467,7 +451,6 @@ namespace TheWallData.Data
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -483,7 +466,6 @@ namespace TheWallData.Data
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -524,7 +506,6 @@ namespace TheWallData.Data
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -602,7 +583,6 @@ namespace TheWallData.Data
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -644,7 +624,6 @@ namespace TheWallData.Data
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]
@@ -689,7 +668,6 @@ namespace TheWallData.Data
 {
 	using ProtoBuf;
 	using AssemblyCSharp;
-	using AssemblyProtoStarC;
 	using TheWallData;
 	using TheWallData.Data;
 	[ProtoContract]

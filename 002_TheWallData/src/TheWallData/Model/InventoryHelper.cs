@@ -5,17 +5,13 @@ using System.Linq;
 using ValvaLin;
 using TheWallData.Data;
 using TheWallData.Logic;
-using TheWallData.TaskManager;
 using TheWallData.Interface;
 
-using GameScripts.GameObjects;
 using UnitCoreData;
 
-using UnityEngine.Purchasing;
 
-using FidelioFramework.Util;
 
-using Framework.SolvaRexData;
+using SolvaRexData;
 using Framework.ValvaLin;
 using Framework.Helpers;
 using Framework.Localization;

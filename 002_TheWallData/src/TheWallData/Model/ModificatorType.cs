@@ -1,5 +1,4 @@
 using ProtoBuf;
-using TWModel;
 
 namespace TheWallData.Model
 {

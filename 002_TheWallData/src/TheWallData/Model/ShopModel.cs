@@ -1,6 +1,5 @@
 using UnityEngine;
 using TheWallUtility;
-using TheWallUtility.ServiceUrlEditorUtility;
 using Json = ThirdParty.Json.LitJson;
 
 namespace TheWallData.Model

@@ -1,5 +1,4 @@
 using UnityEngine;
-using TheWallData.ViewController.UI;
 using ThirdParty.Json.LitJson;
 using TheWallData;
 using TheWallData.Model;

@@ -1,9 +1,6 @@
 using UnityEngine;
-using TwinFilterCMSSystem;
 using TheWallData;
-using TheWallCore.ServiceProxy;
 using TheWallData.Model;
-using TheWallData.Util;
 
 namespace TheWallUtility.FactoryUtility { 
     /// <summary>

@@ -1,3 +1,5 @@
+using LitJson;
+
 namespace ThirdParty.Json.LitJson
 {
 	internal delegate void ExporterFunc (object obj, JsonWriter writer);

@@ -1,3 +1,5 @@
+using LitJson;
+
 namespace ThirdParty.Json.LitJson {
 	/// <summary>
 	/// Creates an empty IJsonWrapper for the reader to fill.

@@ -1,0 +1,9 @@
+namespace Framework.Data
+{
+    public enum ProxyDataType
+    {
+        INHERITED,
+        Disk,
+        Clone
+    }
+}
