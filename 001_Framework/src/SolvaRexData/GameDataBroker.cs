@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Linq;
 
 namespace SolvaRexData
 {
@@ -35,6 +36,14 @@ namespace SolvaRexData
             if (id != null && allData.TryGetValue(id, out data))
                 return data as T;
             return null;
+        }
+
+        /// <summary>
+        /// Every record of type T.
+        /// </summary>
+        public List<T> GetData<T>() where T : GameData
+        {
+            return allData.Values.OfType<T>().ToList();
         }
 
         public List<T> ResolveGameDataReference<T>(List<GameDataReference<T>> references) where T : GameData

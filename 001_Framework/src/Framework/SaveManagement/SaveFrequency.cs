@@ -1,0 +1,7 @@
+namespace Framework.SaveManagement
+{
+    public enum SaveFrequency
+    {
+        Seconds
+    }
+}

@@ -1,0 +1,6 @@
+namespace TheWallData.Data
+{
+    public class GenericResourceDataManager : DataManager<GenericResourceDataManager, GenericResource>
+    {
+    }
+}

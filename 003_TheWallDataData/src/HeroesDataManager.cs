@@ -1,0 +1,6 @@
+namespace TheWallData.Data
+{
+    public class HeroesDataManager : DataManager<HeroesDataManager, HeroData>
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace TheWallData.Data
+{
+    public class LegionsDataManager : DataManager<LegionsDataManager, LegionData>
+    {
+    }
+}
