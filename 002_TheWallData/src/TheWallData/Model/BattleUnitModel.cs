@@ -1,0 +1,9 @@
+namespace TheWallData.Model
+{
+	/// <summary>
+	/// A unit the player owns.
+	/// </summary>
+	public abstract class BattleUnitModel
+	{
+	}
+}

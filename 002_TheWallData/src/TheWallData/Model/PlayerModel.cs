@@ -1,0 +1,7 @@
+namespace TheWallData.Model
+{
+	public class PlayerModel
+	{
+		public PlayerData data;
+	}
+}
