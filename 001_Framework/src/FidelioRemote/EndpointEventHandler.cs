@@ -1,0 +1,4 @@
+namespace FidelioRemote
+{
+    public delegate void EndpointEventHandler(object sender, EndpointEventArgs e);
+}
