@@ -7,6 +7,9 @@ namespace TheWallData.Data
 	/// not written.
 	/// </summary>
 	[ProtoContract()]
+	[ProtoInclude(100, typeof(BeastModelData))]
+	[ProtoInclude(200, typeof(HeroModelData))]
+	[ProtoInclude(300, typeof(LegionModelData))]
 	public class BattleUnitModelData
 	{
 		[ProtoMember (1)]

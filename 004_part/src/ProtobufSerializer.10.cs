@@ -574,17 +574,17 @@ public sealed partial class ProtobufSerializer : TypeModel
         // ThrowEnumException; the field header has already been written by then, so the output is
         // left incomplete.
         switch (battleSide) {
-            case BattleSide.BATTLE_SIDE_ALLY:
+            case BattleSide.SELF:
             {
                 ProtoWriter.WriteInt32(0, writer_);
                 break;
             }
-            case BattleSide.BATTLE_SIDE_ENEMY:
+            case BattleSide.OPPONENT:
             {
                 ProtoWriter.WriteInt32(1, writer_);
                 break;
             }
-            case BattleSide.BATTLE_SIDE_EITHER:
+            case BattleSide.ALL:
             {
                 ProtoWriter.WriteInt32(2, writer_);
                 break;
@@ -601,127 +601,127 @@ public sealed partial class ProtobufSerializer : TypeModel
         // Wire numbers 0 to 24 are fixed by this mapping. A new BattleTarget member needs its own
         // case here, or writing it will throw.
         switch (battleTarget) {
-            case BattleTarget.BATTLE_TARGET_HAND:
+            case BattleTarget.HERO:
             {
                 ProtoWriter.WriteInt32(0, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_DECK:
+            case BattleTarget.BEAST:
             {
                 ProtoWriter.WriteInt32(1, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_GRAVE:
+            case BattleTarget.HERO_AND_BEAST:
             {
                 ProtoWriter.WriteInt32(2, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_PLANNING:
+            case BattleTarget.LEGION:
             {
                 ProtoWriter.WriteInt32(3, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_DUNGEON:
+            case BattleTarget.LEGION_RANDOM_ROW:
             {
                 ProtoWriter.WriteInt32(4, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_CENTER:
+            case BattleTarget.LEGION_SAME_ROW:
             {
                 ProtoWriter.WriteInt32(5, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_FAR_ZONE:
+            case BattleTarget.LEGION_SAME_ROW_AND_BEAST:
             {
                 ProtoWriter.WriteInt32(6, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_NEAR_ZONE:
+            case BattleTarget.LEGION_LINE0:
             {
                 ProtoWriter.WriteInt32(7, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_CENTER_ZONE:
+            case BattleTarget.LEGION_LINE1:
             {
                 ProtoWriter.WriteInt32(8, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_BOTH_ZONE:
+            case BattleTarget.LEGION_LINE2:
             {
                 ProtoWriter.WriteInt32(9, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_ALL_ZONE:
+            case BattleTarget.LEGION_LINE3:
             {
                 ProtoWriter.WriteInt32(10, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_CENTER_ENTER:
+            case BattleTarget.LEGION_LINE4:
             {
                 ProtoWriter.WriteInt32(11, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_CENTER_SUMMON:
+            case BattleTarget.LEGION_LINE5:
             {
                 ProtoWriter.WriteInt32(12, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_CENTER_ENTER_OR_SUMMON:
+            case BattleTarget.LEGION_ROWINFRONT:
             {
                 ProtoWriter.WriteInt32(13, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_CENTER_AWAKEN:
+            case BattleTarget.LEGION_FRONT:
             {
                 ProtoWriter.WriteInt32(14, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_CENTER_CONCEAL:
+            case BattleTarget.LEGION_BACK:
             {
                 ProtoWriter.WriteInt32(15, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_NEAR_DAMAGE:
+            case BattleTarget.LEGION_MAGE:
             {
                 ProtoWriter.WriteInt32(16, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_FAR_DAMAGE:
+            case BattleTarget.LEGION_ARCHER:
             {
                 ProtoWriter.WriteInt32(17, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_CENTER_DAMAGE:
+            case BattleTarget.LEGION_TANK:
             {
                 ProtoWriter.WriteInt32(18, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_CENTER_HEALING:
+            case BattleTarget.LEGION_SOLDIER:
             {
                 ProtoWriter.WriteInt32(19, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_NEAR_HEALING:
+            case BattleTarget.LEGION_HEALER:
             {
                 ProtoWriter.WriteInt32(20, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_FAR_HEALING:
+            case BattleTarget.LEGION_THIEF:
             {
                 ProtoWriter.WriteInt32(21, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_NEAR_BLOCK:
+            case BattleTarget.LEGION_BRUTE:
             {
                 ProtoWriter.WriteInt32(22, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_FAR_BLOCK:
+            case BattleTarget.RANDOM:
             {
                 ProtoWriter.WriteInt32(23, writer_);
                 break;
             }
-            case BattleTarget.BATTLE_TARGET_CENTER_BLOCK:
+            case BattleTarget.ALL:
             {
                 ProtoWriter.WriteInt32(24, writer_);
                 break;
@@ -738,62 +738,62 @@ public sealed partial class ProtobufSerializer : TypeModel
         // The same fixed mapping applies here. Wire values 0 to 11 must match whatever the reader
         // expects.
         switch (priorityTarget) {
-            case BattlePriorityTarget.BATTLE_PRIORITY_TARGET_FIRST:
+            case BattlePriorityTarget.RANDOM:
             {
                 ProtoWriter.WriteInt32(0, writer_);
                 break;
             }
-            case BattlePriorityTarget.BATTLE_PRIORITY_TARGET_RANDOM:
+            case BattlePriorityTarget.RANDOM_ROW:
             {
                 ProtoWriter.WriteInt32(1, writer_);
                 break;
             }
-            case BattlePriorityTarget.BATTLE_PRIORITY_TARGET_COST_ORDER:
+            case BattlePriorityTarget.CLOSEST:
             {
                 ProtoWriter.WriteInt32(2, writer_);
                 break;
             }
-            case BattlePriorityTarget.BATTLE_PRIORITY_TARGET_COST_CONVERSE_ORDER:
+            case BattlePriorityTarget.SAME_ROW_FRONT:
             {
                 ProtoWriter.WriteInt32(3, writer_);
                 break;
             }
-            case BattlePriorityTarget.BATTLE_PRIORITY_TARGET_ATTACK_ORDER:
+            case BattlePriorityTarget.SAME_ROW_BACK:
             {
                 ProtoWriter.WriteInt32(4, writer_);
                 break;
             }
-            case BattlePriorityTarget.BATTLE_PRIORITY_TARGET_ATTACK_CONVERSE_ORDER:
+            case BattlePriorityTarget.CENTER:
             {
                 ProtoWriter.WriteInt32(5, writer_);
                 break;
             }
-            case BattlePriorityTarget.BATTLE_PRIORITY_TARGET_HEALTH_ORDER:
+            case BattlePriorityTarget.SELF_GRIDPOSITION:
             {
                 ProtoWriter.WriteInt32(6, writer_);
                 break;
             }
-            case BattlePriorityTarget.BATTLE_PRIORITY_TARGET_HEALTH_CONVERSE_ORDER:
+            case BattlePriorityTarget.SELF_GRIDPOSITION_MINUS_SELF:
             {
                 ProtoWriter.WriteInt32(7, writer_);
                 break;
             }
-            case BattlePriorityTarget.BATTLE_PRIORITY_TARGET_GENDER_MALE_FIRST:
+            case BattlePriorityTarget.SAME_ROW:
             {
                 ProtoWriter.WriteInt32(8, writer_);
                 break;
             }
-            case BattlePriorityTarget.BATTLE_PRIORITY_TARGET_GENDER_FEMALE_FIRST:
+            case BattlePriorityTarget.SAME_COLUMN:
             {
                 ProtoWriter.WriteInt32(9, writer_);
                 break;
             }
-            case BattlePriorityTarget.BATTLE_PRIORITY_TARGET_BATTLE_POINT_ORDER:
+            case BattlePriorityTarget.FRONT:
             {
                 ProtoWriter.WriteInt32(10, writer_);
                 break;
             }
-            case BattlePriorityTarget.BATTLE_PRIORITY_TARGET_BATTLE_POINT_CONVERSE_ORDER:
+            case BattlePriorityTarget.BACK:
             {
                 ProtoWriter.WriteInt32(11, writer_);
                 break;

@@ -372,31 +372,31 @@ public sealed partial class ProtobufSerializer : TypeModel
             // these cases and the read side stay in step.
             switch (locationType)
             {
-                case TheWallData.Data.LocationType.None:
+                case TheWallData.Data.LocationType.CASTLE:
                     ProtoWriter.WriteInt32(0, writer);
                     break;
-                case TheWallData.Data.LocationType.Town:
+                case TheWallData.Data.LocationType.BOSS:
                     ProtoWriter.WriteInt32(1, writer);
                     break;
-                case TheWallData.Data.LocationType.Camp:
+                case TheWallData.Data.LocationType.PORT:
                     ProtoWriter.WriteInt32(2, writer);
                     break;
-                case TheWallData.Data.LocationType.Ruin:
+                case TheWallData.Data.LocationType.TOWER:
                     ProtoWriter.WriteInt32(3, writer);
                     break;
-                case TheWallData.Data.LocationType.Ship:
+                case TheWallData.Data.LocationType.DUNGEON:
                     ProtoWriter.WriteInt32(4, writer);
                     break;
-                case TheWallData.Data.LocationType.GM:
+                case TheWallData.Data.LocationType.STRONGHOLD:
                     ProtoWriter.WriteInt32(5, writer);
                     break;
-                case TheWallData.Data.LocationType.DebugMap:
+                case TheWallData.Data.LocationType.TOWN:
                     ProtoWriter.WriteInt32(6, writer);
                     break;
-                case TheWallData.Data.LocationType.ArenaMap:
+                case TheWallData.Data.LocationType.CAMP:
                     ProtoWriter.WriteInt32(7, writer);
                     break;
-                case TheWallData.Data.LocationType.Sailing:
+                case TheWallData.Data.LocationType.BRIDGE:
                     ProtoWriter.WriteInt32(8, writer);
                     break;
                 default:
@@ -553,7 +553,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         {
             // Declared outside the loop so a missing field-4 record leaves the property untouched,
             // while a value read is always stored. If field 4 occurs twice, the last value wins.
-            TheWallData.Data.LocationType locationType = TheWallData.Data.LocationType.None;
+            TheWallData.Data.LocationType locationType = TheWallData.Data.LocationType.CASTLE;
             int field;
             while ((field = reader.ReadFieldHeader()) > 0)
             {
@@ -609,31 +609,31 @@ public sealed partial class ProtobufSerializer : TypeModel
                         switch (locationValue)
                         {
                             case 0:
-                                locationType = TheWallData.Data.LocationType.None;
+                                locationType = TheWallData.Data.LocationType.CASTLE;
                                 break;
                             case 1:
-                                locationType = TheWallData.Data.LocationType.Town;
+                                locationType = TheWallData.Data.LocationType.BOSS;
                                 break;
                             case 2:
-                                locationType = TheWallData.Data.LocationType.Camp;
+                                locationType = TheWallData.Data.LocationType.PORT;
                                 break;
                             case 3:
-                                locationType = TheWallData.Data.LocationType.Ruin;
+                                locationType = TheWallData.Data.LocationType.TOWER;
                                 break;
                             case 4:
-                                locationType = TheWallData.Data.LocationType.Ship;
+                                locationType = TheWallData.Data.LocationType.DUNGEON;
                                 break;
                             case 5:
-                                locationType = TheWallData.Data.LocationType.GM;
+                                locationType = TheWallData.Data.LocationType.STRONGHOLD;
                                 break;
                             case 6:
-                                locationType = TheWallData.Data.LocationType.DebugMap;
+                                locationType = TheWallData.Data.LocationType.TOWN;
                                 break;
                             case 7:
-                                locationType = TheWallData.Data.LocationType.ArenaMap;
+                                locationType = TheWallData.Data.LocationType.CAMP;
                                 break;
                             case 8:
-                                locationType = TheWallData.Data.LocationType.Sailing;
+                                locationType = TheWallData.Data.LocationType.BRIDGE;
                                 break;
                             default:
                                 // A number outside 0..8 throws instead of being stored as an

@@ -388,47 +388,47 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			ProtoWriter.ThrowEnumException(writer, currency);
 			break;
 		}
-		case global::TheWallData.Data.Currencies.Gems: {
+		case global::TheWallData.Data.Currencies.NONE: {
 			ProtoWriter.WriteInt32(0, writer);
 			break;
 		}
-		case global::TheWallData.Data.Currencies.Gold: {
+		case global::TheWallData.Data.Currencies.COINS: {
 			ProtoWriter.WriteInt32(1, writer);
 			break;
 		}
-		case global::TheWallData.Data.Currencies.Rage: {
+		case global::TheWallData.Data.Currencies.MANA: {
 			ProtoWriter.WriteInt32(2, writer);
 			break;
 		}
-		case global::TheWallData.Data.Currencies.Star: {
+		case global::TheWallData.Data.Currencies.GEMS: {
 			ProtoWriter.WriteInt32(3, writer);
 			break;
 		}
-		case global::TheWallData.Data.Currencies.Cash: {
+		case global::TheWallData.Data.Currencies.ENERGY: {
 			ProtoWriter.WriteInt32(4, writer);
 			break;
 		}
-		case global::TheWallData.Data.Currencies.GenericResource: {
+		case global::TheWallData.Data.Currencies.PVP_ENERGY: {
 			ProtoWriter.WriteInt32(5, writer);
 			break;
 		}
-		case global::TheWallData.Data.Currencies.Relic: {
+		case global::TheWallData.Data.Currencies.XP: {
 			ProtoWriter.WriteInt32(6, writer);
 			break;
 		}
-		case global::TheWallData.Data.Currencies.Piggygold: {
+		case global::TheWallData.Data.Currencies.PvP_POINTS: {
 			ProtoWriter.WriteInt32(7, writer);
 			break;
 		}
-		case global::TheWallData.Data.Currencies.Piggycash: {
+		case global::TheWallData.Data.Currencies.BATTLE_COINS: {
 			ProtoWriter.WriteInt32(8, writer);
 			break;
 		}
-		case global::TheWallData.Data.Currencies.ShopRefresh: {
+		case global::TheWallData.Data.Currencies.BATTLE_MYSTERY_CUBE: {
 			ProtoWriter.WriteInt32(9, writer);
 			break;
 		}
-		case global::TheWallData.Data.Currencies.GenericItem: {
+		case global::TheWallData.Data.Currencies.REAL_MONEY: {
 			ProtoWriter.WriteInt32(10, writer);
 			break;
 		}
@@ -465,7 +465,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 	private static global::TheWallData.Data.CostData ReadCostData(global::TheWallData.Data.CostData instance, ProtoReader reader) {
 		// This only holds the decoded value. When field 1 is absent, the instance's currency stays
 		// as constructed and is not set to Gems.
-		global::TheWallData.Data.Currencies currency = global::TheWallData.Data.Currencies.Gems;
+		global::TheWallData.Data.Currencies currency = global::TheWallData.Data.Currencies.NONE;
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0) {
 			int number;
@@ -491,47 +491,47 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				// throws instead of producing an undefined currency.
 				switch (number) {
 				case 0: {
-					currency = global::TheWallData.Data.Currencies.Gems;
+					currency = global::TheWallData.Data.Currencies.NONE;
 					break;
 				}
 				case 1: {
-					currency = global::TheWallData.Data.Currencies.Gold;
+					currency = global::TheWallData.Data.Currencies.COINS;
 					break;
 				}
 				case 2: {
-					currency = global::TheWallData.Data.Currencies.Rage;
+					currency = global::TheWallData.Data.Currencies.MANA;
 					break;
 				}
 				case 3: {
-					currency = global::TheWallData.Data.Currencies.Star;
+					currency = global::TheWallData.Data.Currencies.GEMS;
 					break;
 				}
 				case 4: {
-					currency = global::TheWallData.Data.Currencies.Cash;
+					currency = global::TheWallData.Data.Currencies.ENERGY;
 					break;
 				}
 				case 5: {
-					currency = global::TheWallData.Data.Currencies.GenericResource;
+					currency = global::TheWallData.Data.Currencies.PVP_ENERGY;
 					break;
 				}
 				case 6: {
-					currency = global::TheWallData.Data.Currencies.Relic;
+					currency = global::TheWallData.Data.Currencies.XP;
 					break;
 				}
 				case 7: {
-					currency = global::TheWallData.Data.Currencies.Piggygold;
+					currency = global::TheWallData.Data.Currencies.PvP_POINTS;
 					break;
 				}
 				case 8: {
-					currency = global::TheWallData.Data.Currencies.Piggycash;
+					currency = global::TheWallData.Data.Currencies.BATTLE_COINS;
 					break;
 				}
 				case 9: {
-					currency = global::TheWallData.Data.Currencies.ShopRefresh;
+					currency = global::TheWallData.Data.Currencies.BATTLE_MYSTERY_CUBE;
 					break;
 				}
 				case 10: {
-					currency = global::TheWallData.Data.Currencies.GenericItem;
+					currency = global::TheWallData.Data.Currencies.REAL_MONEY;
 					break;
 				}
 				default: {

@@ -14,7 +14,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only an exact GachaData is accepted. A subclass throws here, because this writer knows
         // only GachaData's own fields and would silently drop anything a subclass adds.
-        if(object.ReferenceEquals((object)a.GetType(), typeof(GachaData)) == false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GachaData), ((object)a.GetType()));
+        if(object.ReferenceEquals((object)a.GetType(), typeof(GachaData)) == false) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(GachaData), a.GetType());
         {
             // A null string is left out entirely, while an empty string is written with length
             // zero and reads back as empty.

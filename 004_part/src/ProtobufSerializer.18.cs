@@ -15,43 +15,43 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // must stay identical to the ones in ReadGameAnimationData.
         switch (animationType)
         {
-        case global::TheWallData.Data.GameAnimationType.THIRD_COORD_REVERSE:
+        case global::TheWallData.Data.GameAnimationType.SET_POS:
             global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
             break;
-        case global::TheWallData.Data.GameAnimationType.TRANSLATE_REVERSE:
+        case global::TheWallData.Data.GameAnimationType.LOOK_AT_TARGET:
             global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
             break;
-        case global::TheWallData.Data.GameAnimationType.SCROLL:
+        case global::TheWallData.Data.GameAnimationType.CHANGE_FOV:
             global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
             break;
-        case global::TheWallData.Data.GameAnimationType.THIRD_COORD:
+        case global::TheWallData.Data.GameAnimationType.MOVE_TOWARD_TARGET:
             global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
             break;
-        case global::TheWallData.Data.GameAnimationType.SHAKE:
+        case global::TheWallData.Data.GameAnimationType.MOVE_BY:
             global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
             break;
-        case global::TheWallData.Data.GameAnimationType.FLICKER:
+        case global::TheWallData.Data.GameAnimationType.MOVE_TO:
             global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
             break;
-        case global::TheWallData.Data.GameAnimationType.PUNCH:
+        case global::TheWallData.Data.GameAnimationType.SCALE_BY:
             global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
             break;
-        case global::TheWallData.Data.GameAnimationType.SLOWDOWM:
+        case global::TheWallData.Data.GameAnimationType.SCALE_TO:
             global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
             break;
-        case global::TheWallData.Data.GameAnimationType.PureRandom:
+        case global::TheWallData.Data.GameAnimationType.ROTATE_TO:
             global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
             break;
-        case global::TheWallData.Data.GameAnimationType.Random:
+        case global::TheWallData.Data.GameAnimationType.ROTATE_BY:
             global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
             break;
-        case global::TheWallData.Data.GameAnimationType.Progressive:
+        case global::TheWallData.Data.GameAnimationType.FADE_TO:
             global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
             break;
-        case global::TheWallData.Data.GameAnimationType.Fadeout:
+        case global::TheWallData.Data.GameAnimationType.FADE_BY:
             global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
             break;
-        case global::TheWallData.Data.GameAnimationType.None:
+        case global::TheWallData.Data.GameAnimationType.SCROLL_UV:
             global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
             break;
         default:
@@ -105,43 +105,43 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (rawValue)
                     {
                     case 0:
-                        animationType = global::TheWallData.Data.GameAnimationType.THIRD_COORD_REVERSE;
+                        animationType = global::TheWallData.Data.GameAnimationType.SET_POS;
                         break;
                     case 1:
-                        animationType = global::TheWallData.Data.GameAnimationType.TRANSLATE_REVERSE;
+                        animationType = global::TheWallData.Data.GameAnimationType.LOOK_AT_TARGET;
                         break;
                     case 2:
-                        animationType = global::TheWallData.Data.GameAnimationType.SCROLL;
+                        animationType = global::TheWallData.Data.GameAnimationType.CHANGE_FOV;
                         break;
                     case 3:
-                        animationType = global::TheWallData.Data.GameAnimationType.THIRD_COORD;
+                        animationType = global::TheWallData.Data.GameAnimationType.MOVE_TOWARD_TARGET;
                         break;
                     case 4:
-                        animationType = global::TheWallData.Data.GameAnimationType.SHAKE;
+                        animationType = global::TheWallData.Data.GameAnimationType.MOVE_BY;
                         break;
                     case 5:
-                        animationType = global::TheWallData.Data.GameAnimationType.FLICKER;
+                        animationType = global::TheWallData.Data.GameAnimationType.MOVE_TO;
                         break;
                     case 6:
-                        animationType = global::TheWallData.Data.GameAnimationType.PUNCH;
+                        animationType = global::TheWallData.Data.GameAnimationType.SCALE_BY;
                         break;
                     case 7:
-                        animationType = global::TheWallData.Data.GameAnimationType.SLOWDOWM;
+                        animationType = global::TheWallData.Data.GameAnimationType.SCALE_TO;
                         break;
                     case 8:
-                        animationType = global::TheWallData.Data.GameAnimationType.PureRandom;
+                        animationType = global::TheWallData.Data.GameAnimationType.ROTATE_TO;
                         break;
                     case 9:
-                        animationType = global::TheWallData.Data.GameAnimationType.Random;
+                        animationType = global::TheWallData.Data.GameAnimationType.ROTATE_BY;
                         break;
                     case 10:
-                        animationType = global::TheWallData.Data.GameAnimationType.Progressive;
+                        animationType = global::TheWallData.Data.GameAnimationType.FADE_TO;
                         break;
                     case 11:
-                        animationType = global::TheWallData.Data.GameAnimationType.Fadeout;
+                        animationType = global::TheWallData.Data.GameAnimationType.FADE_BY;
                         break;
                     case 12:
-                        animationType = global::TheWallData.Data.GameAnimationType.None;
+                        animationType = global::TheWallData.Data.GameAnimationType.SCROLL_UV;
                         break;
                     default:
                         // Any number from a newer or foreign writer that is not in 0..12 throws

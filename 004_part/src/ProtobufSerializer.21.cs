@@ -181,22 +181,22 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// an unmapped number.
 		switch (type)
 		{
-		case GenericResourceType.COIN:
+		case GenericResourceType.UNKNOWN:
 			ProtoWriter.WriteInt32(0, b);
 			break;
-		case GenericResourceType.ENERGY:
+		case GenericResourceType.ARMOR_MATERIAL:
 			ProtoWriter.WriteInt32(1, b);
 			break;
-		case GenericResourceType.TOKEN:
+		case GenericResourceType.EVO_MATERIAL:
 			ProtoWriter.WriteInt32(2, b);
 			break;
-		case GenericResourceType.KEY:
+		case GenericResourceType.POTION_MATERIAL:
 			ProtoWriter.WriteInt32(3, b);
 			break;
-		case GenericResourceType.FLOURISH:
+		case GenericResourceType.DUNGEON_ITEM:
 			ProtoWriter.WriteInt32(4, b);
 			break;
-		case GenericResourceType.GEM:
+		case GenericResourceType.LEADERBOARD_POINT:
 			ProtoWriter.WriteInt32(5, b);
 			break;
 		default:
@@ -370,22 +370,22 @@ public sealed partial class ProtobufSerializer : TypeModel
 				switch (typeValue)
 				{
 				case 0:
-					a.type = GenericResourceType.COIN;
+					a.type = GenericResourceType.UNKNOWN;
 					break;
 				case 1:
-					a.type = GenericResourceType.ENERGY;
+					a.type = GenericResourceType.ARMOR_MATERIAL;
 					break;
 				case 2:
-					a.type = GenericResourceType.TOKEN;
+					a.type = GenericResourceType.EVO_MATERIAL;
 					break;
 				case 3:
-					a.type = GenericResourceType.KEY;
+					a.type = GenericResourceType.POTION_MATERIAL;
 					break;
 				case 4:
-					a.type = GenericResourceType.FLOURISH;
+					a.type = GenericResourceType.DUNGEON_ITEM;
 					break;
 				case 5:
-					a.type = GenericResourceType.GEM;
+					a.type = GenericResourceType.LEADERBOARD_POINT;
 					break;
 				default:
 					b.ThrowEnumException(typeof(GenericResourceType), typeValue);

@@ -60,16 +60,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // instead of being written.
         switch (val4)
         {
-            case global::TheWallData.Data.UnitGenders.None:
+            case global::TheWallData.Data.UnitGenders.ALL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(((int)0), dest);
                 break;
-            case global::TheWallData.Data.UnitGenders.Male:
+            case global::TheWallData.Data.UnitGenders.MALE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(((int)1), dest);
                 break;
-            case global::TheWallData.Data.UnitGenders.Female:
+            case global::TheWallData.Data.UnitGenders.FEMALE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(((int)2), dest);
                 break;
-            case global::TheWallData.Data.UnitGenders.Neutral:
+            case global::TheWallData.Data.UnitGenders.UNKNOWN:
                 global::ProtoBuf.ProtoWriter.WriteInt32(((int)3), dest);
                 break;
             default:
@@ -382,16 +382,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                     switch (field0)
                     {
                         case 0:
-                            val41 = global::TheWallData.Data.UnitGenders.None;
+                            val41 = global::TheWallData.Data.UnitGenders.ALL;
                             break;
                         case 1:
-                            val41 = global::TheWallData.Data.UnitGenders.Male;
+                            val41 = global::TheWallData.Data.UnitGenders.MALE;
                             break;
                         case 2:
-                            val41 = global::TheWallData.Data.UnitGenders.Female;
+                            val41 = global::TheWallData.Data.UnitGenders.FEMALE;
                             break;
                         case 3:
-                            val41 = global::TheWallData.Data.UnitGenders.Neutral;
+                            val41 = global::TheWallData.Data.UnitGenders.UNKNOWN;
                             break;
                         default:
                             source.ThrowEnumException(typeof(global::TheWallData.Data.UnitGenders), field0);

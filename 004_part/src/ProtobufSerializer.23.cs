@@ -185,7 +185,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			ThrowUnexpectedSubtype(typeof(global::TheWallData.Data.LevelData), obj.GetType());
 		{
 			var value = obj.xpRequired;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(value, writer);
 		}
 	}
@@ -232,22 +232,22 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			var value = obj.r;
 			// Bytes go out as varints, so 0 to 127 take one byte and 128 to 255 take two. Opaque
 			// white (255,255,255,255) costs 4 × 3 = 12 bytes.
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			ProtoWriter.WriteByte(value, writer);
 		}
 		{
 			var value = obj.g;
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteByte(value, writer);
 		}
 		{
 			var value = obj.b;
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteByte(value, writer);
 		}
 		{
 			var value = obj.a;
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteByte(value, writer);
 		}
 	}
@@ -533,18 +533,18 @@ public sealed partial class ProtobufSerializer : TypeModel {
 			ThrowUnexpectedSubtype(typeof(global::TheWallData.Data.IslandLocationData), obj.GetType());
 		{
 			var value = obj.IslandLocationType;
-			ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 			// Enum members are mapped to wire numbers explicitly: City=0, Tower=1, Mine=2.
 			// Changing the enum's own numeric values does not change the format, but adding a
 			// member requires a new case here and in the reader.
 			switch (value) {
-			case global::TheWallData.Data.IslandLocationType.City:
+			case global::TheWallData.Data.IslandLocationType.CITY:
 				ProtoWriter.WriteInt32(0, writer);
 				break;
-			case global::TheWallData.Data.IslandLocationType.Tower:
+			case global::TheWallData.Data.IslandLocationType.DUNGEON:
 				ProtoWriter.WriteInt32(1, writer);
 				break;
-			case global::TheWallData.Data.IslandLocationType.Mine:
+			case global::TheWallData.Data.IslandLocationType.PORT:
 				ProtoWriter.WriteInt32(2, writer);
 				break;
 			default:
@@ -602,13 +602,13 @@ public sealed partial class ProtobufSerializer : TypeModel {
 				// location types fails to load here.
 				switch (raw) {
 				case 0:
-					type = global::TheWallData.Data.IslandLocationType.City;
+					type = global::TheWallData.Data.IslandLocationType.CITY;
 					break;
 				case 1:
-					type = global::TheWallData.Data.IslandLocationType.Tower;
+					type = global::TheWallData.Data.IslandLocationType.DUNGEON;
 					break;
 				case 2:
-					type = global::TheWallData.Data.IslandLocationType.Mine;
+					type = global::TheWallData.Data.IslandLocationType.PORT;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(global::TheWallData.Data.IslandLocationType), raw);

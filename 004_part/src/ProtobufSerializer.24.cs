@@ -595,9 +595,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// The header is written before the value is checked, so a throw leaves a partial field in
 		// the output.
 		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
-		if (displayType != LocalNotificationData.DisplayActionType.UnlockLegion)
+		if (displayType != LocalNotificationData.DisplayActionType.SHOW)
 		{
-			if (displayType != LocalNotificationData.DisplayActionType.EnergyFull)
+			if (displayType != LocalNotificationData.DisplayActionType.HIDE)
 			{
 				ProtoWriter.ThrowEnumException(dest, displayType);
 			}
@@ -634,7 +634,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 	{
 		// The local starts at UnlockLegion, but it is only copied to obj when field 4 is actually
 		// present.
-		LocalNotificationData.DisplayActionType displayType = LocalNotificationData.DisplayActionType.UnlockLegion;
+		LocalNotificationData.DisplayActionType displayType = LocalNotificationData.DisplayActionType.SHOW;
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
@@ -704,12 +704,12 @@ public sealed partial class ProtobufSerializer : TypeModel
 						}
 						else
 						{
-							displayType = LocalNotificationData.DisplayActionType.EnergyFull;
+							displayType = LocalNotificationData.DisplayActionType.HIDE;
 						}
 					}
 					else
 					{
-						displayType = LocalNotificationData.DisplayActionType.UnlockLegion;
+						displayType = LocalNotificationData.DisplayActionType.SHOW;
 					}
 					obj.DisplayType = displayType;
 					break;

@@ -723,13 +723,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// QuestType maps as follows on the wire: RandomBattle is 0, PremadeBattle is 1, Hunt is 2
 		// and Arena is 3. Any other value throws before a value is written, which leaves the field
 		// header already emitted.
-		if (questType2 != TheWallData.Data.QuestType.RandomBattle)
+		if (questType2 != TheWallData.Data.QuestType.LINEAR_STORY)
 		{
-			if (questType2 != TheWallData.Data.QuestType.PremadeBattle)
+			if (questType2 != TheWallData.Data.QuestType.RANDOM_QUEST)
 			{
-				if (questType2 != TheWallData.Data.QuestType.Hunt)
+				if (questType2 != TheWallData.Data.QuestType.PVP)
 				{
-					if (questType2 != TheWallData.Data.QuestType.Arena)
+					if (questType2 != TheWallData.Data.QuestType.FRIEND)
 					{
 						ProtoBuf.ProtoWriter.ThrowEnumException(writer, questType);
 					}
@@ -757,11 +757,11 @@ public sealed partial class ProtobufSerializer : TypeModel
 		TheWallData.Data.QuestCategory questCategory2 = questCategory;
 		// QuestCategory maps as follows: Story is 0, Rare is 1 and Event is 2. Any other value
 		// throws.
-		if (questCategory2 != TheWallData.Data.QuestCategory.Story)
+		if (questCategory2 != TheWallData.Data.QuestCategory.WILD_BEAST)
 		{
-			if (questCategory2 != TheWallData.Data.QuestCategory.Rare)
+			if (questCategory2 != TheWallData.Data.QuestCategory.CAPTURE_CITY)
 			{
-				if (questCategory2 != TheWallData.Data.QuestCategory.Event)
+				if (questCategory2 != TheWallData.Data.QuestCategory.ATTACKING_WALL)
 				{
 					ProtoBuf.ProtoWriter.ThrowEnumException(writer, questCategory);
 				}

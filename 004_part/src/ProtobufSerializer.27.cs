@@ -27,37 +27,37 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
           switch (value)
           {
             case 0:
-              currencies = TheWallData.Data.Currencies.ShinyStones;
+              currencies = TheWallData.Data.Currencies.NONE;
               break;
             case 1:
-              currencies = TheWallData.Data.Currencies.Wool;
+              currencies = TheWallData.Data.Currencies.COINS;
               break;
             case 2:
-              currencies = TheWallData.Data.Currencies.FlyingCarpets;
+              currencies = TheWallData.Data.Currencies.MANA;
               break;
             case 3:
-              currencies = TheWallData.Data.Currencies.Heroes;
+              currencies = TheWallData.Data.Currencies.GEMS;
               break;
             case 4:
-              currencies = TheWallData.Data.Currencies.Beasts;
+              currencies = TheWallData.Data.Currencies.ENERGY;
               break;
             case 5:
-              currencies = TheWallData.Data.Currencies.Item;
+              currencies = TheWallData.Data.Currencies.PVP_ENERGY;
               break;
             case 6:
-              currencies = TheWallData.Data.Currencies.BattleUnit;
+              currencies = TheWallData.Data.Currencies.XP;
               break;
             case 7:
-              currencies = TheWallData.Data.Currencies.Legion;
+              currencies = TheWallData.Data.Currencies.PvP_POINTS;
               break;
             case 8:
-              currencies = TheWallData.Data.Currencies.PopularityPoints;
+              currencies = TheWallData.Data.Currencies.BATTLE_COINS;
               break;
             case 9:
-              currencies = TheWallData.Data.Currencies.LootPool;
+              currencies = TheWallData.Data.Currencies.BATTLE_MYSTERY_CUBE;
               break;
             case 10:
-              currencies = TheWallData.Data.Currencies.FaithTowerPoints;
+              currencies = TheWallData.Data.Currencies.REAL_MONEY;
               break;
             default:
               // Any value outside 0 to 10 throws, so an unknown currency stops the read instead of
@@ -470,22 +470,22 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(8, ProtoBuf.WireType.Variant, dest);
     switch (aiGoal)
     {
-      case TheWallData.Data.AISkillGoal.Damage:
+      case TheWallData.Data.AISkillGoal.OFFENSIVE:
         ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         break;
-      case TheWallData.Data.AISkillGoal.Protect:
+      case TheWallData.Data.AISkillGoal.RECOVERY:
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case TheWallData.Data.AISkillGoal.MenaceDamage:
+      case TheWallData.Data.AISkillGoal.DEFENSIVE:
         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-      case TheWallData.Data.AISkillGoal.TargetSkillCharge:
+      case TheWallData.Data.AISkillGoal.BUFF:
         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
-      case TheWallData.Data.AISkillGoal.Heal:
+      case TheWallData.Data.AISkillGoal.DEBUFF:
         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         break;
-      case TheWallData.Data.AISkillGoal.RiskyHeal:
+      case TheWallData.Data.AISkillGoal.ULTIMATE:
         ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         break;
       default:
@@ -498,12 +498,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(9, ProtoBuf.WireType.Variant, dest);
     switch (aiZone)
     {
-      case TheWallData.Data.AISkillZone.Random:
+      case TheWallData.Data.AISkillZone.MONO:
         ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         break;
-      // The second zone is expressed as a flag combination of Enemy and Random. Only that exact
-      // combined value maps to 1; Enemy on its own throws.
-      case TheWallData.Data.AISkillZone.Enemy | TheWallData.Data.AISkillZone.Random:
+      case TheWallData.Data.AISkillZone.AREA:
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
       default:
@@ -514,13 +512,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(10, ProtoBuf.WireType.Variant, dest);
     switch (aiSkillPower)
     {
-      case TheWallData.Data.AISkillPower.Normal:
+      case TheWallData.Data.AISkillPower.WEAK:
         ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         break;
-      case TheWallData.Data.AISkillPower.Weak:
+      case TheWallData.Data.AISkillPower.MEDIUM:
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case TheWallData.Data.AISkillPower.Strong:
+      case TheWallData.Data.AISkillPower.STRONG:
         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
       default:
@@ -555,43 +553,43 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     ProtoBuf.ProtoWriter.WriteFieldHeader(15, ProtoBuf.WireType.Variant, dest);
     switch (element)
     {
-      case TheWallData.Data.UnitElements.Fire:
+      case TheWallData.Data.UnitElements.NONE:
         ProtoBuf.ProtoWriter.WriteInt32(0, dest);
         break;
-      case TheWallData.Data.UnitElements.Water:
+      case TheWallData.Data.UnitElements.DIRT:
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case TheWallData.Data.UnitElements.Earth:
+      case TheWallData.Data.UnitElements.LEAF:
         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-      case TheWallData.Data.UnitElements.Air:
+      case TheWallData.Data.UnitElements.LIFE:
         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
-      case TheWallData.Data.UnitElements.Light:
+      case TheWallData.Data.UnitElements.SUN:
         ProtoBuf.ProtoWriter.WriteInt32(4, dest);
         break;
-      case TheWallData.Data.UnitElements.Dark:
+      case TheWallData.Data.UnitElements.BLAZE:
         ProtoBuf.ProtoWriter.WriteInt32(5, dest);
         break;
-      case TheWallData.Data.UnitElements.Chaos:
+      case TheWallData.Data.UnitElements.THUNDER:
         ProtoBuf.ProtoWriter.WriteInt32(6, dest);
         break;
-      case TheWallData.Data.UnitElements.Gold:
+      case TheWallData.Data.UnitElements.WIND:
         ProtoBuf.ProtoWriter.WriteInt32(7, dest);
         break;
-      case TheWallData.Data.UnitElements.Miscellaneous:
+      case TheWallData.Data.UnitElements.RAIN:
         ProtoBuf.ProtoWriter.WriteInt32(8, dest);
         break;
-      case TheWallData.Data.UnitElements.Neither:
+      case TheWallData.Data.UnitElements.DEATH:
         ProtoBuf.ProtoWriter.WriteInt32(9, dest);
         break;
-      case TheWallData.Data.UnitElements.Shadow:
+      case TheWallData.Data.UnitElements.MOON:
         ProtoBuf.ProtoWriter.WriteInt32(10, dest);
         break;
-      case TheWallData.Data.UnitElements.Life:
+      case TheWallData.Data.UnitElements.STONE:
         ProtoBuf.ProtoWriter.WriteInt32(11, dest);
         break;
-      case TheWallData.Data.UnitElements.Nature:
+      case TheWallData.Data.UnitElements.SNOW:
         ProtoBuf.ProtoWriter.WriteInt32(12, dest);
         break;
       default:

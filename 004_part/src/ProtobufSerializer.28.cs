@@ -181,22 +181,22 @@ public sealed partial class ProtobufSerializer : TypeModel
 				switch (goalValue)
 				{
 				case 0:
-					valueAISkillGoal = global::TheWallData.Data.AISkillGoal.ATTACK;
+					valueAISkillGoal = global::TheWallData.Data.AISkillGoal.OFFENSIVE;
 					break;
 				case 1:
-					valueAISkillGoal = global::TheWallData.Data.AISkillGoal.BUFF;
+					valueAISkillGoal = global::TheWallData.Data.AISkillGoal.RECOVERY;
 					break;
 				case 2:
-					valueAISkillGoal = global::TheWallData.Data.AISkillGoal.HEAL;
+					valueAISkillGoal = global::TheWallData.Data.AISkillGoal.DEFENSIVE;
 					break;
 				case 3:
-					valueAISkillGoal = global::TheWallData.Data.AISkillGoal.KNOCKBACK;
+					valueAISkillGoal = global::TheWallData.Data.AISkillGoal.BUFF;
 					break;
 				case 4:
 					valueAISkillGoal = global::TheWallData.Data.AISkillGoal.DEBUFF;
 					break;
 				case 5:
-					valueAISkillGoal = global::TheWallData.Data.AISkillGoal.REMOVE_BUFF;
+					valueAISkillGoal = global::TheWallData.Data.AISkillGoal.ULTIMATE;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(global::TheWallData.Data.AISkillGoal), goalValue);
@@ -216,10 +216,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 				switch (zoneValue)
 				{
 				case 0:
-					valueAISkillZone = global::TheWallData.Data.AISkillZone.CLOSE;
+					valueAISkillZone = global::TheWallData.Data.AISkillZone.MONO;
 					break;
 				case 1:
-					valueAISkillZone = global::TheWallData.Data.AISkillZone.FAR;
+					valueAISkillZone = global::TheWallData.Data.AISkillZone.AREA;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(global::TheWallData.Data.AISkillZone), zoneValue);
@@ -239,10 +239,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 				switch (powerValue)
 				{
 				case 0:
-					valueAISkillPower = global::TheWallData.Data.AISkillPower.NONE;
+					valueAISkillPower = global::TheWallData.Data.AISkillPower.WEAK;
 					break;
 				case 1:
-					valueAISkillPower = global::TheWallData.Data.AISkillPower.WEAK;
+					valueAISkillPower = global::TheWallData.Data.AISkillPower.MEDIUM;
 					break;
 				case 2:
 					valueAISkillPower = global::TheWallData.Data.AISkillPower.STRONG;
@@ -323,40 +323,40 @@ public sealed partial class ProtobufSerializer : TypeModel
 					valueElement = global::TheWallData.Data.UnitElements.NONE;
 					break;
 				case 1:
-					valueElement = global::TheWallData.Data.UnitElements.FIRE;
+					valueElement = global::TheWallData.Data.UnitElements.DIRT;
 					break;
 				case 2:
-					valueElement = global::TheWallData.Data.UnitElements.WATER;
+					valueElement = global::TheWallData.Data.UnitElements.LEAF;
 					break;
 				case 3:
-					valueElement = global::TheWallData.Data.UnitElements.EARTH;
+					valueElement = global::TheWallData.Data.UnitElements.LIFE;
 					break;
 				case 4:
-					valueElement = global::TheWallData.Data.UnitElements.QUINTESSENCE;
+					valueElement = global::TheWallData.Data.UnitElements.SUN;
 					break;
 				case 5:
-					valueElement = global::TheWallData.Data.UnitElements.DARK;
+					valueElement = global::TheWallData.Data.UnitElements.BLAZE;
 					break;
 				case 6:
-					valueElement = global::TheWallData.Data.UnitElements.LIGHT;
+					valueElement = global::TheWallData.Data.UnitElements.THUNDER;
 					break;
 				case 7:
-					valueElement = global::TheWallData.Data.UnitElements.YVANOV;
+					valueElement = global::TheWallData.Data.UnitElements.WIND;
 					break;
 				case 8:
-					valueElement = global::TheWallData.Data.UnitElements.RIXUS;
+					valueElement = global::TheWallData.Data.UnitElements.RAIN;
 					break;
 				case 9:
-					valueElement = global::TheWallData.Data.UnitElements.BULLIES;
+					valueElement = global::TheWallData.Data.UnitElements.DEATH;
 					break;
 				case 10:
-					valueElement = global::TheWallData.Data.UnitElements.MRRAHBIT;
+					valueElement = global::TheWallData.Data.UnitElements.MOON;
 					break;
 				case 11:
-					valueElement = global::TheWallData.Data.UnitElements.BEES;
+					valueElement = global::TheWallData.Data.UnitElements.STONE;
 					break;
 				case 12:
-					valueElement = global::TheWallData.Data.UnitElements.DEAD_SOULS;
+					valueElement = global::TheWallData.Data.UnitElements.SNOW;
 					break;
 				default:
 					reader.ThrowEnumException(typeof(global::TheWallData.Data.UnitElements), elementValue);
@@ -465,61 +465,61 @@ public sealed partial class ProtobufSerializer : TypeModel
 		default:
 			global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, animationType);
 			break;
-		case global::TheWallData.Data.AnimationType.LOOP:
+		case global::TheWallData.Data.AnimationType.SET_ON_RANDOM_TARGET:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.TURN_TOWARDS:
+		case global::TheWallData.Data.AnimationType.MOVETO:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.PLACE:
+		case global::TheWallData.Data.AnimationType.MOVETOTARGET:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.ROTATE_ABOUT_SELF_POSITION:
+		case global::TheWallData.Data.AnimationType.MOVEBY:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.ROTATE_AROUND:
+		case global::TheWallData.Data.AnimationType.MOVEFROM:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.BLUR:
+		case global::TheWallData.Data.AnimationType.ROTATETO:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.BLUR_AND_STOP:
+		case global::TheWallData.Data.AnimationType.ROTATEBY:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.SCALE:
+		case global::TheWallData.Data.AnimationType.ROTATEFROM:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.SPIN_AROUND:
+		case global::TheWallData.Data.AnimationType.JUMPTO:
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.KRIS_IMPLOSION:
+		case global::TheWallData.Data.AnimationType.JUMPTOTARGET:
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.CHAMPION_USE_GLORY:
+		case global::TheWallData.Data.AnimationType.JUMPFROM:
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.KNOCKBACK:
+		case global::TheWallData.Data.AnimationType.BALLISTICTOTARGET:
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.SKYFALL_MOVE_TO:
+		case global::TheWallData.Data.AnimationType.JUMPBY:
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.SKYFALL_START_CHARGE:
+		case global::TheWallData.Data.AnimationType.SHAKE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.SKYFALL_IMPLODE_INTO:
+		case global::TheWallData.Data.AnimationType.SCALETO:
 			global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.SKYFALL_ROLL_IN:
+		case global::TheWallData.Data.AnimationType.SCALEBY:
 			global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.PSIONIC_GOD_RINGING:
+		case global::TheWallData.Data.AnimationType.DESTROYELEMENT:
 			global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.KING_BALTUS_TOTEM_CONJURE:
+		case global::TheWallData.Data.AnimationType.SET_POSITION:
 			global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 			break;
-		case global::TheWallData.Data.AnimationType.BULLIES_BULLY_USE_GLORY:
+		case global::TheWallData.Data.AnimationType.FOLLOW_TARGET:
 			global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 			break;
 		}
@@ -626,16 +626,16 @@ public sealed partial class ProtobufSerializer : TypeModel
 		case Holoville.HOTween.EaseType.EaseInOutBounce:
 			global::ProtoBuf.ProtoWriter.WriteInt32(30, writer);
 			break;
-		case Holoville.HOTween.EaseType.EaseInStrong:
+		case Holoville.HOTween.EaseType.AnimationCurve:
 			global::ProtoBuf.ProtoWriter.WriteInt32(31, writer);
 			break;
-		case Holoville.HOTween.EaseType.EaseOutStrong:
+		case Holoville.HOTween.EaseType.EaseInStrong:
 			global::ProtoBuf.ProtoWriter.WriteInt32(32, writer);
 			break;
-		case Holoville.HOTween.EaseType.EaseInOutStrong:
+		case Holoville.HOTween.EaseType.EaseOutStrong:
 			global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
 			break;
-		case Holoville.HOTween.EaseType.AnimationCurve:
+		case Holoville.HOTween.EaseType.EaseInOutStrong:
 			global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
 			break;
 		}

@@ -17,81 +17,81 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		if (((object)obj).GetType() != typeof(global::TheWallData.Data.SkillEffectData))
 			global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::TheWallData.Data.SkillEffectData), ((object)obj).GetType());
 		global::TheWallData.Data.ActionType value1 = obj.actionType;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// Each ActionType member is mapped to an explicit wire number rather than cast, so
 		// reordering the enum members in code does not change stored data. A new member needs a
 		// case here and in the reader, or writing it throws.
 		switch (value1) {
-			case global::TheWallData.Data.ActionType.Collapse:
+			case global::TheWallData.Data.ActionType.ATTACK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-			case global::TheWallData.Data.ActionType.Attack:
+			case global::TheWallData.Data.ActionType.HEAL:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-			case global::TheWallData.Data.ActionType.Blank:
+			case global::TheWallData.Data.ActionType.PUSH:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-			case global::TheWallData.Data.ActionType.Decoy:
+			case global::TheWallData.Data.ActionType.MODIFY_SPEED:
 			global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
-			case global::TheWallData.Data.ActionType.Block:
+			case global::TheWallData.Data.ActionType.MODIFY_ACTION:
 			global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
 			break;
-			case global::TheWallData.Data.ActionType.Heal:
+			case global::TheWallData.Data.ActionType.MODIFY_BLOCK:
 			global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 			break;
-			case global::TheWallData.Data.ActionType.Taunt:
+			case global::TheWallData.Data.ActionType.MODIFY_CRITICAL:
 			global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 			break;
-			case global::TheWallData.Data.ActionType.StealAgility:
+			case global::TheWallData.Data.ActionType.VAMPIRE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(7, writer);
 			break;
-			case global::TheWallData.Data.ActionType.StealForza:
+			case global::TheWallData.Data.ActionType.SEND_PROJECTILE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(8, writer);
 			break;
-			case global::TheWallData.Data.ActionType.StealFortitude:
+			case global::TheWallData.Data.ActionType.SPAWN_OBJECT:
 			global::ProtoBuf.ProtoWriter.WriteInt32(9, writer);
 			break;
-			case global::TheWallData.Data.ActionType.Nova:
+			case global::TheWallData.Data.ActionType.CURE_ALL_EFFECT:
 			global::ProtoBuf.ProtoWriter.WriteInt32(10, writer);
 			break;
-			case global::TheWallData.Data.ActionType.Vaccinate:
+			case global::TheWallData.Data.ActionType.ADD_MODIFICATOR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(11, writer);
 			break;
-			case global::TheWallData.Data.ActionType.Wave:
+			case global::TheWallData.Data.ActionType.MODIFY_SLEEP:
 			global::ProtoBuf.ProtoWriter.WriteInt32(12, writer);
 			break;
-			case global::TheWallData.Data.ActionType.WaveContinue:
+			case global::TheWallData.Data.ActionType.MODIFY_DEATH_SENTENCE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(13, writer);
 			break;
-			case global::TheWallData.Data.ActionType.StealZeal:
+			case global::TheWallData.Data.ActionType.MODIFY_CONFUSION:
 			global::ProtoBuf.ProtoWriter.WriteInt32(14, writer);
 			break;
-			case global::TheWallData.Data.ActionType.StealWisdom:
+			case global::TheWallData.Data.ActionType.MODIFY_RESURECTION:
 			global::ProtoBuf.ProtoWriter.WriteInt32(15, writer);
 			break;
-			case global::TheWallData.Data.ActionType.StealAbsolution:
+			case global::TheWallData.Data.ActionType.MODIFY_FURY:
 			global::ProtoBuf.ProtoWriter.WriteInt32(16, writer);
 			break;
-			case global::TheWallData.Data.ActionType.Carry:
+			case global::TheWallData.Data.ActionType.MODIFY_POISON:
 			global::ProtoBuf.ProtoWriter.WriteInt32(17, writer);
 			break;
-			case global::TheWallData.Data.ActionType.SoloAttack:
+			case global::TheWallData.Data.ActionType.MODIFY_SILENCE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(18, writer);
 			break;
-			case global::TheWallData.Data.ActionType.ShadowBomb:
+			case global::TheWallData.Data.ActionType.MODIFY_REFLECT:
 			global::ProtoBuf.ProtoWriter.WriteInt32(19, writer);
 			break;
-			case global::TheWallData.Data.ActionType.StealPerseverance:
+			case global::TheWallData.Data.ActionType.MODIFY_RESIST:
 			global::ProtoBuf.ProtoWriter.WriteInt32(20, writer);
 			break;
-			case global::TheWallData.Data.ActionType.Immutable:
+			case global::TheWallData.Data.ActionType.MODIFY_SEAGULL:
 			global::ProtoBuf.ProtoWriter.WriteInt32(21, writer);
 			break;
-			case global::TheWallData.Data.ActionType.Morph:
+			case global::TheWallData.Data.ActionType.MODIFy_GOLD_BOOSTER:
 			global::ProtoBuf.ProtoWriter.WriteInt32(22, writer);
 			break;
-			case global::TheWallData.Data.ActionType.Palimpseste:
+			case global::TheWallData.Data.ActionType.APPLY_MODIFICATOR:
 			global::ProtoBuf.ProtoWriter.WriteInt32(23, writer);
 			break;
 			// A value with no case, such as a new member or an out-of-range cast, throws instead
@@ -125,17 +125,17 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Fixed32, writer);
 		global::ProtoBuf.ProtoWriter.WriteSingle(explosionPower, writer);
 		global::TheWallData.Data.ExplosionTarget explosionTarget = obj.explosionTarget;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 		// Same explicit mapping as ActionType: Nothing is 0, Self is 1 and Others is 2. Any other
 		// value throws.
 		switch (explosionTarget) {
-			case global::TheWallData.Data.ExplosionTarget.Nothing:
+			case global::TheWallData.Data.ExplosionTarget.SELF_SIDE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-			case global::TheWallData.Data.ExplosionTarget.Self:
+			case global::TheWallData.Data.ExplosionTarget.OPPONENT_SIDE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-			case global::TheWallData.Data.ExplosionTarget.Others:
+			case global::TheWallData.Data.ExplosionTarget.ALL_SIDE:
 			global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 			default:
@@ -172,7 +172,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.Fixed32, writer);
 		global::ProtoBuf.ProtoWriter.WriteSingle(pauseBetweenEffect, writer);
 		bool displayVisualOnAllTargets = obj.displayVisualOnAllTargets;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteBoolean(displayVisualOnAllTargets, writer);
 		global::System.Collections.Generic.List<global::TheWallData.Data.SkillEffectAnimationElementData> elementsToSpawn = obj.elementsToSpawn;
 		// A null list and an empty list both write nothing, so the two are indistinguishable after
@@ -195,7 +195,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 			global::ProtoBuf.ProtoWriter.EndSubItem(token_actionInterval, writer);
 		}
 		int repeat = obj.repeat;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Varint, writer);
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.Variant, writer);
 		global::ProtoBuf.ProtoWriter.WriteInt32(repeat, writer);
 		global::TheWallData.Data.BattleModificatorData modificator = obj.modificator;
 		if ((object)modificator != null) {
@@ -229,83 +229,83 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 					int num1 = reader.ReadInt32();
 					switch (num1) {
 						case 0:
-						actionType1 = global::TheWallData.Data.ActionType.Collapse;
+						actionType1 = global::TheWallData.Data.ActionType.ATTACK;
 						break;
 						case 1:
-						actionType1 = global::TheWallData.Data.ActionType.Attack;
+						actionType1 = global::TheWallData.Data.ActionType.HEAL;
 						break;
 						case 2:
-						actionType1 = global::TheWallData.Data.ActionType.Blank;
+						actionType1 = global::TheWallData.Data.ActionType.PUSH;
 						break;
 						case 3:
-						actionType1 = global::TheWallData.Data.ActionType.Decoy;
+						actionType1 = global::TheWallData.Data.ActionType.MODIFY_SPEED;
 						break;
 						case 4:
-						actionType1 = global::TheWallData.Data.ActionType.Block;
+						actionType1 = global::TheWallData.Data.ActionType.MODIFY_ACTION;
 						break;
 						case 5:
-						actionType1 = global::TheWallData.Data.ActionType.Heal;
+						actionType1 = global::TheWallData.Data.ActionType.MODIFY_BLOCK;
 						break;
 						case 6:
-						actionType1 = global::TheWallData.Data.ActionType.Taunt;
+						actionType1 = global::TheWallData.Data.ActionType.MODIFY_CRITICAL;
 						break;
 						case 7:
-						actionType1 = global::TheWallData.Data.ActionType.StealAgility;
+						actionType1 = global::TheWallData.Data.ActionType.VAMPIRE;
 						break;
 						case 8:
-						actionType1 = global::TheWallData.Data.ActionType.StealForza;
+						actionType1 = global::TheWallData.Data.ActionType.SEND_PROJECTILE;
 						break;
 						case 9:
-						actionType1 = global::TheWallData.Data.ActionType.StealFortitude;
+						actionType1 = global::TheWallData.Data.ActionType.SPAWN_OBJECT;
 						break;
 						case 10:
-						actionType1 = global::TheWallData.Data.ActionType.Nova;
+						actionType1 = global::TheWallData.Data.ActionType.CURE_ALL_EFFECT;
 						break;
 						case 11:
-						actionType1 = global::TheWallData.Data.ActionType.Vaccinate;
+						actionType1 = global::TheWallData.Data.ActionType.ADD_MODIFICATOR;
 						break;
 						case 12:
-						actionType1 = global::TheWallData.Data.ActionType.Wave;
+						actionType1 = global::TheWallData.Data.ActionType.MODIFY_SLEEP;
 						break;
 						case 13:
-						actionType1 = global::TheWallData.Data.ActionType.WaveContinue;
+						actionType1 = global::TheWallData.Data.ActionType.MODIFY_DEATH_SENTENCE;
 						break;
 						case 14:
-						actionType1 = global::TheWallData.Data.ActionType.StealZeal;
+						actionType1 = global::TheWallData.Data.ActionType.MODIFY_CONFUSION;
 						break;
 						case 15:
-						actionType1 = global::TheWallData.Data.ActionType.StealWisdom;
+						actionType1 = global::TheWallData.Data.ActionType.MODIFY_RESURECTION;
 						break;
 						case 16:
-						actionType1 = global::TheWallData.Data.ActionType.StealAbsolution;
+						actionType1 = global::TheWallData.Data.ActionType.MODIFY_FURY;
 						break;
 						case 17:
-						actionType1 = global::TheWallData.Data.ActionType.Carry;
+						actionType1 = global::TheWallData.Data.ActionType.MODIFY_POISON;
 						break;
 						case 18:
-						actionType1 = global::TheWallData.Data.ActionType.SoloAttack;
+						actionType1 = global::TheWallData.Data.ActionType.MODIFY_SILENCE;
 						break;
 						case 19:
-						actionType1 = global::TheWallData.Data.ActionType.ShadowBomb;
+						actionType1 = global::TheWallData.Data.ActionType.MODIFY_REFLECT;
 						break;
 						case 20:
-						actionType1 = global::TheWallData.Data.ActionType.StealPerseverance;
+						actionType1 = global::TheWallData.Data.ActionType.MODIFY_RESIST;
 						break;
 						case 21:
-						actionType1 = global::TheWallData.Data.ActionType.Immutable;
+						actionType1 = global::TheWallData.Data.ActionType.MODIFY_SEAGULL;
 						break;
 						case 22:
-						actionType1 = global::TheWallData.Data.ActionType.Morph;
+						actionType1 = global::TheWallData.Data.ActionType.MODIFy_GOLD_BOOSTER;
 						break;
 						case 23:
-						actionType1 = global::TheWallData.Data.ActionType.Palimpseste;
+						actionType1 = global::TheWallData.Data.ActionType.APPLY_MODIFICATOR;
 						break;
 						// ThrowEnumException throws, so an unknown number aborts the read. The
 						// assignment that follows exists only to satisfy definite assignment and
 						// is never used.
 						default:
 						reader.ThrowEnumException(typeof(global::TheWallData.Data.ActionType), num1);
-						actionType1 = global::TheWallData.Data.ActionType.Collapse;
+						actionType1 = global::TheWallData.Data.ActionType.ATTACK;
 						break;
 					}
 					skillEffectData.actionType = actionType1;
@@ -339,17 +339,17 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
 					int num1 = reader.ReadInt32();
 					switch (num1) {
 						case 0:
-						explosionTarget1 = global::TheWallData.Data.ExplosionTarget.Nothing;
+						explosionTarget1 = global::TheWallData.Data.ExplosionTarget.SELF_SIDE;
 						break;
 						case 1:
-						explosionTarget1 = global::TheWallData.Data.ExplosionTarget.Self;
+						explosionTarget1 = global::TheWallData.Data.ExplosionTarget.OPPONENT_SIDE;
 						break;
 						case 2:
-						explosionTarget1 = global::TheWallData.Data.ExplosionTarget.Others;
+						explosionTarget1 = global::TheWallData.Data.ExplosionTarget.ALL_SIDE;
 						break;
 						default:
 						reader.ThrowEnumException(typeof(global::TheWallData.Data.ExplosionTarget), num1);
-						explosionTarget1 = global::TheWallData.Data.ExplosionTarget.Nothing;
+						explosionTarget1 = global::TheWallData.Data.ExplosionTarget.SELF_SIDE;
 						break;
 					}
 					skillEffectData.explosionTarget = explosionTarget1;

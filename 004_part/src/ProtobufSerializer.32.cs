@@ -117,17 +117,17 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // round-trip.
         switch(openingBehavior)
         {
-            case TutorialOpeningBehavior.NONE:
+            case TutorialOpeningBehavior.SWITCH:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, b);
                 break;
             }
-            case TutorialOpeningBehavior.CINEMATIC_ONLY:
+            case TutorialOpeningBehavior.OPEN:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, b);
                 break;
             }
-            case TutorialOpeningBehavior.CINEMATIC_AND_TUTORIAL:
+            case TutorialOpeningBehavior.OPENSUB:
             {
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, b);
                 break;
@@ -345,17 +345,17 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     {
                         case 0:
                         {
-                            openingBehavior = TutorialOpeningBehavior.NONE;
+                            openingBehavior = TutorialOpeningBehavior.SWITCH;
                             break;
                         }
                         case 1:
                         {
-                            openingBehavior = TutorialOpeningBehavior.CINEMATIC_ONLY;
+                            openingBehavior = TutorialOpeningBehavior.OPEN;
                             break;
                         }
                         case 2:
                         {
-                            openingBehavior = TutorialOpeningBehavior.CINEMATIC_AND_TUTORIAL;
+                            openingBehavior = TutorialOpeningBehavior.OPENSUB;
                             break;
                         }
                         default:

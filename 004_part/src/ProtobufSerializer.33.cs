@@ -259,25 +259,25 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // unreadable number; new members need a case here and in ReadWorldMapLocation.
         switch (island)
         {
-            case global::TheWallData.Data.IslandType.IslandType_Unknown:
+            case global::TheWallData.Data.IslandType.HUMAN_LAND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::TheWallData.Data.IslandType.IslandType_Centre:
+            case global::TheWallData.Data.IslandType.TROLL_LAND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::TheWallData.Data.IslandType.IslandType_West:
+            case global::TheWallData.Data.IslandType.BARBOON_LAND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case global::TheWallData.Data.IslandType.IslandType_North:
+            case global::TheWallData.Data.IslandType.MOUNTAIN_LAND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case global::TheWallData.Data.IslandType.IslandType_South:
+            case global::TheWallData.Data.IslandType.RED_LAND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
-            case global::TheWallData.Data.IslandType.IslandType_East:
+            case global::TheWallData.Data.IslandType.RAVEN_LAND:
                 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                 break;
-            case global::TheWallData.Data.IslandType.IslandType_Paradise:
+            case global::TheWallData.Data.IslandType.FREE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                 break;
             default:
@@ -315,7 +315,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     private static global::TheWallData.Data.WorldMapLocation ReadWorldMapLocation(global::TheWallData.Data.WorldMapLocation obj, global::ProtoBuf.ProtoReader reader)
     {
         // Starts at the enum's zero member, matching the value written for wire number 0.
-        global::TheWallData.Data.IslandType island = global::TheWallData.Data.IslandType.IslandType_Unknown;
+        global::TheWallData.Data.IslandType island = global::TheWallData.Data.IslandType.HUMAN_LAND;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
@@ -394,25 +394,25 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                 switch (rawValue)
                 {
                     case 0:
-                        island = global::TheWallData.Data.IslandType.IslandType_Unknown;
+                        island = global::TheWallData.Data.IslandType.HUMAN_LAND;
                         break;
                     case 1:
-                        island = global::TheWallData.Data.IslandType.IslandType_Centre;
+                        island = global::TheWallData.Data.IslandType.TROLL_LAND;
                         break;
                     case 2:
-                        island = global::TheWallData.Data.IslandType.IslandType_West;
+                        island = global::TheWallData.Data.IslandType.BARBOON_LAND;
                         break;
                     case 3:
-                        island = global::TheWallData.Data.IslandType.IslandType_North;
+                        island = global::TheWallData.Data.IslandType.MOUNTAIN_LAND;
                         break;
                     case 4:
-                        island = global::TheWallData.Data.IslandType.IslandType_South;
+                        island = global::TheWallData.Data.IslandType.RED_LAND;
                         break;
                     case 5:
-                        island = global::TheWallData.Data.IslandType.IslandType_East;
+                        island = global::TheWallData.Data.IslandType.RAVEN_LAND;
                         break;
                     case 6:
-                        island = global::TheWallData.Data.IslandType.IslandType_Paradise;
+                        island = global::TheWallData.Data.IslandType.FREE;
                         break;
                     default:
                         reader.ThrowEnumException(typeof(global::TheWallData.Data.IslandType), rawValue);
@@ -471,19 +471,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
         // step. Unlisted values throw.
         switch (shakeBehavior)
         {
-            case global::TheWallData.Data.ShakeBehavior.ShakeBehavior_When_Optional:
+            case global::TheWallData.Data.ShakeBehavior.NONE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                 break;
-            case global::TheWallData.Data.ShakeBehavior.ShakeBehavior_On_Not_Loaded:
+            case global::TheWallData.Data.ShakeBehavior.FREE:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                 break;
-            case global::TheWallData.Data.ShakeBehavior.ShakeBehavior_Always:
+            case global::TheWallData.Data.ShakeBehavior.VERTICAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                 break;
-            case global::TheWallData.Data.ShakeBehavior.ShakeBehavior_Only_Shake:
+            case global::TheWallData.Data.ShakeBehavior.HORIZONTAL:
                 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                 break;
-            case global::TheWallData.Data.ShakeBehavior.ShakeBehavior_Only_Pop:
+            case global::TheWallData.Data.ShakeBehavior.PIVOT:
                 global::ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                 break;
             default:
@@ -501,7 +501,7 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
     private static global::TheWallData.Data.WorldObjectData ReadWorldObjectData(global::TheWallData.Data.WorldObjectData obj, global::ProtoBuf.ProtoReader reader)
     {
         // Defaults to the member written as wire number 0.
-        global::TheWallData.Data.ShakeBehavior shakeBehavior = global::TheWallData.Data.ShakeBehavior.ShakeBehavior_When_Optional;
+        global::TheWallData.Data.ShakeBehavior shakeBehavior = global::TheWallData.Data.ShakeBehavior.NONE;
         int field;
         while ((field = reader.ReadFieldHeader()) > 0)
         {
@@ -577,19 +577,19 @@ public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel
                     switch (rawValue)
                     {
                         case 0:
-                            shakeBehavior = global::TheWallData.Data.ShakeBehavior.ShakeBehavior_When_Optional;
+                            shakeBehavior = global::TheWallData.Data.ShakeBehavior.NONE;
                             break;
                         case 1:
-                            shakeBehavior = global::TheWallData.Data.ShakeBehavior.ShakeBehavior_On_Not_Loaded;
+                            shakeBehavior = global::TheWallData.Data.ShakeBehavior.FREE;
                             break;
                         case 2:
-                            shakeBehavior = global::TheWallData.Data.ShakeBehavior.ShakeBehavior_Always;
+                            shakeBehavior = global::TheWallData.Data.ShakeBehavior.VERTICAL;
                             break;
                         case 3:
-                            shakeBehavior = global::TheWallData.Data.ShakeBehavior.ShakeBehavior_Only_Shake;
+                            shakeBehavior = global::TheWallData.Data.ShakeBehavior.HORIZONTAL;
                             break;
                         case 4:
-                            shakeBehavior = global::TheWallData.Data.ShakeBehavior.ShakeBehavior_Only_Pop;
+                            shakeBehavior = global::TheWallData.Data.ShakeBehavior.PIVOT;
                             break;
                         default:
                             reader.ThrowEnumException(typeof(global::TheWallData.Data.ShakeBehavior), rawValue);

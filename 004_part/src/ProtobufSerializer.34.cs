@@ -292,25 +292,25 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // so reordering TechGroup does not change the stored data.
         switch (techGroup)
         {
-            case TheWallData.Data.TechGroup.General:
+            case TheWallData.Data.TechGroup.TECHNICAL:
                 ProtoWriter.WriteInt32(0, writer);
                 break;
-            case TheWallData.Data.TechGroup.Weapons:
+            case TheWallData.Data.TechGroup.ELEMENTAL:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case TheWallData.Data.TechGroup.Walls:
+            case TheWallData.Data.TechGroup.TRIBAL:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
-            case TheWallData.Data.TechGroup.Utility:
+            case TheWallData.Data.TechGroup.ARMOR_MATERIAL:
                 ProtoWriter.WriteInt32(3, writer);
                 break;
-            case TheWallData.Data.TechGroup.Experimental:
+            case TheWallData.Data.TechGroup.EVO_MATERIAL:
                 ProtoWriter.WriteInt32(4, writer);
                 break;
-            case TheWallData.Data.TechGroup.Animals:
+            case TheWallData.Data.TechGroup.POTION_MATERIAL:
                 ProtoWriter.WriteInt32(5, writer);
                 break;
-            case TheWallData.Data.TechGroup.TowerFortifications:
+            case TheWallData.Data.TechGroup.OBJECT:
                 ProtoWriter.WriteInt32(6, writer);
                 break;
             default:
@@ -406,25 +406,25 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         switch (value)
                         {
                             case 0:
-                                techGroup = TheWallData.Data.TechGroup.General;
+                                techGroup = TheWallData.Data.TechGroup.TECHNICAL;
                                 break;
                             case 1:
-                                techGroup = TheWallData.Data.TechGroup.Weapons;
+                                techGroup = TheWallData.Data.TechGroup.ELEMENTAL;
                                 break;
                             case 2:
-                                techGroup = TheWallData.Data.TechGroup.Walls;
+                                techGroup = TheWallData.Data.TechGroup.TRIBAL;
                                 break;
                             case 3:
-                                techGroup = TheWallData.Data.TechGroup.Utility;
+                                techGroup = TheWallData.Data.TechGroup.ARMOR_MATERIAL;
                                 break;
                             case 4:
-                                techGroup = TheWallData.Data.TechGroup.Experimental;
+                                techGroup = TheWallData.Data.TechGroup.EVO_MATERIAL;
                                 break;
                             case 5:
-                                techGroup = TheWallData.Data.TechGroup.Animals;
+                                techGroup = TheWallData.Data.TechGroup.POTION_MATERIAL;
                                 break;
                             case 6:
-                                techGroup = TheWallData.Data.TechGroup.TowerFortifications;
+                                techGroup = TheWallData.Data.TechGroup.OBJECT;
                                 break;
                             default:
                                 // Wire values outside 0..6 are rejected rather than cast, so an

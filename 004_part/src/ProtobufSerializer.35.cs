@@ -32,34 +32,34 @@ public sealed partial class ProtobufSerializer : TypeModel {
                     value = source.ReadInt32();
                     switch(value) {
                         case 0:
-                            missionType = MissionType.CAMPAIGN;
+                            missionType = MissionType.BATTLE_DESTROY_OBJECTIVE;
                             break;
                         case 1:
-                            missionType = MissionType.SPECIAL_MISSION;
+                            missionType = MissionType.BATTLE_SAVE_CITIZEN;
                             break;
                         case 2:
-                            missionType = MissionType.CAMPAIGN_1ST_RUN;
+                            missionType = MissionType.BATTLE_BOSS;
                             break;
                         case 3:
-                            missionType = MissionType.SPECIAL_MISSION_1ST_RUN;
+                            missionType = MissionType.BATTLE_CAPTURE_CREATURE;
                             break;
                         case 4:
-                            missionType = MissionType.EVENT_MISSION;
+                            missionType = MissionType.BONUS_RANDOM_LUCK;
                             break;
                         case 5:
-                            missionType = MissionType.EVENT_MISSION_1ST_RUN;
+                            missionType = MissionType.RESOURCE_CRAFT;
                             break;
                         case 6:
-                            missionType = MissionType.THUNDER_RUN;
+                            missionType = MissionType.PVP_BATTLE;
                             break;
                         case 7:
-                            missionType = MissionType.THUNDER_RUN_1ST_RUN;
+                            missionType = MissionType.QUIZZ;
                             break;
                         case 8:
-                            missionType = MissionType.BOWSER_ARENA;
+                            missionType = MissionType.BATTLE_SPEEDRUN;
                             break;
                         case 9:
-                            missionType = MissionType.BOWSER_ARENA_1ST_RUN;
+                            missionType = MissionType.TREASURE_ROOM;
                             break;
                         default:
                             // Any wire value outside 0 to 9 fails here rather than being kept as
@@ -682,9 +682,9 @@ public sealed partial class ProtobufSerializer : TypeModel {
             // The numbers 0 to 3 are the wire contract. Reordering the enum members does not
             // change them, but the reader has to use the same mapping.
             case DynamicCharacter.NONE: ProtoWriter.WriteInt32(0, dest); break;
-            case DynamicCharacter.HERO: ProtoWriter.WriteInt32(1, dest); break;
-            case DynamicCharacter.BEAST: ProtoWriter.WriteInt32(2, dest); break;
-            case DynamicCharacter.ARMY_UNIT: ProtoWriter.WriteInt32(3, dest); break;
+            case DynamicCharacter.TEAM_A_MAIN_CHARACTER: ProtoWriter.WriteInt32(1, dest); break;
+            case DynamicCharacter.TEAM_B_FINAL_MAIN_CHARACTER: ProtoWriter.WriteInt32(2, dest); break;
+            case DynamicCharacter.TEAM_B_CURRENT_MAIN_CHARACTER: ProtoWriter.WriteInt32(3, dest); break;
             default: ProtoWriter.ThrowEnumException(dest, dynamicCharacterValue); break;
         }
 

@@ -95,13 +95,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 															int updateValue = reader.ReadInt32();
 															if (updateValue == 0)
 															{
-																LeaderBoardUpdateScoreBehaviour = LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour.Always;
+																LeaderBoardUpdateScoreBehaviour = LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour.ONLY_HIGHER_SCORE;
 															}
 															else
 															{
 																if (updateValue == 1)
 																{
-																	LeaderBoardUpdateScoreBehaviour = LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour.IfHigherScore;
+																	LeaderBoardUpdateScoreBehaviour = LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour.ANY_SCORE;
 																}
 																else
 																{
@@ -111,7 +111,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 																	}
 																	else
 																	{
-																		LeaderBoardUpdateScoreBehaviour = LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour.IfLowerScore;
+																		LeaderBoardUpdateScoreBehaviour = LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour.ONLY_LOWER_SCORE;
 																	}
 																}
 															}
@@ -145,7 +145,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 													int formatValue = reader.ReadInt32();
 													if (formatValue == 0)
 													{
-														LeaderBoardScoreFormat = LeaderBoardDefinitionData.LeaderBoardScoreFormat.Numeric;
+														LeaderBoardScoreFormat = LeaderBoardDefinitionData.LeaderBoardScoreFormat.NONE;
 													}
 													else
 													{
@@ -155,7 +155,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 														}
 														else
 														{
-															LeaderBoardScoreFormat = LeaderBoardDefinitionData.LeaderBoardScoreFormat.Time;
+															LeaderBoardScoreFormat = LeaderBoardDefinitionData.LeaderBoardScoreFormat.TIME;
 														}
 													}
 													LeaderBoardDefinitionData.LeaderBoardScoreFormat leaderBoardScoreFormat = LeaderBoardScoreFormat;
@@ -234,19 +234,19 @@ public sealed partial class ProtobufSerializer : TypeModel
 										int onEndValue = reader.ReadInt32();
 										if (onEndValue == 0)
 										{
-											LeaderBoardOnEndBehaviour = LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.NONE;
+											LeaderBoardOnEndBehaviour = LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.DISABLE;
 										}
 										else
 										{
 											if (onEndValue == 1)
 											{
-												LeaderBoardOnEndBehaviour = LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.DELETE;
+												LeaderBoardOnEndBehaviour = LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.RESET;
 											}
 											else
 											{
 												if (onEndValue == 2)
 												{
-													LeaderBoardOnEndBehaviour = LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.CONTINUE;
+													LeaderBoardOnEndBehaviour = LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.SEND_REWARD_AND_RESET;
 												}
 												else
 												{
@@ -256,7 +256,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 													}
 													else
 													{
-														LeaderBoardOnEndBehaviour = LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.REWARD_AND_DELETE;
+														LeaderBoardOnEndBehaviour = LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.SEND_REWARD_AND_KEEP_SCORE;
 													}
 												}
 											}
@@ -590,19 +590,19 @@ public sealed partial class ProtobufSerializer : TypeModel
 		ObjectiveType type = obj.type;
 		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 		ObjectiveType objectiveType = type;
-		if (objectiveType == ObjectiveType.NORMAL)
+		if (objectiveType == ObjectiveType.UNIQUE)
 		{
 			ProtoWriter.WriteInt32(0, writer);
 		}
 		else
 		{
-			if (objectiveType == ObjectiveType.NEW_STYLE)
+			if (objectiveType == ObjectiveType.OLD)
 			{
 				ProtoWriter.WriteInt32(1, writer);
 			}
 			else
 			{
-				if (objectiveType != ObjectiveType.EVO)
+				if (objectiveType != ObjectiveType.PERIODIC)
 				{
 					// Any other ObjectiveType value throws instead of writing a number that the
 					// reader would reject.
@@ -676,13 +676,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 																		int typeValue = reader.ReadInt32();
 																		if (typeValue == 0)
 																		{
-																			objectiveType = ObjectiveType.NORMAL;
+																			objectiveType = ObjectiveType.UNIQUE;
 																		}
 																		else
 																		{
 																			if (typeValue == 1)
 																			{
-																				objectiveType = ObjectiveType.NEW_STYLE;
+																				objectiveType = ObjectiveType.OLD;
 																			}
 																			else
 																			{
@@ -692,7 +692,7 @@ public sealed partial class ProtobufSerializer : TypeModel
 																				}
 																				else
 																				{
-																					objectiveType = ObjectiveType.EVO;
+																					objectiveType = ObjectiveType.PERIODIC;
 																				}
 																			}
 																		}

@@ -437,76 +437,76 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             // rejected by the default branch.
             switch (val)
             {
-                case global::TheWallData.Data.ActionType.Attack:
+                case global::TheWallData.Data.ActionType.ATTACK:
                     ProtoWriter.WriteInt32(0, dest);
                     break;
-                case global::TheWallData.Data.ActionType.HealthRecovery:
+                case global::TheWallData.Data.ActionType.HEAL:
                     ProtoWriter.WriteInt32(1, dest);
                     break;
-                case global::TheWallData.Data.ActionType.DefensiveBoost:
+                case global::TheWallData.Data.ActionType.PUSH:
                     ProtoWriter.WriteInt32(2, dest);
                     break;
-                case global::TheWallData.Data.ActionType.OffensiveBoost:
+                case global::TheWallData.Data.ActionType.MODIFY_SPEED:
                     ProtoWriter.WriteInt32(3, dest);
                     break;
-                case global::TheWallData.Data.ActionType.Block:
+                case global::TheWallData.Data.ActionType.MODIFY_ACTION:
                     ProtoWriter.WriteInt32(4, dest);
                     break;
-                case global::TheWallData.Data.ActionType.Sabotage:
+                case global::TheWallData.Data.ActionType.MODIFY_BLOCK:
                     ProtoWriter.WriteInt32(5, dest);
                     break;
-                case global::TheWallData.Data.ActionType.Strengthen:
+                case global::TheWallData.Data.ActionType.MODIFY_CRITICAL:
                     ProtoWriter.WriteInt32(6, dest);
                     break;
-                case global::TheWallData.Data.ActionType.Weaken:
+                case global::TheWallData.Data.ActionType.VAMPIRE:
                     ProtoWriter.WriteInt32(7, dest);
                     break;
-                case global::TheWallData.Data.ActionType.Enrage:
+                case global::TheWallData.Data.ActionType.SEND_PROJECTILE:
                     ProtoWriter.WriteInt32(8, dest);
                     break;
-                case global::TheWallData.Data.ActionType.Burn:
+                case global::TheWallData.Data.ActionType.SPAWN_OBJECT:
                     ProtoWriter.WriteInt32(9, dest);
                     break;
-                case global::TheWallData.Data.ActionType.Stun:
+                case global::TheWallData.Data.ActionType.CURE_ALL_EFFECT:
                     ProtoWriter.WriteInt32(10, dest);
                     break;
-                case global::TheWallData.Data.ActionType.Slow:
+                case global::TheWallData.Data.ActionType.ADD_MODIFICATOR:
                     ProtoWriter.WriteInt32(11, dest);
                     break;
-                case global::TheWallData.Data.ActionType.Sleep:
+                case global::TheWallData.Data.ActionType.MODIFY_SLEEP:
                     ProtoWriter.WriteInt32(12, dest);
                     break;
-                case global::TheWallData.Data.ActionType.BioPower:
+                case global::TheWallData.Data.ActionType.MODIFY_DEATH_SENTENCE:
                     ProtoWriter.WriteInt32(13, dest);
                     break;
-                case global::TheWallData.Data.ActionType.Stars:
+                case global::TheWallData.Data.ActionType.MODIFY_CONFUSION:
                     ProtoWriter.WriteInt32(14, dest);
                     break;
-                case global::TheWallData.Data.ActionType.Celestial:
+                case global::TheWallData.Data.ActionType.MODIFY_RESURECTION:
                     ProtoWriter.WriteInt32(15, dest);
                     break;
-                case global::TheWallData.Data.ActionType.Solar:
+                case global::TheWallData.Data.ActionType.MODIFY_FURY:
                     ProtoWriter.WriteInt32(16, dest);
                     break;
-                case global::TheWallData.Data.ActionType.Lunar:
+                case global::TheWallData.Data.ActionType.MODIFY_POISON:
                     ProtoWriter.WriteInt32(17, dest);
                     break;
-                case global::TheWallData.Data.ActionType.Galactic:
+                case global::TheWallData.Data.ActionType.MODIFY_SILENCE:
                     ProtoWriter.WriteInt32(18, dest);
                     break;
-                case global::TheWallData.Data.ActionType.Summon:
+                case global::TheWallData.Data.ActionType.MODIFY_REFLECT:
                     ProtoWriter.WriteInt32(19, dest);
                     break;
-                case global::TheWallData.Data.ActionType.DealBlockRestore:
+                case global::TheWallData.Data.ActionType.MODIFY_RESIST:
                     ProtoWriter.WriteInt32(20, dest);
                     break;
-                case global::TheWallData.Data.ActionType.AttackSequence:
+                case global::TheWallData.Data.ActionType.MODIFY_SEAGULL:
                     ProtoWriter.WriteInt32(21, dest);
                     break;
-                case global::TheWallData.Data.ActionType.DamageSteal:
+                case global::TheWallData.Data.ActionType.MODIFy_GOLD_BOOSTER:
                     ProtoWriter.WriteInt32(22, dest);
                     break;
-                case global::TheWallData.Data.ActionType.TurnSkip:
+                case global::TheWallData.Data.ActionType.APPLY_MODIFICATOR:
                     ProtoWriter.WriteInt32(23, dest);
                     break;
                 default:
@@ -539,76 +539,76 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         switch (val)
                         {
                             case 0:
-                                _s0 = global::TheWallData.Data.ActionType.Attack;
+                                _s0 = global::TheWallData.Data.ActionType.ATTACK;
                                 break;
                             case 1:
-                                _s0 = global::TheWallData.Data.ActionType.HealthRecovery;
+                                _s0 = global::TheWallData.Data.ActionType.HEAL;
                                 break;
                             case 2:
-                                _s0 = global::TheWallData.Data.ActionType.DefensiveBoost;
+                                _s0 = global::TheWallData.Data.ActionType.PUSH;
                                 break;
                             case 3:
-                                _s0 = global::TheWallData.Data.ActionType.OffensiveBoost;
+                                _s0 = global::TheWallData.Data.ActionType.MODIFY_SPEED;
                                 break;
                             case 4:
-                                _s0 = global::TheWallData.Data.ActionType.Block;
+                                _s0 = global::TheWallData.Data.ActionType.MODIFY_ACTION;
                                 break;
                             case 5:
-                                _s0 = global::TheWallData.Data.ActionType.Sabotage;
+                                _s0 = global::TheWallData.Data.ActionType.MODIFY_BLOCK;
                                 break;
                             case 6:
-                                _s0 = global::TheWallData.Data.ActionType.Strengthen;
+                                _s0 = global::TheWallData.Data.ActionType.MODIFY_CRITICAL;
                                 break;
                             case 7:
-                                _s0 = global::TheWallData.Data.ActionType.Weaken;
+                                _s0 = global::TheWallData.Data.ActionType.VAMPIRE;
                                 break;
                             case 8:
-                                _s0 = global::TheWallData.Data.ActionType.Enrage;
+                                _s0 = global::TheWallData.Data.ActionType.SEND_PROJECTILE;
                                 break;
                             case 9:
-                                _s0 = global::TheWallData.Data.ActionType.Burn;
+                                _s0 = global::TheWallData.Data.ActionType.SPAWN_OBJECT;
                                 break;
                             case 10:
-                                _s0 = global::TheWallData.Data.ActionType.Stun;
+                                _s0 = global::TheWallData.Data.ActionType.CURE_ALL_EFFECT;
                                 break;
                             case 11:
-                                _s0 = global::TheWallData.Data.ActionType.Slow;
+                                _s0 = global::TheWallData.Data.ActionType.ADD_MODIFICATOR;
                                 break;
                             case 12:
-                                _s0 = global::TheWallData.Data.ActionType.Sleep;
+                                _s0 = global::TheWallData.Data.ActionType.MODIFY_SLEEP;
                                 break;
                             case 13:
-                                _s0 = global::TheWallData.Data.ActionType.BioPower;
+                                _s0 = global::TheWallData.Data.ActionType.MODIFY_DEATH_SENTENCE;
                                 break;
                             case 14:
-                                _s0 = global::TheWallData.Data.ActionType.Stars;
+                                _s0 = global::TheWallData.Data.ActionType.MODIFY_CONFUSION;
                                 break;
                             case 15:
-                                _s0 = global::TheWallData.Data.ActionType.Celestial;
+                                _s0 = global::TheWallData.Data.ActionType.MODIFY_RESURECTION;
                                 break;
                             case 16:
-                                _s0 = global::TheWallData.Data.ActionType.Solar;
+                                _s0 = global::TheWallData.Data.ActionType.MODIFY_FURY;
                                 break;
                             case 17:
-                                _s0 = global::TheWallData.Data.ActionType.Lunar;
+                                _s0 = global::TheWallData.Data.ActionType.MODIFY_POISON;
                                 break;
                             case 18:
-                                _s0 = global::TheWallData.Data.ActionType.Galactic;
+                                _s0 = global::TheWallData.Data.ActionType.MODIFY_SILENCE;
                                 break;
                             case 19:
-                                _s0 = global::TheWallData.Data.ActionType.Summon;
+                                _s0 = global::TheWallData.Data.ActionType.MODIFY_REFLECT;
                                 break;
                             case 20:
-                                _s0 = global::TheWallData.Data.ActionType.DealBlockRestore;
+                                _s0 = global::TheWallData.Data.ActionType.MODIFY_RESIST;
                                 break;
                             case 21:
-                                _s0 = global::TheWallData.Data.ActionType.AttackSequence;
+                                _s0 = global::TheWallData.Data.ActionType.MODIFY_SEAGULL;
                                 break;
                             case 22:
-                                _s0 = global::TheWallData.Data.ActionType.DamageSteal;
+                                _s0 = global::TheWallData.Data.ActionType.MODIFy_GOLD_BOOSTER;
                                 break;
                             case 23:
-                                _s0 = global::TheWallData.Data.ActionType.TurnSkip;
+                                _s0 = global::TheWallData.Data.ActionType.APPLY_MODIFICATOR;
                                 break;
                             default:
                                 // Negative values and values above 23 are rejected rather than
@@ -633,7 +633,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Writes only Data, as field 1, through WriteGameData. A null Data leaves the message empty.
     /// </summary>
-    private static void WriteGachaDataReference(global::SolvaRexData.GameDataReference<TheWallData.Data.GachaData> obj, ProtoBuf.ProtoWriter dest)
+    private static void WriteReferenceData(global::SolvaRexData.GameDataReference<TheWallData.Data.GachaData> obj, ProtoBuf.ProtoWriter dest)
     {
         Type type = obj.GetType();
         if (type != typeof(global::SolvaRexData.GameDataReference<TheWallData.Data.GachaData>)) ThrowUnexpectedSubtype(typeof(global::SolvaRexData.GameDataReference<TheWallData.Data.GachaData>), type);
@@ -651,7 +651,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// An empty message yields a reference with no Data assigned by this method.
     /// </summary>
-    private static global::SolvaRexData.GameDataReference<TheWallData.Data.GachaData> ReadGachaDataReference(global::SolvaRexData.GameDataReference<TheWallData.Data.GachaData> obj, ProtoBuf.ProtoReader source)
+    private static global::SolvaRexData.GameDataReference<TheWallData.Data.GachaData> Read4_GameDataReference_GachaData(global::SolvaRexData.GameDataReference<TheWallData.Data.GachaData> obj, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)

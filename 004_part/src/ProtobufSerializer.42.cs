@@ -8,7 +8,7 @@ using global::Framework.Data;
 public sealed partial class ProtobufSerializer : TypeModel
 {
 
-  private static void WriteGameDataReference(GameDataReference<SkillData> value, ProtoWriter writer)
+  private static void WriteReferenceData(GameDataReference<SkillData> value, ProtoWriter writer)
   {
     // The type check must be an exact match, because this writer emits only the fields of
     // GameDataReference<SkillData>, so a derived instance would lose the fields it adds;
@@ -32,7 +32,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<SkillData> ReadGameDataReference(GameDataReference<SkillData> value, ProtoReader reader)
+  private static GameDataReference<SkillData> Read6_GameDataReference_SkillData(GameDataReference<SkillData> value, ProtoReader reader)
   {
     int fieldNumber;
     // Fields are read until ReadFieldHeader returns 0, which marks the end of the current message
@@ -89,7 +89,7 @@ public sealed partial class ProtobufSerializer : TypeModel
   /// Same layout as the SkillData reference: an optional field 1 holding the nested BattleArenaData
   /// record.
   /// </summary>
-  private static void WriteGameDataReference(GameDataReference<BattleArenaData> value, ProtoWriter writer)
+  private static void WriteReferenceData(GameDataReference<BattleArenaData> value, ProtoWriter writer)
   {
     if ((object) ((object) value).GetType() != (object) typeof (GameDataReference<BattleArenaData>))
       TypeModel.ThrowUnexpectedSubtype(typeof (GameDataReference<BattleArenaData>), ((object) value).GetType());
@@ -106,7 +106,7 @@ public sealed partial class ProtobufSerializer : TypeModel
   /// Same merge rules as the SkillData reader: create lazily, skip unknown fields, never return
   /// null.
   /// </summary>
-  private static GameDataReference<BattleArenaData> ReadGameDataReference(GameDataReference<BattleArenaData> value, ProtoReader reader)
+  private static GameDataReference<BattleArenaData> Read8_GameDataReference_BattleArenaData(GameDataReference<BattleArenaData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -147,7 +147,7 @@ public sealed partial class ProtobufSerializer : TypeModel
   /// <summary>
   /// Same layout as the SkillData reference, for LeaderBoardDefinitionData.
   /// </summary>
-  private static void WriteGameDataReference(GameDataReference<LeaderBoardDefinitionData> value, ProtoWriter writer)
+  private static void WriteReferenceData(GameDataReference<LeaderBoardDefinitionData> value, ProtoWriter writer)
   {
     if ((object) ((object) value).GetType() != (object) typeof (GameDataReference<LeaderBoardDefinitionData>))
       TypeModel.ThrowUnexpectedSubtype(typeof (GameDataReference<LeaderBoardDefinitionData>), ((object) value).GetType());
@@ -160,7 +160,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<LeaderBoardDefinitionData> ReadGameDataReference(GameDataReference<LeaderBoardDefinitionData> value, ProtoReader reader)
+  private static GameDataReference<LeaderBoardDefinitionData> Read10_GameDataReference_LeaderBoardDefinitionData(GameDataReference<LeaderBoardDefinitionData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -201,7 +201,7 @@ public sealed partial class ProtobufSerializer : TypeModel
   /// <summary>
   /// Same layout as the SkillData reference, for LootPoolData.
   /// </summary>
-  private static void WriteGameDataReference(GameDataReference<LootPoolData> value, ProtoWriter writer)
+  private static void WriteReferenceData(GameDataReference<LootPoolData> value, ProtoWriter writer)
   {
     if ((object) ((object) value).GetType() != (object) typeof (GameDataReference<LootPoolData>))
       TypeModel.ThrowUnexpectedSubtype(typeof (GameDataReference<LootPoolData>), ((object) value).GetType());
@@ -214,7 +214,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<LootPoolData> ReadGameDataReference(GameDataReference<LootPoolData> value, ProtoReader reader)
+  private static GameDataReference<LootPoolData> Read12_GameDataReference_LootPoolData(GameDataReference<LootPoolData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -410,7 +410,7 @@ public sealed partial class ProtobufSerializer : TypeModel
   /// <summary>
   /// Same layout as the SkillData reference, for CraftingCostData.
   /// </summary>
-  private static void WriteGameDataReference(GameDataReference<CraftingCostData> value, ProtoWriter writer)
+  private static void WriteReferenceData(GameDataReference<CraftingCostData> value, ProtoWriter writer)
   {
     if ((object) ((object) value).GetType() != (object) typeof (GameDataReference<CraftingCostData>))
       TypeModel.ThrowUnexpectedSubtype(typeof (GameDataReference<CraftingCostData>), ((object) value).GetType());
@@ -423,7 +423,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<CraftingCostData> ReadGameDataReference(GameDataReference<CraftingCostData> value, ProtoReader reader)
+  private static GameDataReference<CraftingCostData> Read14_GameDataReference_CraftingCostData(GameDataReference<CraftingCostData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -464,7 +464,7 @@ public sealed partial class ProtobufSerializer : TypeModel
   /// <summary>
   /// Same layout as the SkillData reference, for ArmorData.
   /// </summary>
-  private static void WriteGameDataReference(GameDataReference<ArmorData> value, ProtoWriter writer)
+  private static void WriteReferenceData(GameDataReference<ArmorData> value, ProtoWriter writer)
   {
     if ((object) ((object) value).GetType() != (object) typeof (GameDataReference<ArmorData>))
       TypeModel.ThrowUnexpectedSubtype(typeof (GameDataReference<ArmorData>), ((object) value).GetType());
@@ -477,7 +477,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<ArmorData> ReadGameDataReference(GameDataReference<ArmorData> value, ProtoReader reader)
+  private static GameDataReference<ArmorData> Read16_GameDataReference_ArmorData(GameDataReference<ArmorData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -518,7 +518,7 @@ public sealed partial class ProtobufSerializer : TypeModel
   /// <summary>
   /// Same layout as the SkillData reference, for XpTableData.
   /// </summary>
-  private static void WriteGameDataReference(GameDataReference<XpTableData> value, ProtoWriter writer)
+  private static void WriteReferenceData(GameDataReference<XpTableData> value, ProtoWriter writer)
   {
     if ((object) ((object) value).GetType() != (object) typeof (GameDataReference<XpTableData>))
       TypeModel.ThrowUnexpectedSubtype(typeof (GameDataReference<XpTableData>), ((object) value).GetType());
@@ -531,7 +531,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<XpTableData> ReadGameDataReference(GameDataReference<XpTableData> value, ProtoReader reader)
+  private static GameDataReference<XpTableData> Read18_GameDataReference_XpTableData(GameDataReference<XpTableData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -572,7 +572,7 @@ public sealed partial class ProtobufSerializer : TypeModel
   /// <summary>
   /// Same layout as the SkillData reference, for UnitClassData.
   /// </summary>
-  private static void WriteGameDataReference(GameDataReference<UnitClassData> value, ProtoWriter writer)
+  private static void WriteReferenceData(GameDataReference<UnitClassData> value, ProtoWriter writer)
   {
     if ((object) ((object) value).GetType() != (object) typeof (GameDataReference<UnitClassData>))
       TypeModel.ThrowUnexpectedSubtype(typeof (GameDataReference<UnitClassData>), ((object) value).GetType());
@@ -585,7 +585,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<UnitClassData> ReadGameDataReference(GameDataReference<UnitClassData> value, ProtoReader reader)
+  private static GameDataReference<UnitClassData> Read20_GameDataReference_UnitClassData(GameDataReference<UnitClassData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -626,7 +626,7 @@ public sealed partial class ProtobufSerializer : TypeModel
   /// <summary>
   /// Same layout as the SkillData reference, for ShareStoryData.
   /// </summary>
-  private static void WriteGameDataReference(GameDataReference<ShareStoryData> value, ProtoWriter writer)
+  private static void WriteReferenceData(GameDataReference<ShareStoryData> value, ProtoWriter writer)
   {
     if ((object) ((object) value).GetType() != (object) typeof (GameDataReference<ShareStoryData>))
       TypeModel.ThrowUnexpectedSubtype(typeof (GameDataReference<ShareStoryData>), ((object) value).GetType());
@@ -639,7 +639,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<ShareStoryData> ReadGameDataReference(GameDataReference<ShareStoryData> value, ProtoReader reader)
+  private static GameDataReference<ShareStoryData> Read22_GameDataReference_ShareStoryData(GameDataReference<ShareStoryData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -680,7 +680,7 @@ public sealed partial class ProtobufSerializer : TypeModel
   /// <summary>
   /// Same layout as the SkillData reference, for SoundData.
   /// </summary>
-  private static void WriteGameDataReference(GameDataReference<SoundData> value, ProtoWriter writer)
+  private static void WriteReferenceData(GameDataReference<SoundData> value, ProtoWriter writer)
   {
     if ((object) ((object) value).GetType() != (object) typeof (GameDataReference<SoundData>))
       TypeModel.ThrowUnexpectedSubtype(typeof (GameDataReference<SoundData>), ((object) value).GetType());
@@ -693,7 +693,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<SoundData> ReadGameDataReference(GameDataReference<SoundData> value, ProtoReader reader)
+  private static GameDataReference<SoundData> Read24_GameDataReference_SoundData(GameDataReference<SoundData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -734,7 +734,7 @@ public sealed partial class ProtobufSerializer : TypeModel
   /// <summary>
   /// Same layout as the SkillData reference, for AdditionalPackageData.
   /// </summary>
-  private static void WriteGameDataReference(GameDataReference<AdditionalPackageData> value, ProtoWriter writer)
+  private static void WriteReferenceData(GameDataReference<AdditionalPackageData> value, ProtoWriter writer)
   {
     if ((object) ((object) value).GetType() != (object) typeof (GameDataReference<AdditionalPackageData>))
       TypeModel.ThrowUnexpectedSubtype(typeof (GameDataReference<AdditionalPackageData>), ((object) value).GetType());

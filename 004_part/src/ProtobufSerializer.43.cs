@@ -5,7 +5,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// never returns null: an empty message still yields a reference whose Data was never set.
     /// Field 1 holds the referenced data and any other field number is skipped.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.AdditionalPackageData> Deserialize_AdditionalPackageData(SolvaRexData.GameDataReference<TheWallData.Data.AdditionalPackageData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.AdditionalPackageData> Read26_GameDataReference_AdditionalPackageData(SolvaRexData.GameDataReference<TheWallData.Data.AdditionalPackageData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         // ReadFieldHeader returns 0 at the end of the current message or sub-message, which ends
@@ -84,7 +84,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Writes a BattleSupportData reference as a single field 1 holding its data. instance must not
     /// be null, because GetType is called on it first.
     /// </summary>
-    private static void Serialize_BattleSupportData(SolvaRexData.GameDataReference<TheWallData.Data.BattleSupportData> instance, ProtoBuf.ProtoWriter dest)
+    private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.BattleSupportData> instance, ProtoBuf.ProtoWriter dest)
     {
         // Only the exact reference type is accepted. A derived reference type is rejected here
         // instead of being written without its extra members.
@@ -117,7 +117,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a BattleSupportData reference in the same way as the AdditionalPackageData reader: the
     /// result is never null, and unknown fields are skipped.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.BattleSupportData> Deserialize_BattleSupportData(SolvaRexData.GameDataReference<TheWallData.Data.BattleSupportData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.BattleSupportData> Read28_GameDataReference_BattleSupportData(SolvaRexData.GameDataReference<TheWallData.Data.BattleSupportData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -179,7 +179,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Writes a BattleIAData reference as field 1 holding its data. Only the exact reference type
     /// is allowed, and a null Data writes nothing.
     /// </summary>
-    private static void Serialize_BattleIAData(SolvaRexData.GameDataReference<TheWallData.Data.BattleIAData> instance, ProtoBuf.ProtoWriter dest)
+    private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.BattleIAData> instance, ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(SolvaRexData.GameDataReference<TheWallData.Data.BattleIAData>))
         {
@@ -202,7 +202,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a BattleIAData reference and never returns null. Field 1 is merged into any existing
     /// Data, and other fields are skipped.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.BattleIAData> Deserialize_BattleIAData(SolvaRexData.GameDataReference<TheWallData.Data.BattleIAData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.BattleIAData> Read30_GameDataReference_BattleIAData(SolvaRexData.GameDataReference<TheWallData.Data.BattleIAData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -262,7 +262,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Writes an ArmyUnitData reference. A derived reference type throws, and a null Data produces
     /// an empty message.
     /// </summary>
-    private static void Serialize_ArmyUnitData(SolvaRexData.GameDataReference<TheWallData.Data.ArmyUnitData> instance, ProtoBuf.ProtoWriter dest)
+    private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.ArmyUnitData> instance, ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(SolvaRexData.GameDataReference<TheWallData.Data.ArmyUnitData>))
         {
@@ -285,7 +285,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads an ArmyUnitData reference. An empty or unknown-only message still yields a new
     /// registered reference.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.ArmyUnitData> Deserialize_ArmyUnitData(SolvaRexData.GameDataReference<TheWallData.Data.ArmyUnitData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.ArmyUnitData> Read32_GameDataReference_ArmyUnitData(SolvaRexData.GameDataReference<TheWallData.Data.ArmyUnitData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -345,7 +345,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Writes a CitizenData reference. A derived reference type throws, and a null Data writes no
     /// field.
     /// </summary>
-    private static void Serialize_CitizenData(SolvaRexData.GameDataReference<TheWallData.Data.CitizenData> instance, ProtoBuf.ProtoWriter dest)
+    private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.CitizenData> instance, ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(SolvaRexData.GameDataReference<TheWallData.Data.CitizenData>))
         {
@@ -368,7 +368,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a CitizenData reference. The result is never null, and a null data result keeps the
     /// earlier Data.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.CitizenData> Deserialize_CitizenData(SolvaRexData.GameDataReference<TheWallData.Data.CitizenData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.CitizenData> Read34_GameDataReference_CitizenData(SolvaRexData.GameDataReference<TheWallData.Data.CitizenData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -426,7 +426,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Writes a CampaignData reference. A derived reference type throws, and a null Data writes no
     /// field.
     /// </summary>
-    private static void Serialize_CampaignData(SolvaRexData.GameDataReference<TheWallData.Data.CampaignData> instance, ProtoBuf.ProtoWriter dest)
+    private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.CampaignData> instance, ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(SolvaRexData.GameDataReference<TheWallData.Data.CampaignData>))
         {
@@ -449,7 +449,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a CampaignData reference. Field 1 is merged into the existing Data, and unknown fields
     /// are skipped.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.CampaignData> Deserialize_CampaignData(SolvaRexData.GameDataReference<TheWallData.Data.CampaignData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.CampaignData> Read36_GameDataReference_CampaignData(SolvaRexData.GameDataReference<TheWallData.Data.CampaignData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -507,7 +507,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Writes a CityData reference. A derived reference type throws, and a null Data writes no
     /// field.
     /// </summary>
-    private static void Serialize_CityData(SolvaRexData.GameDataReference<TheWallData.Data.CityData> instance, ProtoBuf.ProtoWriter dest)
+    private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.CityData> instance, ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(SolvaRexData.GameDataReference<TheWallData.Data.CityData>))
         {
@@ -529,7 +529,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Reads a CityData reference. The result is never null, even for an empty message.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.CityData> Deserialize_CityData(SolvaRexData.GameDataReference<TheWallData.Data.CityData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.CityData> Read38_GameDataReference_CityData(SolvaRexData.GameDataReference<TheWallData.Data.CityData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -587,7 +587,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Writes a HeroData reference. A derived reference type throws, and a null Data writes no
     /// field.
     /// </summary>
-    private static void Serialize_HeroData(SolvaRexData.GameDataReference<TheWallData.Data.HeroData> instance, ProtoBuf.ProtoWriter dest)
+    private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.HeroData> instance, ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(SolvaRexData.GameDataReference<TheWallData.Data.HeroData>))
         {
@@ -610,7 +610,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a HeroData reference. Registration happens before the data read, and unknown fields
     /// are skipped.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.HeroData> Deserialize_HeroData(SolvaRexData.GameDataReference<TheWallData.Data.HeroData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.HeroData> Read40_GameDataReference_HeroData(SolvaRexData.GameDataReference<TheWallData.Data.HeroData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -668,7 +668,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Writes a BeastData reference. A derived reference type throws, and a null Data writes no
     /// field.
     /// </summary>
-    private static void Serialize_BeastData(SolvaRexData.GameDataReference<TheWallData.Data.BeastData> instance, ProtoBuf.ProtoWriter dest)
+    private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.BeastData> instance, ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(SolvaRexData.GameDataReference<TheWallData.Data.BeastData>))
         {
@@ -691,7 +691,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a BeastData reference. The result is never null, and a null data result keeps the
     /// earlier Data.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.BeastData> Deserialize_BeastData(SolvaRexData.GameDataReference<TheWallData.Data.BeastData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.BeastData> Read42_GameDataReference_BeastData(SolvaRexData.GameDataReference<TheWallData.Data.BeastData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -749,7 +749,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Writes a LegionData reference. A derived reference type throws, and a null Data writes no
     /// field.
     /// </summary>
-    private static void Serialize_LegionData(SolvaRexData.GameDataReference<TheWallData.Data.LegionData> instance, ProtoBuf.ProtoWriter dest)
+    private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.LegionData> instance, ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(SolvaRexData.GameDataReference<TheWallData.Data.LegionData>))
         {
@@ -771,7 +771,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Reads a LegionData reference. The result is never null, and unknown fields are skipped.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.LegionData> Deserialize_LegionData(SolvaRexData.GameDataReference<TheWallData.Data.LegionData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.LegionData> Read44_GameDataReference_LegionData(SolvaRexData.GameDataReference<TheWallData.Data.LegionData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -829,7 +829,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Writes a GenericResource reference. A derived reference type throws, and a null Data writes
     /// no field.
     /// </summary>
-    private static void Serialize_GenericResource(SolvaRexData.GameDataReference<TheWallData.Data.GenericResource> instance, ProtoBuf.ProtoWriter dest)
+    private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.GenericResource> instance, ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(SolvaRexData.GameDataReference<TheWallData.Data.GenericResource>))
         {
@@ -852,7 +852,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a GenericResource reference. The result is never null, and field 1 is merged into any
     /// existing Data.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.GenericResource> Deserialize_GenericResource(SolvaRexData.GameDataReference<TheWallData.Data.GenericResource> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.GenericResource> Read46_GameDataReference_GenericResource(SolvaRexData.GameDataReference<TheWallData.Data.GenericResource> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -910,7 +910,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Writes a BattleItemData reference. A derived reference type throws, and a null Data writes
     /// no field.
     /// </summary>
-    private static void Serialize_BattleItemData(SolvaRexData.GameDataReference<TheWallData.Data.BattleItemData> instance, ProtoBuf.ProtoWriter dest)
+    private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.BattleItemData> instance, ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(SolvaRexData.GameDataReference<TheWallData.Data.BattleItemData>))
         {
@@ -932,7 +932,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Reads a BattleItemData reference. The result is never null, and unknown fields are skipped.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.BattleItemData> Deserialize_BattleItemData(SolvaRexData.GameDataReference<TheWallData.Data.BattleItemData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.BattleItemData> Read48_GameDataReference_BattleItemData(SolvaRexData.GameDataReference<TheWallData.Data.BattleItemData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -990,7 +990,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Writes a HeritageData reference. A derived reference type throws, and a null Data writes no
     /// field.
     /// </summary>
-    private static void Serialize_HeritageData(SolvaRexData.GameDataReference<TheWallData.Data.HeritageData> instance, ProtoBuf.ProtoWriter dest)
+    private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.HeritageData> instance, ProtoBuf.ProtoWriter dest)
     {
         if (instance.GetType() != typeof(SolvaRexData.GameDataReference<TheWallData.Data.HeritageData>))
         {

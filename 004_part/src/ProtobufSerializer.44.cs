@@ -12,7 +12,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// number is skipped, so newer data with extra fields still loads. If the stream holds no
 	/// fields, a new empty reference is still returned, so the result is never null.
 	/// </summary>
-	private static SolvaRexData.GameDataReference<TheWallData.Data.HeritageData> ReadGameDataReference(SolvaRexData.GameDataReference<TheWallData.Data.HeritageData> reference, ProtoBuf.ProtoReader reader)
+	private static SolvaRexData.GameDataReference<TheWallData.Data.HeritageData> Read50_GameDataReference_HeritageData(SolvaRexData.GameDataReference<TheWallData.Data.HeritageData> reference, ProtoBuf.ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
@@ -68,7 +68,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		return reference;
 	}
-	private static void WriteGameDataReference(SolvaRexData.GameDataReference<TheWallData.Data.BuildingData> reference, ProtoBuf.ProtoWriter writer)
+	private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.BuildingData> reference, ProtoBuf.ProtoWriter writer)
 	{
 		// Only the exact closed type is written. A subclass would lose its extra members on the
 		// wire, so any derived instance throws here instead.
@@ -93,7 +93,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// Same layout and null rules as the HeritageData reader: field 1 holds the nested
 	/// BuildingData, and other fields are skipped.
 	/// </summary>
-	private static SolvaRexData.GameDataReference<TheWallData.Data.BuildingData> ReadGameDataReference(SolvaRexData.GameDataReference<TheWallData.Data.BuildingData> reference, ProtoBuf.ProtoReader reader)
+	private static SolvaRexData.GameDataReference<TheWallData.Data.BuildingData> Read52_GameDataReference_BuildingData(SolvaRexData.GameDataReference<TheWallData.Data.BuildingData> reference, ProtoBuf.ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
@@ -136,7 +136,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		return reference;
 	}
-	private static void WriteGameDataReference(SolvaRexData.GameDataReference<TheWallData.Data.ResearchGroupData> reference, ProtoBuf.ProtoWriter writer)
+	private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.ResearchGroupData> reference, ProtoBuf.ProtoWriter writer)
 	{
 		if (reference.GetType() != typeof(SolvaRexData.GameDataReference<TheWallData.Data.ResearchGroupData>))
 		{
@@ -154,7 +154,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Same pattern for ResearchGroupData. Field 1 is merged into any existing Data.
 	/// </summary>
-	private static SolvaRexData.GameDataReference<TheWallData.Data.ResearchGroupData> ReadGameDataReference(SolvaRexData.GameDataReference<TheWallData.Data.ResearchGroupData> reference, ProtoBuf.ProtoReader reader)
+	private static SolvaRexData.GameDataReference<TheWallData.Data.ResearchGroupData> Read54_GameDataReference_ResearchGroupData(SolvaRexData.GameDataReference<TheWallData.Data.ResearchGroupData> reference, ProtoBuf.ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
@@ -197,7 +197,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		return reference;
 	}
-	private static void WriteGameDataReference(SolvaRexData.GameDataReference<TheWallData.Data.BattleSequenceData> reference, ProtoBuf.ProtoWriter writer)
+	private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.BattleSequenceData> reference, ProtoBuf.ProtoWriter writer)
 	{
 		if (reference.GetType() != typeof(SolvaRexData.GameDataReference<TheWallData.Data.BattleSequenceData>))
 		{
@@ -215,7 +215,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Same pattern for BattleSequenceData.
 	/// </summary>
-	private static SolvaRexData.GameDataReference<TheWallData.Data.BattleSequenceData> ReadGameDataReference(SolvaRexData.GameDataReference<TheWallData.Data.BattleSequenceData> reference, ProtoBuf.ProtoReader reader)
+	private static SolvaRexData.GameDataReference<TheWallData.Data.BattleSequenceData> Read56_GameDataReference_BattleSequenceData(SolvaRexData.GameDataReference<TheWallData.Data.BattleSequenceData> reference, ProtoBuf.ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
@@ -258,7 +258,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		return reference;
 	}
-	private static void WriteGameDataReference(SolvaRexData.GameDataReference<TheWallData.Data.QuizzPoolData> reference, ProtoBuf.ProtoWriter writer)
+	private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.QuizzPoolData> reference, ProtoBuf.ProtoWriter writer)
 	{
 		if (reference.GetType() != typeof(SolvaRexData.GameDataReference<TheWallData.Data.QuizzPoolData>))
 		{
@@ -276,7 +276,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Same pattern for QuizzPoolData.
 	/// </summary>
-	private static SolvaRexData.GameDataReference<TheWallData.Data.QuizzPoolData> ReadGameDataReference(SolvaRexData.GameDataReference<TheWallData.Data.QuizzPoolData> reference, ProtoBuf.ProtoReader reader)
+	private static SolvaRexData.GameDataReference<TheWallData.Data.QuizzPoolData> Read58_GameDataReference_QuizzPoolData(SolvaRexData.GameDataReference<TheWallData.Data.QuizzPoolData> reference, ProtoBuf.ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
@@ -319,7 +319,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		return reference;
 	}
-	private static void WriteGameDataReference(SolvaRexData.GameDataReference<TheWallData.Data.QuestData> reference, ProtoBuf.ProtoWriter writer)
+	private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.QuestData> reference, ProtoBuf.ProtoWriter writer)
 	{
 		if (reference.GetType() != typeof(SolvaRexData.GameDataReference<TheWallData.Data.QuestData>))
 		{
@@ -337,7 +337,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Same pattern for QuestData.
 	/// </summary>
-	private static SolvaRexData.GameDataReference<TheWallData.Data.QuestData> ReadGameDataReference(SolvaRexData.GameDataReference<TheWallData.Data.QuestData> reference, ProtoBuf.ProtoReader reader)
+	private static SolvaRexData.GameDataReference<TheWallData.Data.QuestData> Read60_GameDataReference_QuestData(SolvaRexData.GameDataReference<TheWallData.Data.QuestData> reference, ProtoBuf.ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
@@ -380,7 +380,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		}
 		return reference;
 	}
-	private static void WriteGameDataReference(SolvaRexData.GameDataReference<TheWallData.Data.ObjectiveData> reference, ProtoBuf.ProtoWriter writer)
+	private static void WriteReferenceData(SolvaRexData.GameDataReference<TheWallData.Data.ObjectiveData> reference, ProtoBuf.ProtoWriter writer)
 	{
 		if (reference.GetType() != typeof(SolvaRexData.GameDataReference<TheWallData.Data.ObjectiveData>))
 		{
@@ -398,7 +398,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Same pattern for ObjectiveData.
 	/// </summary>
-	private static SolvaRexData.GameDataReference<TheWallData.Data.ObjectiveData> ReadGameDataReference(SolvaRexData.GameDataReference<TheWallData.Data.ObjectiveData> reference, ProtoBuf.ProtoReader reader)
+	private static SolvaRexData.GameDataReference<TheWallData.Data.ObjectiveData> Read62_GameDataReference_ObjectiveData(SolvaRexData.GameDataReference<TheWallData.Data.ObjectiveData> reference, ProtoBuf.ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
@@ -760,13 +760,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// BASELINE is always written as 1.
 		switch (textAlignment)
 		{
-		case Framework.ValvaLin.TELVETOTextAlignment.TOP_LEFT:
+		case Framework.ValvaLin.TELVETOTextAlignment.TopLeft:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case Framework.ValvaLin.TELVETOTextAlignment.BASELINE:
+		case Framework.ValvaLin.TELVETOTextAlignment.Middle:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case Framework.ValvaLin.TELVETOTextAlignment.BOTTOM_RIGHT:
+		case Framework.ValvaLin.TELVETOTextAlignment.BottomRight:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 		// A value outside the listed members, such as a cast integer, throws rather than writing a
@@ -780,16 +780,16 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// Field 6 uses wire numbers 0 to 3, in the order NONE, SHRINK_X, SHRINK_Y, CLAMP_Y.
 		switch (overflow)
 		{
-		case Framework.ValvaLin.TELVETOLabelOverflow.NONE:
+		case Framework.ValvaLin.TELVETOLabelOverflow.Normal:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case Framework.ValvaLin.TELVETOLabelOverflow.SHRINK_X:
+		case Framework.ValvaLin.TELVETOLabelOverflow.ShrinkContent:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case Framework.ValvaLin.TELVETOLabelOverflow.SHRINK_Y:
+		case Framework.ValvaLin.TELVETOLabelOverflow.ClampContent:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
-		case Framework.ValvaLin.TELVETOLabelOverflow.CLAMP_Y:
+		case Framework.ValvaLin.TELVETOLabelOverflow.ResizeHeight:
 			ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 			break;
 		default:
@@ -819,13 +819,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 		// Field 10 uses wire numbers 0 to 2, in the order NONE, STROKE, SHADOW.
 		switch (effect)
 		{
-		case Framework.ValvaLin.TELVETOLabelEffect.NONE:
+		case Framework.ValvaLin.TELVETOLabelEffect.Normal:
 			ProtoBuf.ProtoWriter.WriteInt32(0, writer);
 			break;
-		case Framework.ValvaLin.TELVETOLabelEffect.STROKE:
+		case Framework.ValvaLin.TELVETOLabelEffect.Outline:
 			ProtoBuf.ProtoWriter.WriteInt32(1, writer);
 			break;
-		case Framework.ValvaLin.TELVETOLabelEffect.SHADOW:
+		case Framework.ValvaLin.TELVETOLabelEffect.Shadow:
 			ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 			break;
 		default:

@@ -26,10 +26,10 @@ public sealed partial class ProtobufSerializer : TypeModel
                 result = 0;
                 break;
             case 1:
-                result = BattleSide.AllyInteractor;
+                result = BattleSide.OPPONENT;
                 break;
             case 2:
-                result = BattleSide.EnemyInteractor;
+                result = BattleSide.ALL;
                 break;
             default:
                 reader.ThrowEnumException(typeof(BattleSide), num);
@@ -47,7 +47,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     {
         // The field header is emitted before the value is checked. An unlisted value therefore
         // reaches ThrowEnumException with field 1 already started in the output.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
             // Wire 0 is the enum's literal zero. The named targets use 1 to 24 in four blocks of
@@ -56,76 +56,76 @@ public sealed partial class ProtobufSerializer : TypeModel
             case 0:
                 ProtoWriter.WriteInt32(0, writer);
                 return;
-            case BattleTarget.AllyInteractor1:
+            case BattleTarget.BEAST:
                 ProtoWriter.WriteInt32(1, writer);
                 return;
-            case BattleTarget.AllyInteractor2:
+            case BattleTarget.HERO_AND_BEAST:
                 ProtoWriter.WriteInt32(2, writer);
                 return;
-            case BattleTarget.AllyInteractor3:
+            case BattleTarget.LEGION:
                 ProtoWriter.WriteInt32(3, writer);
                 return;
-            case BattleTarget.AllyInteractor4:
+            case BattleTarget.LEGION_RANDOM_ROW:
                 ProtoWriter.WriteInt32(4, writer);
                 return;
-            case BattleTarget.AllyInteractor5:
+            case BattleTarget.LEGION_SAME_ROW:
                 ProtoWriter.WriteInt32(5, writer);
                 return;
-            case BattleTarget.AllyInteractor6:
+            case BattleTarget.LEGION_SAME_ROW_AND_BEAST:
                 ProtoWriter.WriteInt32(6, writer);
                 return;
-            case BattleTarget.EnemyInteractor1:
+            case BattleTarget.LEGION_LINE0:
                 ProtoWriter.WriteInt32(7, writer);
                 return;
-            case BattleTarget.EnemyInteractor2:
+            case BattleTarget.LEGION_LINE1:
                 ProtoWriter.WriteInt32(8, writer);
                 return;
-            case BattleTarget.EnemyInteractor3:
+            case BattleTarget.LEGION_LINE2:
                 ProtoWriter.WriteInt32(9, writer);
                 return;
-            case BattleTarget.EnemyInteractor4:
+            case BattleTarget.LEGION_LINE3:
                 ProtoWriter.WriteInt32(10, writer);
                 return;
-            case BattleTarget.EnemyInteractor5:
+            case BattleTarget.LEGION_LINE4:
                 ProtoWriter.WriteInt32(11, writer);
                 return;
-            case BattleTarget.EnemyInteractor6:
+            case BattleTarget.LEGION_LINE5:
                 ProtoWriter.WriteInt32(12, writer);
                 return;
-            case BattleTarget.AllyCell1:
+            case BattleTarget.LEGION_ROWINFRONT:
                 ProtoWriter.WriteInt32(13, writer);
                 return;
-            case BattleTarget.AllyCell2:
+            case BattleTarget.LEGION_FRONT:
                 ProtoWriter.WriteInt32(14, writer);
                 return;
-            case BattleTarget.AllyCell3:
+            case BattleTarget.LEGION_BACK:
                 ProtoWriter.WriteInt32(15, writer);
                 return;
-            case BattleTarget.AllyCell4:
+            case BattleTarget.LEGION_MAGE:
                 ProtoWriter.WriteInt32(16, writer);
                 return;
-            case BattleTarget.AllyCell5:
+            case BattleTarget.LEGION_ARCHER:
                 ProtoWriter.WriteInt32(17, writer);
                 return;
-            case BattleTarget.AllyCell6:
+            case BattleTarget.LEGION_TANK:
                 ProtoWriter.WriteInt32(18, writer);
                 return;
-            case BattleTarget.EnemyCell1:
+            case BattleTarget.LEGION_SOLDIER:
                 ProtoWriter.WriteInt32(19, writer);
                 return;
-            case BattleTarget.EnemyCell2:
+            case BattleTarget.LEGION_HEALER:
                 ProtoWriter.WriteInt32(20, writer);
                 return;
-            case BattleTarget.EnemyCell3:
+            case BattleTarget.LEGION_THIEF:
                 ProtoWriter.WriteInt32(21, writer);
                 return;
-            case BattleTarget.EnemyCell4:
+            case BattleTarget.LEGION_BRUTE:
                 ProtoWriter.WriteInt32(22, writer);
                 return;
-            case BattleTarget.EnemyCell5:
+            case BattleTarget.RANDOM:
                 ProtoWriter.WriteInt32(23, writer);
                 return;
-            case BattleTarget.EnemyCell6:
+            case BattleTarget.ALL:
                 ProtoWriter.WriteInt32(24, writer);
                 return;
         }
@@ -148,76 +148,76 @@ public sealed partial class ProtobufSerializer : TypeModel
                 result = 0;
                 break;
             case 1:
-                result = BattleTarget.AllyInteractor1;
+                result = BattleTarget.BEAST;
                 break;
             case 2:
-                result = BattleTarget.AllyInteractor2;
+                result = BattleTarget.HERO_AND_BEAST;
                 break;
             case 3:
-                result = BattleTarget.AllyInteractor3;
+                result = BattleTarget.LEGION;
                 break;
             case 4:
-                result = BattleTarget.AllyInteractor4;
+                result = BattleTarget.LEGION_RANDOM_ROW;
                 break;
             case 5:
-                result = BattleTarget.AllyInteractor5;
+                result = BattleTarget.LEGION_SAME_ROW;
                 break;
             case 6:
-                result = BattleTarget.AllyInteractor6;
+                result = BattleTarget.LEGION_SAME_ROW_AND_BEAST;
                 break;
             case 7:
-                result = BattleTarget.EnemyInteractor1;
+                result = BattleTarget.LEGION_LINE0;
                 break;
             case 8:
-                result = BattleTarget.EnemyInteractor2;
+                result = BattleTarget.LEGION_LINE1;
                 break;
             case 9:
-                result = BattleTarget.EnemyInteractor3;
+                result = BattleTarget.LEGION_LINE2;
                 break;
             case 10:
-                result = BattleTarget.EnemyInteractor4;
+                result = BattleTarget.LEGION_LINE3;
                 break;
             case 11:
-                result = BattleTarget.EnemyInteractor5;
+                result = BattleTarget.LEGION_LINE4;
                 break;
             case 12:
-                result = BattleTarget.EnemyInteractor6;
+                result = BattleTarget.LEGION_LINE5;
                 break;
             case 13:
-                result = BattleTarget.AllyCell1;
+                result = BattleTarget.LEGION_ROWINFRONT;
                 break;
             case 14:
-                result = BattleTarget.AllyCell2;
+                result = BattleTarget.LEGION_FRONT;
                 break;
             case 15:
-                result = BattleTarget.AllyCell3;
+                result = BattleTarget.LEGION_BACK;
                 break;
             case 16:
-                result = BattleTarget.AllyCell4;
+                result = BattleTarget.LEGION_MAGE;
                 break;
             case 17:
-                result = BattleTarget.AllyCell5;
+                result = BattleTarget.LEGION_ARCHER;
                 break;
             case 18:
-                result = BattleTarget.AllyCell6;
+                result = BattleTarget.LEGION_TANK;
                 break;
             case 19:
-                result = BattleTarget.EnemyCell1;
+                result = BattleTarget.LEGION_SOLDIER;
                 break;
             case 20:
-                result = BattleTarget.EnemyCell2;
+                result = BattleTarget.LEGION_HEALER;
                 break;
             case 21:
-                result = BattleTarget.EnemyCell3;
+                result = BattleTarget.LEGION_THIEF;
                 break;
             case 22:
-                result = BattleTarget.EnemyCell4;
+                result = BattleTarget.LEGION_BRUTE;
                 break;
             case 23:
-                result = BattleTarget.EnemyCell5;
+                result = BattleTarget.RANDOM;
                 break;
             case 24:
-                result = BattleTarget.EnemyCell6;
+                result = BattleTarget.ALL;
                 break;
             // Numbers above 24 or below 0 end here.
             default:
@@ -233,43 +233,43 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void WriteBattlePriorityTarget(BattlePriorityTarget value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case BattlePriorityTarget.AllyInteractorAll:
+            case BattlePriorityTarget.RANDOM:
                 ProtoWriter.WriteInt32(0, writer);
                 return;
-            case BattlePriorityTarget.EnemyInteractorAll:
+            case BattlePriorityTarget.RANDOM_ROW:
                 ProtoWriter.WriteInt32(1, writer);
                 return;
-            case BattlePriorityTarget.AllyInteractorRandom:
+            case BattlePriorityTarget.CLOSEST:
                 ProtoWriter.WriteInt32(2, writer);
                 return;
-            case BattlePriorityTarget.EnemyInteractorRandom:
+            case BattlePriorityTarget.SAME_ROW_FRONT:
                 ProtoWriter.WriteInt32(3, writer);
                 return;
-            case BattlePriorityTarget.EnemyInteractorFrontMost:
+            case BattlePriorityTarget.SAME_ROW_BACK:
                 ProtoWriter.WriteInt32(4, writer);
                 return;
-            case BattlePriorityTarget.EnemyInteractorFrontMost2:
+            case BattlePriorityTarget.CENTER:
                 ProtoWriter.WriteInt32(5, writer);
                 return;
-            case BattlePriorityTarget.EnemyInteractorBackMost:
+            case BattlePriorityTarget.SELF_GRIDPOSITION:
                 ProtoWriter.WriteInt32(6, writer);
                 return;
-            case BattlePriorityTarget.EnemyInteractorBackMost2:
+            case BattlePriorityTarget.SELF_GRIDPOSITION_MINUS_SELF:
                 ProtoWriter.WriteInt32(7, writer);
                 return;
-            case BattlePriorityTarget.EnemyInteractorSame:
+            case BattlePriorityTarget.SAME_ROW:
                 ProtoWriter.WriteInt32(8, writer);
                 return;
-            case BattlePriorityTarget.BossInteractor:
+            case BattlePriorityTarget.SAME_COLUMN:
                 ProtoWriter.WriteInt32(9, writer);
                 return;
-            case BattlePriorityTarget.InteractorCounterObject:
+            case BattlePriorityTarget.FRONT:
                 ProtoWriter.WriteInt32(10, writer);
                 return;
-            case BattlePriorityTarget.InteractorCounterObjectOwner:
+            case BattlePriorityTarget.BACK:
                 ProtoWriter.WriteInt32(11, writer);
                 return;
         }
@@ -286,40 +286,40 @@ public sealed partial class ProtobufSerializer : TypeModel
         switch (num)
         {
             case 0:
-                result = BattlePriorityTarget.AllyInteractorAll;
+                result = BattlePriorityTarget.RANDOM;
                 break;
             case 1:
-                result = BattlePriorityTarget.EnemyInteractorAll;
+                result = BattlePriorityTarget.RANDOM_ROW;
                 break;
             case 2:
-                result = BattlePriorityTarget.AllyInteractorRandom;
+                result = BattlePriorityTarget.CLOSEST;
                 break;
             case 3:
-                result = BattlePriorityTarget.EnemyInteractorRandom;
+                result = BattlePriorityTarget.SAME_ROW_FRONT;
                 break;
             case 4:
-                result = BattlePriorityTarget.EnemyInteractorFrontMost;
+                result = BattlePriorityTarget.SAME_ROW_BACK;
                 break;
             case 5:
-                result = BattlePriorityTarget.EnemyInteractorFrontMost2;
+                result = BattlePriorityTarget.CENTER;
                 break;
             case 6:
-                result = BattlePriorityTarget.EnemyInteractorBackMost;
+                result = BattlePriorityTarget.SELF_GRIDPOSITION;
                 break;
             case 7:
-                result = BattlePriorityTarget.EnemyInteractorBackMost2;
+                result = BattlePriorityTarget.SELF_GRIDPOSITION_MINUS_SELF;
                 break;
             case 8:
-                result = BattlePriorityTarget.EnemyInteractorSame;
+                result = BattlePriorityTarget.SAME_ROW;
                 break;
             case 9:
-                result = BattlePriorityTarget.BossInteractor;
+                result = BattlePriorityTarget.SAME_COLUMN;
                 break;
             case 10:
-                result = BattlePriorityTarget.InteractorCounterObject;
+                result = BattlePriorityTarget.FRONT;
                 break;
             case 11:
-                result = BattlePriorityTarget.InteractorCounterObjectOwner;
+                result = BattlePriorityTarget.BACK;
                 break;
             default:
                 reader.ThrowEnumException(typeof(BattlePriorityTarget), num);
@@ -328,40 +328,40 @@ public sealed partial class ProtobufSerializer : TypeModel
         return result;
     }
     /// <summary>
-    /// LocationType.Null is stored as 0 like any other member, so an unset location round-trips as
+    /// LocationType.CASTLE is stored as 0 like any other member, so an unset location round-trips as
     /// Null instead of being rejected. Fort through WorldMap use 1 to 8. These numbers must match
     /// ReadLocationType.
     /// </summary>
     private static void WriteLocationType(LocationType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case LocationType.Null:
+            case LocationType.CASTLE:
                 ProtoWriter.WriteInt32(0, writer);
                 return;
-            case LocationType.Fort:
+            case LocationType.BOSS:
                 ProtoWriter.WriteInt32(1, writer);
                 return;
-            case LocationType.Village:
+            case LocationType.PORT:
                 ProtoWriter.WriteInt32(2, writer);
                 return;
-            case LocationType.Valley:
+            case LocationType.TOWER:
                 ProtoWriter.WriteInt32(3, writer);
                 return;
-            case LocationType.Dungeon:
+            case LocationType.DUNGEON:
                 ProtoWriter.WriteInt32(4, writer);
                 return;
-            case LocationType.Town:
+            case LocationType.STRONGHOLD:
                 ProtoWriter.WriteInt32(5, writer);
                 return;
-            case LocationType.Island:
+            case LocationType.TOWN:
                 ProtoWriter.WriteInt32(6, writer);
                 return;
-            case LocationType.Capital:
+            case LocationType.CAMP:
                 ProtoWriter.WriteInt32(7, writer);
                 return;
-            case LocationType.WorldMap:
+            case LocationType.BRIDGE:
                 ProtoWriter.WriteInt32(8, writer);
                 return;
         }
@@ -373,36 +373,36 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static LocationType ReadLocationType(LocationType value, ProtoReader reader)
     {
-        LocationType result = LocationType.Null;
+        LocationType result = LocationType.CASTLE;
         int num = reader.ReadInt32();
         switch (num)
         {
             case 0:
-                result = LocationType.Null;
+                result = LocationType.CASTLE;
                 break;
             case 1:
-                result = LocationType.Fort;
+                result = LocationType.BOSS;
                 break;
             case 2:
-                result = LocationType.Village;
+                result = LocationType.PORT;
                 break;
             case 3:
-                result = LocationType.Valley;
+                result = LocationType.TOWER;
                 break;
             case 4:
-                result = LocationType.Dungeon;
+                result = LocationType.DUNGEON;
                 break;
             case 5:
-                result = LocationType.Town;
+                result = LocationType.STRONGHOLD;
                 break;
             case 6:
-                result = LocationType.Island;
+                result = LocationType.TOWN;
                 break;
             case 7:
-                result = LocationType.Capital;
+                result = LocationType.CAMP;
                 break;
             case 8:
-                result = LocationType.WorldMap;
+                result = LocationType.BRIDGE;
                 break;
             default:
                 reader.ThrowEnumException(typeof(LocationType), num);
@@ -416,46 +416,46 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void WriteGameAnimationType(GameAnimationType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case GameAnimationType.Default:
+            case GameAnimationType.SET_POS:
                 ProtoWriter.WriteInt32(0, writer);
                 return;
-            case GameAnimationType.Story:
+            case GameAnimationType.LOOK_AT_TARGET:
                 ProtoWriter.WriteInt32(1, writer);
                 return;
-            case GameAnimationType.Dance:
+            case GameAnimationType.CHANGE_FOV:
                 ProtoWriter.WriteInt32(2, writer);
                 return;
-            case GameAnimationType.Battle:
+            case GameAnimationType.MOVE_TOWARD_TARGET:
                 ProtoWriter.WriteInt32(3, writer);
                 return;
-            case GameAnimationType.Sleep:
+            case GameAnimationType.MOVE_BY:
                 ProtoWriter.WriteInt32(4, writer);
                 return;
-            case GameAnimationType.Skill:
+            case GameAnimationType.MOVE_TO:
                 ProtoWriter.WriteInt32(5, writer);
                 return;
-            case GameAnimationType.DialogueOnly:
+            case GameAnimationType.SCALE_BY:
                 ProtoWriter.WriteInt32(6, writer);
                 return;
-            case GameAnimationType.Ultimate:
+            case GameAnimationType.SCALE_TO:
                 ProtoWriter.WriteInt32(7, writer);
                 return;
-            case GameAnimationType.EventIdle1:
+            case GameAnimationType.ROTATE_TO:
                 ProtoWriter.WriteInt32(8, writer);
                 return;
-            case GameAnimationType.EventIdle2:
+            case GameAnimationType.ROTATE_BY:
                 ProtoWriter.WriteInt32(9, writer);
                 return;
-            case GameAnimationType.BattleIdle1:
+            case GameAnimationType.FADE_TO:
                 ProtoWriter.WriteInt32(10, writer);
                 return;
-            case GameAnimationType.BattleIdle2:
+            case GameAnimationType.FADE_BY:
                 ProtoWriter.WriteInt32(11, writer);
                 return;
-            case GameAnimationType.Town:
+            case GameAnimationType.SCROLL_UV:
                 ProtoWriter.WriteInt32(12, writer);
                 return;
         }
@@ -467,48 +467,48 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static GameAnimationType ReadGameAnimationType(GameAnimationType value, ProtoReader reader)
     {
-        GameAnimationType result = GameAnimationType.Default;
+        GameAnimationType result = GameAnimationType.SET_POS;
         int num = reader.ReadInt32();
         switch (num)
         {
             case 0:
-                result = GameAnimationType.Default;
+                result = GameAnimationType.SET_POS;
                 break;
             case 1:
-                result = GameAnimationType.Story;
+                result = GameAnimationType.LOOK_AT_TARGET;
                 break;
             case 2:
-                result = GameAnimationType.Dance;
+                result = GameAnimationType.CHANGE_FOV;
                 break;
             case 3:
-                result = GameAnimationType.Battle;
+                result = GameAnimationType.MOVE_TOWARD_TARGET;
                 break;
             case 4:
-                result = GameAnimationType.Sleep;
+                result = GameAnimationType.MOVE_BY;
                 break;
             case 5:
-                result = GameAnimationType.Skill;
+                result = GameAnimationType.MOVE_TO;
                 break;
             case 6:
-                result = GameAnimationType.DialogueOnly;
+                result = GameAnimationType.SCALE_BY;
                 break;
             case 7:
-                result = GameAnimationType.Ultimate;
+                result = GameAnimationType.SCALE_TO;
                 break;
             case 8:
-                result = GameAnimationType.EventIdle1;
+                result = GameAnimationType.ROTATE_TO;
                 break;
             case 9:
-                result = GameAnimationType.EventIdle2;
+                result = GameAnimationType.ROTATE_BY;
                 break;
             case 10:
-                result = GameAnimationType.BattleIdle1;
+                result = GameAnimationType.FADE_TO;
                 break;
             case 11:
-                result = GameAnimationType.BattleIdle2;
+                result = GameAnimationType.FADE_BY;
                 break;
             case 12:
-                result = GameAnimationType.Town;
+                result = GameAnimationType.SCROLL_UV;
                 break;
             default:
                 reader.ThrowEnumException(typeof(GameAnimationType), num);
@@ -521,25 +521,25 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void WriteGenericResourceType(GenericResourceType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case GenericResourceType.Material:
+            case GenericResourceType.UNKNOWN:
                 ProtoWriter.WriteInt32(0, writer);
                 return;
-            case GenericResourceType.Weapon:
+            case GenericResourceType.ARMOR_MATERIAL:
                 ProtoWriter.WriteInt32(1, writer);
                 return;
-            case GenericResourceType.Armor:
+            case GenericResourceType.EVO_MATERIAL:
                 ProtoWriter.WriteInt32(2, writer);
                 return;
-            case GenericResourceType.Shield:
+            case GenericResourceType.POTION_MATERIAL:
                 ProtoWriter.WriteInt32(3, writer);
                 return;
-            case GenericResourceType.Accessory:
+            case GenericResourceType.DUNGEON_ITEM:
                 ProtoWriter.WriteInt32(4, writer);
                 return;
-            case GenericResourceType.Currency:
+            case GenericResourceType.LEADERBOARD_POINT:
                 ProtoWriter.WriteInt32(5, writer);
                 return;
         }
@@ -551,27 +551,27 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static GenericResourceType ReadGenericResourceType(GenericResourceType value, ProtoReader reader)
     {
-        GenericResourceType result = GenericResourceType.Material;
+        GenericResourceType result = GenericResourceType.UNKNOWN;
         int num = reader.ReadInt32();
         switch (num)
         {
             case 0:
-                result = GenericResourceType.Material;
+                result = GenericResourceType.UNKNOWN;
                 break;
             case 1:
-                result = GenericResourceType.Weapon;
+                result = GenericResourceType.ARMOR_MATERIAL;
                 break;
             case 2:
-                result = GenericResourceType.Armor;
+                result = GenericResourceType.EVO_MATERIAL;
                 break;
             case 3:
-                result = GenericResourceType.Shield;
+                result = GenericResourceType.POTION_MATERIAL;
                 break;
             case 4:
-                result = GenericResourceType.Accessory;
+                result = GenericResourceType.DUNGEON_ITEM;
                 break;
             case 5:
-                result = GenericResourceType.Currency;
+                result = GenericResourceType.LEADERBOARD_POINT;
                 break;
             default:
                 reader.ThrowEnumException(typeof(GenericResourceType), num);
@@ -584,16 +584,16 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void WriteIslandLocationType(IslandLocationType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case IslandLocationType.Center:
+            case IslandLocationType.CITY:
                 ProtoWriter.WriteInt32(0, writer);
                 return;
-            case IslandLocationType.HotSpring:
+            case IslandLocationType.DUNGEON:
                 ProtoWriter.WriteInt32(1, writer);
                 return;
-            case IslandLocationType.AquaPark:
+            case IslandLocationType.PORT:
                 ProtoWriter.WriteInt32(2, writer);
                 return;
         }
@@ -604,18 +604,18 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static IslandLocationType ReadIslandLocationType(IslandLocationType value, ProtoReader reader)
     {
-        IslandLocationType result = IslandLocationType.Center;
+        IslandLocationType result = IslandLocationType.CITY;
         int num = reader.ReadInt32();
         switch (num)
         {
             case 0:
-                result = IslandLocationType.Center;
+                result = IslandLocationType.CITY;
                 break;
             case 1:
-                result = IslandLocationType.HotSpring;
+                result = IslandLocationType.DUNGEON;
                 break;
             case 2:
-                result = IslandLocationType.AquaPark;
+                result = IslandLocationType.PORT;
                 break;
             default:
                 reader.ThrowEnumException(typeof(IslandLocationType), num);
@@ -629,13 +629,13 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void WriteDisplayActionType(LocalNotificationData.DisplayActionType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case LocalNotificationData.DisplayActionType.Visit:
+            case LocalNotificationData.DisplayActionType.SHOW:
                 ProtoWriter.WriteInt32(0, writer);
                 return;
-            case LocalNotificationData.DisplayActionType.Visited:
+            case LocalNotificationData.DisplayActionType.HIDE:
                 ProtoWriter.WriteInt32(1, writer);
                 return;
         }
@@ -646,15 +646,15 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static LocalNotificationData.DisplayActionType ReadDisplayActionType(LocalNotificationData.DisplayActionType value, ProtoReader reader)
     {
-        LocalNotificationData.DisplayActionType result = LocalNotificationData.DisplayActionType.Visit;
+        LocalNotificationData.DisplayActionType result = LocalNotificationData.DisplayActionType.SHOW;
         int num = reader.ReadInt32();
         switch (num)
         {
             case 0:
-                result = LocalNotificationData.DisplayActionType.Visit;
+                result = LocalNotificationData.DisplayActionType.SHOW;
                 break;
             case 1:
-                result = LocalNotificationData.DisplayActionType.Visited;
+                result = LocalNotificationData.DisplayActionType.HIDE;
                 break;
             default:
                 reader.ThrowEnumException(typeof(LocalNotificationData.DisplayActionType), num);
@@ -667,19 +667,19 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void WriteQuestType(QuestType value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case QuestType.Try:
+            case QuestType.LINEAR_STORY:
                 ProtoWriter.WriteInt32(0, writer);
                 return;
-            case QuestType.Accomplishment:
+            case QuestType.RANDOM_QUEST:
                 ProtoWriter.WriteInt32(1, writer);
                 return;
-            case QuestType.Event:
+            case QuestType.PVP:
                 ProtoWriter.WriteInt32(2, writer);
                 return;
-            case QuestType.Challenge:
+            case QuestType.FRIEND:
                 ProtoWriter.WriteInt32(3, writer);
                 return;
         }
@@ -690,21 +690,21 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static QuestType ReadQuestType(QuestType value, ProtoReader reader)
     {
-        QuestType result = QuestType.Try;
+        QuestType result = QuestType.LINEAR_STORY;
         int num = reader.ReadInt32();
         switch (num)
         {
             case 0:
-                result = QuestType.Try;
+                result = QuestType.LINEAR_STORY;
                 break;
             case 1:
-                result = QuestType.Accomplishment;
+                result = QuestType.RANDOM_QUEST;
                 break;
             case 2:
-                result = QuestType.Event;
+                result = QuestType.PVP;
                 break;
             case 3:
-                result = QuestType.Challenge;
+                result = QuestType.FRIEND;
                 break;
             default:
                 reader.ThrowEnumException(typeof(QuestType), num);
@@ -717,16 +717,16 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void WriteQuestCategory(QuestCategory value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case QuestCategory.Normal:
+            case QuestCategory.WILD_BEAST:
                 ProtoWriter.WriteInt32(0, writer);
                 return;
-            case QuestCategory.Repeat:
+            case QuestCategory.CAPTURE_CITY:
                 ProtoWriter.WriteInt32(1, writer);
                 return;
-            case QuestCategory.Campaign:
+            case QuestCategory.ATTACKING_WALL:
                 ProtoWriter.WriteInt32(2, writer);
                 return;
         }
@@ -737,18 +737,18 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static QuestCategory ReadQuestCategory(QuestCategory value, ProtoReader reader)
     {
-        QuestCategory result = QuestCategory.Normal;
+        QuestCategory result = QuestCategory.WILD_BEAST;
         int num = reader.ReadInt32();
         switch (num)
         {
             case 0:
-                result = QuestCategory.Normal;
+                result = QuestCategory.WILD_BEAST;
                 break;
             case 1:
-                result = QuestCategory.Repeat;
+                result = QuestCategory.CAPTURE_CITY;
                 break;
             case 2:
-                result = QuestCategory.Campaign;
+                result = QuestCategory.ATTACKING_WALL;
                 break;
             default:
                 reader.ThrowEnumException(typeof(QuestCategory), num);
@@ -762,25 +762,25 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static void WriteAISkillGoal(AISkillGoal value, ProtoWriter writer)
     {
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         switch (value)
         {
-            case AISkillGoal.Common:
+            case AISkillGoal.OFFENSIVE:
                 ProtoWriter.WriteInt32(0, writer);
                 return;
-            case AISkillGoal.TargetOne:
+            case AISkillGoal.RECOVERY:
                 ProtoWriter.WriteInt32(1, writer);
                 return;
-            case AISkillGoal.TargetRandom:
+            case AISkillGoal.DEFENSIVE:
                 ProtoWriter.WriteInt32(2, writer);
                 return;
-            case AISkillGoal.TargetDefence:
+            case AISkillGoal.BUFF:
                 ProtoWriter.WriteInt32(3, writer);
                 return;
-            case AISkillGoal.TargetSupport:
+            case AISkillGoal.DEBUFF:
                 ProtoWriter.WriteInt32(4, writer);
                 return;
-            case AISkillGoal.TargetRecovery:
+            case AISkillGoal.ULTIMATE:
                 ProtoWriter.WriteInt32(5, writer);
                 return;
         }
@@ -792,27 +792,27 @@ public sealed partial class ProtobufSerializer : TypeModel
     /// </summary>
     private static AISkillGoal ReadAISkillGoal(AISkillGoal value, ProtoReader reader)
     {
-        AISkillGoal result = AISkillGoal.Common;
+        AISkillGoal result = AISkillGoal.OFFENSIVE;
         int num = reader.ReadInt32();
         switch (num)
         {
             case 0:
-                result = AISkillGoal.Common;
+                result = AISkillGoal.OFFENSIVE;
                 break;
             case 1:
-                result = AISkillGoal.TargetOne;
+                result = AISkillGoal.RECOVERY;
                 break;
             case 2:
-                result = AISkillGoal.TargetRandom;
+                result = AISkillGoal.DEFENSIVE;
                 break;
             case 3:
-                result = AISkillGoal.TargetDefence;
+                result = AISkillGoal.BUFF;
                 break;
             case 4:
-                result = AISkillGoal.TargetSupport;
+                result = AISkillGoal.DEBUFF;
                 break;
             case 5:
-                result = AISkillGoal.TargetRecovery;
+                result = AISkillGoal.ULTIMATE;
                 break;
             default:
                 reader.ThrowEnumException(typeof(AISkillGoal), num);

@@ -16,11 +16,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // what every stored value means unless ReadAISkillZone is changed to match.
         switch (a)
         {
-        case TheWallData.Data.AISkillZone.NONE:
+        case TheWallData.Data.AISkillZone.MONO:
             // NONE is still written explicitly as 0. No branch here skips a zero or default value.
             ProtoBuf.ProtoWriter.WriteInt32(0, b);
             break;
-        case TheWallData.Data.AISkillZone.RANDOM:
+        case TheWallData.Data.AISkillZone.AREA:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
         default:
@@ -49,10 +49,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
         case 0:
-            result = TheWallData.Data.AISkillZone.NONE;
+            result = TheWallData.Data.AISkillZone.MONO;
             break;
         case 1:
-            result = TheWallData.Data.AISkillZone.RANDOM;
+            result = TheWallData.Data.AISkillZone.AREA;
             break;
         default:
             // Numbers outside the table, including negative ones, raise here rather than being
@@ -72,13 +72,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-        case TheWallData.Data.AISkillPower.FIRST_WALL:
+        case TheWallData.Data.AISkillPower.WEAK:
             ProtoBuf.ProtoWriter.WriteInt32(0, b);
             break;
-        case TheWallData.Data.AISkillPower.RANDOM:
+        case TheWallData.Data.AISkillPower.MEDIUM:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-        case TheWallData.Data.AISkillPower.LAST_WALL:
+        case TheWallData.Data.AISkillPower.STRONG:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
         default:
@@ -98,13 +98,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
         case 0:
-            result = TheWallData.Data.AISkillPower.FIRST_WALL;
+            result = TheWallData.Data.AISkillPower.WEAK;
             break;
         case 1:
-            result = TheWallData.Data.AISkillPower.RANDOM;
+            result = TheWallData.Data.AISkillPower.MEDIUM;
             break;
         case 2:
-            result = TheWallData.Data.AISkillPower.LAST_WALL;
+            result = TheWallData.Data.AISkillPower.STRONG;
             break;
         default:
             b.ThrowEnumException(typeof(TheWallData.Data.AISkillPower), value);
@@ -124,61 +124,61 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-        case TheWallData.Data.AnimationType.NONE:
+        case TheWallData.Data.AnimationType.SET_ON_RANDOM_TARGET:
             ProtoBuf.ProtoWriter.WriteInt32(0, b);
             break;
-        case TheWallData.Data.AnimationType.SLAM_ONCE:
+        case TheWallData.Data.AnimationType.MOVETO:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-        case TheWallData.Data.AnimationType.SLAM_CYCLE:
+        case TheWallData.Data.AnimationType.MOVETOTARGET:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
-        case TheWallData.Data.AnimationType.GROWTH_ONCE:
+        case TheWallData.Data.AnimationType.MOVEBY:
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
             break;
-        case TheWallData.Data.AnimationType.GROWTH_CYCLIC:
+        case TheWallData.Data.AnimationType.MOVEFROM:
             ProtoBuf.ProtoWriter.WriteInt32(4, b);
             break;
-        case TheWallData.Data.AnimationType.ROTATE_START:
+        case TheWallData.Data.AnimationType.ROTATETO:
             ProtoBuf.ProtoWriter.WriteInt32(5, b);
             break;
-        case TheWallData.Data.AnimationType.ROTATE_IDLE:
+        case TheWallData.Data.AnimationType.ROTATEBY:
             ProtoBuf.ProtoWriter.WriteInt32(6, b);
             break;
-        case TheWallData.Data.AnimationType.BORDER_TWEEN:
+        case TheWallData.Data.AnimationType.ROTATEFROM:
             ProtoBuf.ProtoWriter.WriteInt32(7, b);
             break;
-        case TheWallData.Data.AnimationType.WARNING_AI_TIMER:
+        case TheWallData.Data.AnimationType.JUMPTO:
             ProtoBuf.ProtoWriter.WriteInt32(8, b);
             break;
-        case TheWallData.Data.AnimationType.REVERSE_ANIM:
+        case TheWallData.Data.AnimationType.JUMPTOTARGET:
             ProtoBuf.ProtoWriter.WriteInt32(9, b);
             break;
-        case TheWallData.Data.AnimationType.ANIM_HORIZONTAL:
+        case TheWallData.Data.AnimationType.JUMPFROM:
             ProtoBuf.ProtoWriter.WriteInt32(10, b);
             break;
-        case TheWallData.Data.AnimationType.ANIM_VERTICAL:
+        case TheWallData.Data.AnimationType.BALLISTICTOTARGET:
             ProtoBuf.ProtoWriter.WriteInt32(11, b);
             break;
-        case TheWallData.Data.AnimationType.MOVE_HORIZONTAL:
+        case TheWallData.Data.AnimationType.JUMPBY:
             ProtoBuf.ProtoWriter.WriteInt32(12, b);
             break;
-        case TheWallData.Data.AnimationType.MOVE_VERTICAL:
+        case TheWallData.Data.AnimationType.SHAKE:
             ProtoBuf.ProtoWriter.WriteInt32(13, b);
             break;
-        case TheWallData.Data.AnimationType.CHALLENGER_SLIDE_OUT_RIGHT:
+        case TheWallData.Data.AnimationType.SCALETO:
             ProtoBuf.ProtoWriter.WriteInt32(14, b);
             break;
-        case TheWallData.Data.AnimationType.CHALLENGER_SLIDE_OUT_LEFT:
+        case TheWallData.Data.AnimationType.SCALEBY:
             ProtoBuf.ProtoWriter.WriteInt32(15, b);
             break;
-        case TheWallData.Data.AnimationType.TIER_BOMB_SHAKE_UP:
+        case TheWallData.Data.AnimationType.DESTROYELEMENT:
             ProtoBuf.ProtoWriter.WriteInt32(16, b);
             break;
-        case TheWallData.Data.AnimationType.TIER_BOMB_SHAKE_DOWN:
+        case TheWallData.Data.AnimationType.SET_POSITION:
             ProtoBuf.ProtoWriter.WriteInt32(17, b);
             break;
-        case TheWallData.Data.AnimationType.DIRECTION:
+        case TheWallData.Data.AnimationType.FOLLOW_TARGET:
             ProtoBuf.ProtoWriter.WriteInt32(18, b);
             break;
         default:
@@ -198,61 +198,61 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
         case 0:
-            result = TheWallData.Data.AnimationType.NONE;
+            result = TheWallData.Data.AnimationType.SET_ON_RANDOM_TARGET;
             break;
         case 1:
-            result = TheWallData.Data.AnimationType.SLAM_ONCE;
+            result = TheWallData.Data.AnimationType.MOVETO;
             break;
         case 2:
-            result = TheWallData.Data.AnimationType.SLAM_CYCLE;
+            result = TheWallData.Data.AnimationType.MOVETOTARGET;
             break;
         case 3:
-            result = TheWallData.Data.AnimationType.GROWTH_ONCE;
+            result = TheWallData.Data.AnimationType.MOVEBY;
             break;
         case 4:
-            result = TheWallData.Data.AnimationType.GROWTH_CYCLIC;
+            result = TheWallData.Data.AnimationType.MOVEFROM;
             break;
         case 5:
-            result = TheWallData.Data.AnimationType.ROTATE_START;
+            result = TheWallData.Data.AnimationType.ROTATETO;
             break;
         case 6:
-            result = TheWallData.Data.AnimationType.ROTATE_IDLE;
+            result = TheWallData.Data.AnimationType.ROTATEBY;
             break;
         case 7:
-            result = TheWallData.Data.AnimationType.BORDER_TWEEN;
+            result = TheWallData.Data.AnimationType.ROTATEFROM;
             break;
         case 8:
-            result = TheWallData.Data.AnimationType.WARNING_AI_TIMER;
+            result = TheWallData.Data.AnimationType.JUMPTO;
             break;
         case 9:
-            result = TheWallData.Data.AnimationType.REVERSE_ANIM;
+            result = TheWallData.Data.AnimationType.JUMPTOTARGET;
             break;
         case 10:
-            result = TheWallData.Data.AnimationType.ANIM_HORIZONTAL;
+            result = TheWallData.Data.AnimationType.JUMPFROM;
             break;
         case 11:
-            result = TheWallData.Data.AnimationType.ANIM_VERTICAL;
+            result = TheWallData.Data.AnimationType.BALLISTICTOTARGET;
             break;
         case 12:
-            result = TheWallData.Data.AnimationType.MOVE_HORIZONTAL;
+            result = TheWallData.Data.AnimationType.JUMPBY;
             break;
         case 13:
-            result = TheWallData.Data.AnimationType.MOVE_VERTICAL;
+            result = TheWallData.Data.AnimationType.SHAKE;
             break;
         case 14:
-            result = TheWallData.Data.AnimationType.CHALLENGER_SLIDE_OUT_RIGHT;
+            result = TheWallData.Data.AnimationType.SCALETO;
             break;
         case 15:
-            result = TheWallData.Data.AnimationType.CHALLENGER_SLIDE_OUT_LEFT;
+            result = TheWallData.Data.AnimationType.SCALEBY;
             break;
         case 16:
-            result = TheWallData.Data.AnimationType.TIER_BOMB_SHAKE_UP;
+            result = TheWallData.Data.AnimationType.DESTROYELEMENT;
             break;
         case 17:
-            result = TheWallData.Data.AnimationType.TIER_BOMB_SHAKE_DOWN;
+            result = TheWallData.Data.AnimationType.SET_POSITION;
             break;
         case 18:
-            result = TheWallData.Data.AnimationType.DIRECTION;
+            result = TheWallData.Data.AnimationType.FOLLOW_TARGET;
             break;
         default:
             b.ThrowEnumException(typeof(TheWallData.Data.AnimationType), value);
@@ -516,25 +516,25 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-        case TheWallData.Data.SpecialObjectType.PROTECTIVE_WALL:
+        case TheWallData.Data.SpecialObjectType.NONE:
             ProtoBuf.ProtoWriter.WriteInt32(0, b);
             break;
-        case TheWallData.Data.SpecialObjectType.NON_PROTECTIVE_WALL:
+        case TheWallData.Data.SpecialObjectType.SPHERE_SHIELD:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-        case TheWallData.Data.SpecialObjectType.TIME_BOMB:
+        case TheWallData.Data.SpecialObjectType.BEAST_HERO_CHARGE:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
-        case TheWallData.Data.SpecialObjectType.COLOR_CHANGE_BOMB:
+        case TheWallData.Data.SpecialObjectType.VORTEX:
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
             break;
-        case TheWallData.Data.SpecialObjectType.CHANGE_DIRECTION_BOMB:
+        case TheWallData.Data.SpecialObjectType.FREEZE:
             ProtoBuf.ProtoWriter.WriteInt32(4, b);
             break;
-        case TheWallData.Data.SpecialObjectType.TIER_BOMB:
+        case TheWallData.Data.SpecialObjectType.BUILDING:
             ProtoBuf.ProtoWriter.WriteInt32(5, b);
             break;
-        case TheWallData.Data.SpecialObjectType.GEM:
+        case TheWallData.Data.SpecialObjectType.BOMB:
             ProtoBuf.ProtoWriter.WriteInt32(6, b);
             break;
         default:
@@ -554,25 +554,25 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
         case 0:
-            result = TheWallData.Data.SpecialObjectType.PROTECTIVE_WALL;
+            result = TheWallData.Data.SpecialObjectType.NONE;
             break;
         case 1:
-            result = TheWallData.Data.SpecialObjectType.NON_PROTECTIVE_WALL;
+            result = TheWallData.Data.SpecialObjectType.SPHERE_SHIELD;
             break;
         case 2:
-            result = TheWallData.Data.SpecialObjectType.TIME_BOMB;
+            result = TheWallData.Data.SpecialObjectType.BEAST_HERO_CHARGE;
             break;
         case 3:
-            result = TheWallData.Data.SpecialObjectType.COLOR_CHANGE_BOMB;
+            result = TheWallData.Data.SpecialObjectType.VORTEX;
             break;
         case 4:
-            result = TheWallData.Data.SpecialObjectType.CHANGE_DIRECTION_BOMB;
+            result = TheWallData.Data.SpecialObjectType.FREEZE;
             break;
         case 5:
-            result = TheWallData.Data.SpecialObjectType.TIER_BOMB;
+            result = TheWallData.Data.SpecialObjectType.BUILDING;
             break;
         case 6:
-            result = TheWallData.Data.SpecialObjectType.GEM;
+            result = TheWallData.Data.SpecialObjectType.BOMB;
             break;
         default:
             b.ThrowEnumException(typeof(TheWallData.Data.SpecialObjectType), value);
@@ -592,78 +592,78 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-        case TheWallData.Data.ActionType.SUPERNOVA_BR:
+        case TheWallData.Data.ActionType.ATTACK:
             ProtoBuf.ProtoWriter.WriteInt32(0, b);
             break;
-        case TheWallData.Data.ActionType.CONSTELLATION_BR:
+        case TheWallData.Data.ActionType.HEAL:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-        case TheWallData.Data.ActionType.MISMATCH_3:
+        case TheWallData.Data.ActionType.PUSH:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
-        case TheWallData.Data.ActionType.SAFE:
+        case TheWallData.Data.ActionType.MODIFY_SPEED:
             ProtoBuf.ProtoWriter.WriteInt32(3, b);
             break;
-        case TheWallData.Data.ActionType.ONE_HIT_SAVER:
+        case TheWallData.Data.ActionType.MODIFY_ACTION:
             ProtoBuf.ProtoWriter.WriteInt32(4, b);
             break;
-        case TheWallData.Data.ActionType.SHIELD:
+        case TheWallData.Data.ActionType.MODIFY_BLOCK:
             ProtoBuf.ProtoWriter.WriteInt32(5, b);
             break;
-        case TheWallData.Data.ActionType.INCREASE_ATTACK:
+        case TheWallData.Data.ActionType.MODIFY_CRITICAL:
             ProtoBuf.ProtoWriter.WriteInt32(6, b);
             break;
-        case TheWallData.Data.ActionType.ALL_N_IN_A_ROW:
+        case TheWallData.Data.ActionType.VAMPIRE:
             ProtoBuf.ProtoWriter.WriteInt32(7, b);
             break;
-        case TheWallData.Data.ActionType.SUPERNOVA_POWER:
+        case TheWallData.Data.ActionType.SEND_PROJECTILE:
             ProtoBuf.ProtoWriter.WriteInt32(8, b);
             break;
-        case TheWallData.Data.ActionType.CONSTELLATION_POWER:
+        case TheWallData.Data.ActionType.SPAWN_OBJECT:
             ProtoBuf.ProtoWriter.WriteInt32(9, b);
             break;
-        case TheWallData.Data.ActionType.MATCH_3:
+        case TheWallData.Data.ActionType.CURE_ALL_EFFECT:
             ProtoBuf.ProtoWriter.WriteInt32(10, b);
             break;
-        case TheWallData.Data.ActionType.INVINCIBILITY_POWER:
+        case TheWallData.Data.ActionType.ADD_MODIFICATOR:
             ProtoBuf.ProtoWriter.WriteInt32(11, b);
             break;
-        case TheWallData.Data.ActionType.ONE_PLAYER_ZONE:
+        case TheWallData.Data.ActionType.MODIFY_SLEEP:
             ProtoBuf.ProtoWriter.WriteInt32(12, b);
             break;
         // Only the number 13 reaches the stored data. Renaming this member means updating the case
         // here and in ReadActionType, but stored values stay readable.
-        case TheWallData.Data.ActionType.HORIZONZONTAL_HEAL_ZONE:
+        case TheWallData.Data.ActionType.MODIFY_DEATH_SENTENCE:
             ProtoBuf.ProtoWriter.WriteInt32(13, b);
             break;
-        case TheWallData.Data.ActionType.INTERSPACE_BR:
+        case TheWallData.Data.ActionType.MODIFY_CONFUSION:
             ProtoBuf.ProtoWriter.WriteInt32(14, b);
             break;
-        case TheWallData.Data.ActionType.HORIZONTAL_POISON_ZONE:
+        case TheWallData.Data.ActionType.MODIFY_RESURECTION:
             ProtoBuf.ProtoWriter.WriteInt32(15, b);
             break;
-        case TheWallData.Data.ActionType.ALL_SPECIALS:
+        case TheWallData.Data.ActionType.MODIFY_FURY:
             ProtoBuf.ProtoWriter.WriteInt32(16, b);
             break;
-        case TheWallData.Data.ActionType.TIME_BOMB_POWER:
+        case TheWallData.Data.ActionType.MODIFY_POISON:
             ProtoBuf.ProtoWriter.WriteInt32(17, b);
             break;
-        case TheWallData.Data.ActionType.COLOR_CHANGE_BOMB_POWER:
+        case TheWallData.Data.ActionType.MODIFY_SILENCE:
             ProtoBuf.ProtoWriter.WriteInt32(18, b);
             break;
-        case TheWallData.Data.ActionType.TIER_BOMB_POWER:
+        case TheWallData.Data.ActionType.MODIFY_REFLECT:
             ProtoBuf.ProtoWriter.WriteInt32(19, b);
             break;
-        case TheWallData.Data.ActionType.GEM_POWER:
+        case TheWallData.Data.ActionType.MODIFY_RESIST:
             ProtoBuf.ProtoWriter.WriteInt32(20, b);
             break;
-        case TheWallData.Data.ActionType.SHOOT_2_POWER:
+        case TheWallData.Data.ActionType.MODIFY_SEAGULL:
             ProtoBuf.ProtoWriter.WriteInt32(21, b);
             break;
-        case TheWallData.Data.ActionType.PROTECTIVE_WALL_POWER:
+        case TheWallData.Data.ActionType.MODIFy_GOLD_BOOSTER:
             ProtoBuf.ProtoWriter.WriteInt32(22, b);
             break;
-        case TheWallData.Data.ActionType.NON_PROTECTIVE_WALL_POWER:
+        case TheWallData.Data.ActionType.APPLY_MODIFICATOR:
             ProtoBuf.ProtoWriter.WriteInt32(23, b);
             break;
         default:
@@ -683,76 +683,76 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
         case 0:
-            result = TheWallData.Data.ActionType.SUPERNOVA_BR;
+            result = TheWallData.Data.ActionType.ATTACK;
             break;
         case 1:
-            result = TheWallData.Data.ActionType.CONSTELLATION_BR;
+            result = TheWallData.Data.ActionType.HEAL;
             break;
         case 2:
-            result = TheWallData.Data.ActionType.MISMATCH_3;
+            result = TheWallData.Data.ActionType.PUSH;
             break;
         case 3:
-            result = TheWallData.Data.ActionType.SAFE;
+            result = TheWallData.Data.ActionType.MODIFY_SPEED;
             break;
         case 4:
-            result = TheWallData.Data.ActionType.ONE_HIT_SAVER;
+            result = TheWallData.Data.ActionType.MODIFY_ACTION;
             break;
         case 5:
-            result = TheWallData.Data.ActionType.SHIELD;
+            result = TheWallData.Data.ActionType.MODIFY_BLOCK;
             break;
         case 6:
-            result = TheWallData.Data.ActionType.INCREASE_ATTACK;
+            result = TheWallData.Data.ActionType.MODIFY_CRITICAL;
             break;
         case 7:
-            result = TheWallData.Data.ActionType.ALL_N_IN_A_ROW;
+            result = TheWallData.Data.ActionType.VAMPIRE;
             break;
         case 8:
-            result = TheWallData.Data.ActionType.SUPERNOVA_POWER;
+            result = TheWallData.Data.ActionType.SEND_PROJECTILE;
             break;
         case 9:
-            result = TheWallData.Data.ActionType.CONSTELLATION_POWER;
+            result = TheWallData.Data.ActionType.SPAWN_OBJECT;
             break;
         case 10:
-            result = TheWallData.Data.ActionType.MATCH_3;
+            result = TheWallData.Data.ActionType.CURE_ALL_EFFECT;
             break;
         case 11:
-            result = TheWallData.Data.ActionType.INVINCIBILITY_POWER;
+            result = TheWallData.Data.ActionType.ADD_MODIFICATOR;
             break;
         case 12:
-            result = TheWallData.Data.ActionType.ONE_PLAYER_ZONE;
+            result = TheWallData.Data.ActionType.MODIFY_SLEEP;
             break;
         case 13:
-            result = TheWallData.Data.ActionType.HORIZONZONTAL_HEAL_ZONE;
+            result = TheWallData.Data.ActionType.MODIFY_DEATH_SENTENCE;
             break;
         case 14:
-            result = TheWallData.Data.ActionType.INTERSPACE_BR;
+            result = TheWallData.Data.ActionType.MODIFY_CONFUSION;
             break;
         case 15:
-            result = TheWallData.Data.ActionType.HORIZONTAL_POISON_ZONE;
+            result = TheWallData.Data.ActionType.MODIFY_RESURECTION;
             break;
         case 16:
-            result = TheWallData.Data.ActionType.ALL_SPECIALS;
+            result = TheWallData.Data.ActionType.MODIFY_FURY;
             break;
         case 17:
-            result = TheWallData.Data.ActionType.TIME_BOMB_POWER;
+            result = TheWallData.Data.ActionType.MODIFY_POISON;
             break;
         case 18:
-            result = TheWallData.Data.ActionType.COLOR_CHANGE_BOMB_POWER;
+            result = TheWallData.Data.ActionType.MODIFY_SILENCE;
             break;
         case 19:
-            result = TheWallData.Data.ActionType.TIER_BOMB_POWER;
+            result = TheWallData.Data.ActionType.MODIFY_REFLECT;
             break;
         case 20:
-            result = TheWallData.Data.ActionType.GEM_POWER;
+            result = TheWallData.Data.ActionType.MODIFY_RESIST;
             break;
         case 21:
-            result = TheWallData.Data.ActionType.SHOOT_2_POWER;
+            result = TheWallData.Data.ActionType.MODIFY_SEAGULL;
             break;
         case 22:
-            result = TheWallData.Data.ActionType.PROTECTIVE_WALL_POWER;
+            result = TheWallData.Data.ActionType.MODIFy_GOLD_BOOSTER;
             break;
         case 23:
-            result = TheWallData.Data.ActionType.NON_PROTECTIVE_WALL_POWER;
+            result = TheWallData.Data.ActionType.APPLY_MODIFICATOR;
             break;
         default:
             b.ThrowEnumException(typeof(TheWallData.Data.ActionType), value);
@@ -768,13 +768,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-        case TheWallData.Data.ExplosionTarget.HORIZONTAL:
+        case TheWallData.Data.ExplosionTarget.SELF_SIDE:
             ProtoBuf.ProtoWriter.WriteInt32(0, b);
             break;
-        case TheWallData.Data.ExplosionTarget.VERTICAL:
+        case TheWallData.Data.ExplosionTarget.OPPONENT_SIDE:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
-        case TheWallData.Data.ExplosionTarget.MIXED:
+        case TheWallData.Data.ExplosionTarget.ALL_SIDE:
             ProtoBuf.ProtoWriter.WriteInt32(2, b);
             break;
         default:
@@ -793,13 +793,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         switch (value)
         {
         case 0:
-            result = TheWallData.Data.ExplosionTarget.HORIZONTAL;
+            result = TheWallData.Data.ExplosionTarget.SELF_SIDE;
             break;
         case 1:
-            result = TheWallData.Data.ExplosionTarget.VERTICAL;
+            result = TheWallData.Data.ExplosionTarget.OPPONENT_SIDE;
             break;
         case 2:
-            result = TheWallData.Data.ExplosionTarget.MIXED;
+            result = TheWallData.Data.ExplosionTarget.ALL_SIDE;
             break;
         default:
             b.ThrowEnumException(typeof(TheWallData.Data.ExplosionTarget), value);
@@ -817,10 +817,10 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
         switch (a)
         {
-        case TheWallData.Data.TimeData.TimeType.LOCAL:
+        case TheWallData.Data.TimeData.TimeType.Local:
             ProtoBuf.ProtoWriter.WriteInt32(0, b);
             break;
-        case TheWallData.Data.TimeData.TimeType.OPPONENT:
+        case TheWallData.Data.TimeData.TimeType.UTC:
             ProtoBuf.ProtoWriter.WriteInt32(1, b);
             break;
         default:

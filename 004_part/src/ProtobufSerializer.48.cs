@@ -49,17 +49,17 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// The checks run in order, and the first member equal to the value decides the number
 		// written. The header is always written, so a member mapped to 0 is still emitted
 		// explicitly.
-		if (value != TimeUnit.Second)
+		if (value != TimeUnit.SECONDS)
 		{
-			if (value != TimeUnit.Minute)
+			if (value != TimeUnit.MINUTES)
 			{
-				if (value != TimeUnit.Hour)
+				if (value != TimeUnit.HOURS)
 				{
-					if (value != TimeUnit.Day)
+					if (value != TimeUnit.DAYS)
 					{
-						if (value != TimeUnit.Month)
+						if (value != TimeUnit.WEEKS)
 						{
-							if (value != TimeUnit.Year)
+							if (value != TimeUnit.MONTH)
 							{
 								// Reached for any value not named above, such as a number cast
 								// into the enum. The exception stops the write instead of emitting
@@ -110,22 +110,22 @@ public sealed partial class ProtobufSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = TimeUnit.Second;
+			result = TimeUnit.SECONDS;
 			break;
 		case 1:
-			result = TimeUnit.Minute;
+			result = TimeUnit.MINUTES;
 			break;
 		case 2:
-			result = TimeUnit.Hour;
+			result = TimeUnit.HOURS;
 			break;
 		case 3:
-			result = TimeUnit.Day;
+			result = TimeUnit.DAYS;
 			break;
 		case 4:
-			result = TimeUnit.Month;
+			result = TimeUnit.WEEKS;
 			break;
 		case 5:
-			result = TimeUnit.Year;
+			result = TimeUnit.MONTH;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(TimeUnit), num);
@@ -141,19 +141,19 @@ public sealed partial class ProtobufSerializer : TypeModel
 	private static void WriteTravelEventType(TravelEventType value, global::ProtoBuf.ProtoWriter writer)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value != TravelEventType.NoneEvent)
+		if (value != TravelEventType.GO_TO_LOCATION)
 		{
-			if (value != TravelEventType.MissionCompleted)
+			if (value != TravelEventType.GO_TO_WALL)
 			{
-				if (value != TravelEventType.MissionAborted)
+				if (value != TravelEventType.GO_TO_NEAREST_PORT)
 				{
-					if (value != TravelEventType.DetectionAlarm)
+					if (value != TravelEventType.GO_TO_CLOSEST_CITY)
 					{
-						if (value != TravelEventType.IslandVisited)
+						if (value != TravelEventType.MODIFY_POWER)
 						{
-							if (value != TravelEventType.ArtefactDiscovered)
+							if (value != TravelEventType.WAIT)
 							{
-								if (value != TravelEventType.AchievementUnlocked)
+								if (value != TravelEventType.GO_TO_HERO)
 								{
 									global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 								}
@@ -204,25 +204,25 @@ public sealed partial class ProtobufSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = TravelEventType.NoneEvent;
+			result = TravelEventType.GO_TO_LOCATION;
 			break;
 		case 1:
-			result = TravelEventType.MissionCompleted;
+			result = TravelEventType.GO_TO_WALL;
 			break;
 		case 2:
-			result = TravelEventType.MissionAborted;
+			result = TravelEventType.GO_TO_NEAREST_PORT;
 			break;
 		case 3:
-			result = TravelEventType.DetectionAlarm;
+			result = TravelEventType.GO_TO_CLOSEST_CITY;
 			break;
 		case 4:
-			result = TravelEventType.IslandVisited;
+			result = TravelEventType.MODIFY_POWER;
 			break;
 		case 5:
-			result = TravelEventType.ArtefactDiscovered;
+			result = TravelEventType.WAIT;
 			break;
 		case 6:
-			result = TravelEventType.AchievementUnlocked;
+			result = TravelEventType.GO_TO_HERO;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(TravelEventType), num);
@@ -238,15 +238,15 @@ public sealed partial class ProtobufSerializer : TypeModel
 	private static void WriteTravelPriorityRoute(TravelPriorityRoute value, global::ProtoBuf.ProtoWriter writer)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value != TravelPriorityRoute.Quick)
+		if (value != TravelPriorityRoute.CITY_CITY)
 		{
-			if (value != TravelPriorityRoute.Safe)
+			if (value != TravelPriorityRoute.ROAD)
 			{
-				if (value != TravelPriorityRoute.Stealth)
+				if (value != TravelPriorityRoute.WILD)
 				{
-					if (value != TravelPriorityRoute.Cost)
+					if (value != TravelPriorityRoute.SEA)
 					{
-						if (value != TravelPriorityRoute.Simple)
+						if (value != TravelPriorityRoute.RANDOM)
 						{
 							global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 						}
@@ -283,19 +283,19 @@ public sealed partial class ProtobufSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = TravelPriorityRoute.Quick;
+			result = TravelPriorityRoute.CITY_CITY;
 			break;
 		case 1:
-			result = TravelPriorityRoute.Safe;
+			result = TravelPriorityRoute.ROAD;
 			break;
 		case 2:
-			result = TravelPriorityRoute.Stealth;
+			result = TravelPriorityRoute.WILD;
 			break;
 		case 3:
-			result = TravelPriorityRoute.Cost;
+			result = TravelPriorityRoute.SEA;
 			break;
 		case 4:
-			result = TravelPriorityRoute.Simple;
+			result = TravelPriorityRoute.RANDOM;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(TravelPriorityRoute), num);
@@ -311,11 +311,11 @@ public sealed partial class ProtobufSerializer : TypeModel
 	private static void WriteTutorialOpeningBehavior(TutorialOpeningBehavior value, global::ProtoBuf.ProtoWriter writer)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value != TutorialOpeningBehavior.AllTimeOpen)
+		if (value != TutorialOpeningBehavior.SWITCH)
 		{
-			if (value != TutorialOpeningBehavior.OpenOnce)
+			if (value != TutorialOpeningBehavior.OPEN)
 			{
-				if (value != TutorialOpeningBehavior.OpenOncePerCampaign)
+				if (value != TutorialOpeningBehavior.OPENSUB)
 				{
 					global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 				}
@@ -342,13 +342,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = TutorialOpeningBehavior.AllTimeOpen;
+			result = TutorialOpeningBehavior.SWITCH;
 			break;
 		case 1:
-			result = TutorialOpeningBehavior.OpenOnce;
+			result = TutorialOpeningBehavior.OPEN;
 			break;
 		case 2:
-			result = TutorialOpeningBehavior.OpenOncePerCampaign;
+			result = TutorialOpeningBehavior.OPENSUB;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(TutorialOpeningBehavior), num);
@@ -364,9 +364,9 @@ public sealed partial class ProtobufSerializer : TypeModel
 	private static void WriteTutorialDisplaySide(TutorialDisplaySide value, global::ProtoBuf.ProtoWriter writer)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value != TutorialDisplaySide.Left)
+		if (value != TutorialDisplaySide.LEFT)
 		{
-			if (value != TutorialDisplaySide.Right)
+			if (value != TutorialDisplaySide.RIGHT)
 			{
 				global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 			}
@@ -388,10 +388,10 @@ public sealed partial class ProtobufSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = TutorialDisplaySide.Left;
+			result = TutorialDisplaySide.LEFT;
 			break;
 		case 1:
-			result = TutorialDisplaySide.Right;
+			result = TutorialDisplaySide.RIGHT;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(TutorialDisplaySide), num);
@@ -407,19 +407,19 @@ public sealed partial class ProtobufSerializer : TypeModel
 	private static void WriteIslandType(IslandType value, global::ProtoBuf.ProtoWriter writer)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value != IslandType.DEFAULT)
+		if (value != IslandType.HUMAN_LAND)
 		{
-			if (value != IslandType.HACK)
+			if (value != IslandType.TROLL_LAND)
 			{
-				if (value != IslandType.SLEEP)
+				if (value != IslandType.BARBOON_LAND)
 				{
-					if (value != IslandType.INTERROGATE)
+					if (value != IslandType.MOUNTAIN_LAND)
 					{
-						if (value != IslandType.EXTRACTION)
+						if (value != IslandType.RED_LAND)
 						{
-							if (value != IslandType.SCRIPT)
+							if (value != IslandType.RAVEN_LAND)
 							{
-								if (value != IslandType.PREVIEW)
+								if (value != IslandType.FREE)
 								{
 									global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 								}
@@ -466,25 +466,25 @@ public sealed partial class ProtobufSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = IslandType.DEFAULT;
+			result = IslandType.HUMAN_LAND;
 			break;
 		case 1:
-			result = IslandType.HACK;
+			result = IslandType.TROLL_LAND;
 			break;
 		case 2:
-			result = IslandType.SLEEP;
+			result = IslandType.BARBOON_LAND;
 			break;
 		case 3:
-			result = IslandType.INTERROGATE;
+			result = IslandType.MOUNTAIN_LAND;
 			break;
 		case 4:
-			result = IslandType.EXTRACTION;
+			result = IslandType.RED_LAND;
 			break;
 		case 5:
-			result = IslandType.SCRIPT;
+			result = IslandType.RAVEN_LAND;
 			break;
 		case 6:
-			result = IslandType.PREVIEW;
+			result = IslandType.FREE;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(IslandType), num);
@@ -500,15 +500,15 @@ public sealed partial class ProtobufSerializer : TypeModel
 	private static void WriteShakeBehavior(ShakeBehavior value, global::ProtoBuf.ProtoWriter writer)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value != ShakeBehavior.FORWARD_BACKWARD)
+		if (value != ShakeBehavior.NONE)
 		{
-			if (value != ShakeBehavior.LEFT_RIGHT)
+			if (value != ShakeBehavior.FREE)
 			{
-				if (value != ShakeBehavior.RESET)
+				if (value != ShakeBehavior.VERTICAL)
 				{
-					if (value != ShakeBehavior.ROTATION)
+					if (value != ShakeBehavior.HORIZONTAL)
 					{
-						if (value != ShakeBehavior.ZOOM_IN_OUT)
+						if (value != ShakeBehavior.PIVOT)
 						{
 							global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 						}
@@ -545,19 +545,19 @@ public sealed partial class ProtobufSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = ShakeBehavior.FORWARD_BACKWARD;
+			result = ShakeBehavior.NONE;
 			break;
 		case 1:
-			result = ShakeBehavior.LEFT_RIGHT;
+			result = ShakeBehavior.FREE;
 			break;
 		case 2:
-			result = ShakeBehavior.RESET;
+			result = ShakeBehavior.VERTICAL;
 			break;
 		case 3:
-			result = ShakeBehavior.ROTATION;
+			result = ShakeBehavior.HORIZONTAL;
 			break;
 		case 4:
-			result = ShakeBehavior.ZOOM_IN_OUT;
+			result = ShakeBehavior.PIVOT;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(ShakeBehavior), num);
@@ -567,25 +567,25 @@ public sealed partial class ProtobufSerializer : TypeModel
 	}
 
 	/// <summary>
-	/// TechGroup.ALL takes wire 0 and CHEAT wire 6. Each value must equal exactly one member, so a
+	/// TechGroup.TECHNICAL takes wire 0 and CHEAT wire 6. Each value must equal exactly one member, so a
 	/// value combining two members matches no check and is rejected.
 	/// </summary>
 	private static void WriteTechGroup(TechGroup value, global::ProtoBuf.ProtoWriter writer)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value != TechGroup.ALL)
+		if (value != TechGroup.TECHNICAL)
 		{
-			if (value != TechGroup.A)
+			if (value != TechGroup.ELEMENTAL)
 			{
-				if (value != TechGroup.B)
+				if (value != TechGroup.TRIBAL)
 				{
-					if (value != TechGroup.C)
+					if (value != TechGroup.ARMOR_MATERIAL)
 					{
-						if (value != TechGroup.D)
+						if (value != TechGroup.EVO_MATERIAL)
 						{
-							if (value != TechGroup.QUEST)
+							if (value != TechGroup.POTION_MATERIAL)
 							{
-								if (value != TechGroup.CHEAT)
+								if (value != TechGroup.OBJECT)
 								{
 									global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 								}
@@ -632,25 +632,25 @@ public sealed partial class ProtobufSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = TechGroup.ALL;
+			result = TechGroup.TECHNICAL;
 			break;
 		case 1:
-			result = TechGroup.A;
+			result = TechGroup.ELEMENTAL;
 			break;
 		case 2:
-			result = TechGroup.B;
+			result = TechGroup.TRIBAL;
 			break;
 		case 3:
-			result = TechGroup.C;
+			result = TechGroup.ARMOR_MATERIAL;
 			break;
 		case 4:
-			result = TechGroup.D;
+			result = TechGroup.EVO_MATERIAL;
 			break;
 		case 5:
-			result = TechGroup.QUEST;
+			result = TechGroup.POTION_MATERIAL;
 			break;
 		case 6:
-			result = TechGroup.CHEAT;
+			result = TechGroup.OBJECT;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(TechGroup), num);
@@ -666,25 +666,25 @@ public sealed partial class ProtobufSerializer : TypeModel
 	private static void WriteMissionType(MissionType value, global::ProtoBuf.ProtoWriter writer)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value != MissionType.ALL)
+		if (value != MissionType.BATTLE_DESTROY_OBJECTIVE)
 		{
-			if (value != MissionType.CERTIFICATION)
+			if (value != MissionType.BATTLE_SAVE_CITIZEN)
 			{
-				if (value != MissionType.CLASSIFIEDCERTIFICATION)
+				if (value != MissionType.BATTLE_BOSS)
 				{
-					if (value != MissionType.SECURITY)
+					if (value != MissionType.BATTLE_CAPTURE_CREATURE)
 					{
-						if (value != MissionType.PUBLICITY)
+						if (value != MissionType.BONUS_RANDOM_LUCK)
 						{
-							if (value != MissionType.COMMUNITY)
+							if (value != MissionType.RESOURCE_CRAFT)
 							{
-								if (value != MissionType.DATAANALYSIS)
+								if (value != MissionType.PVP_BATTLE)
 								{
-									if (value != MissionType.SURVEILLANCE)
+									if (value != MissionType.QUIZZ)
 									{
-										if (value != MissionType.TARGETTED)
+										if (value != MissionType.BATTLE_SPEEDRUN)
 										{
-											if (value != MissionType.TEAM)
+											if (value != MissionType.TREASURE_ROOM)
 											{
 												global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 											}
@@ -746,34 +746,34 @@ public sealed partial class ProtobufSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = MissionType.ALL;
+			result = MissionType.BATTLE_DESTROY_OBJECTIVE;
 			break;
 		case 1:
-			result = MissionType.CERTIFICATION;
+			result = MissionType.BATTLE_SAVE_CITIZEN;
 			break;
 		case 2:
-			result = MissionType.CLASSIFIEDCERTIFICATION;
+			result = MissionType.BATTLE_BOSS;
 			break;
 		case 3:
-			result = MissionType.SECURITY;
+			result = MissionType.BATTLE_CAPTURE_CREATURE;
 			break;
 		case 4:
-			result = MissionType.PUBLICITY;
+			result = MissionType.BONUS_RANDOM_LUCK;
 			break;
 		case 5:
-			result = MissionType.COMMUNITY;
+			result = MissionType.RESOURCE_CRAFT;
 			break;
 		case 6:
-			result = MissionType.DATAANALYSIS;
+			result = MissionType.PVP_BATTLE;
 			break;
 		case 7:
-			result = MissionType.SURVEILLANCE;
+			result = MissionType.QUIZZ;
 			break;
 		case 8:
-			result = MissionType.TARGETTED;
+			result = MissionType.BATTLE_SPEEDRUN;
 			break;
 		case 9:
-			result = MissionType.TEAM;
+			result = MissionType.TREASURE_ROOM;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(MissionType), num);
@@ -788,13 +788,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 	private static void WriteDynamicCharacter(DynamicCharacter value, global::ProtoBuf.ProtoWriter writer)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value != DynamicCharacter.DEFAULT)
+		if (value != DynamicCharacter.NONE)
 		{
-			if (value != DynamicCharacter.LOTTERY)
+			if (value != DynamicCharacter.TEAM_A_MAIN_CHARACTER)
 			{
-				if (value != DynamicCharacter.HACK)
+				if (value != DynamicCharacter.TEAM_B_FINAL_MAIN_CHARACTER)
 				{
-					if (value != DynamicCharacter.SPIN)
+					if (value != DynamicCharacter.TEAM_B_CURRENT_MAIN_CHARACTER)
 					{
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 					}
@@ -826,16 +826,16 @@ public sealed partial class ProtobufSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = DynamicCharacter.DEFAULT;
+			result = DynamicCharacter.NONE;
 			break;
 		case 1:
-			result = DynamicCharacter.LOTTERY;
+			result = DynamicCharacter.TEAM_A_MAIN_CHARACTER;
 			break;
 		case 2:
-			result = DynamicCharacter.HACK;
+			result = DynamicCharacter.TEAM_B_FINAL_MAIN_CHARACTER;
 			break;
 		case 3:
-			result = DynamicCharacter.SPIN;
+			result = DynamicCharacter.TEAM_B_CURRENT_MAIN_CHARACTER;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(DynamicCharacter), num);
@@ -850,15 +850,15 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// FALL and AUTUMN are written as different numbers, 0 and 4. If the enum gives them the
 		// same underlying value, the FALL check matches first and the AUTUMN branch is never
 		// reached, so such values always read back as FALL.
-		if (value != SEASON.FALL)
+		if (value != SEASON.SUMMER)
 		{
-			if (value != SEASON.SUMMER)
+			if (value != SEASON.WINTER)
 			{
-				if (value != SEASON.SPRING)
+				if (value != SEASON.FALL)
 				{
-					if (value != SEASON.WINTER)
+					if (value != SEASON.SPRING)
 					{
-						if (value != SEASON.AUTUMN)
+						if (value != SEASON.NONE)
 						{
 							global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 						}
@@ -899,19 +899,19 @@ public sealed partial class ProtobufSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = SEASON.FALL;
-			break;
-		case 1:
 			result = SEASON.SUMMER;
 			break;
-		case 2:
-			result = SEASON.SPRING;
-			break;
-		case 3:
+		case 1:
 			result = SEASON.WINTER;
 			break;
+		case 2:
+			result = SEASON.FALL;
+			break;
+		case 3:
+			result = SEASON.SPRING;
+			break;
 		case 4:
-			result = SEASON.AUTUMN;
+			result = SEASON.NONE;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(SEASON), num);
@@ -927,17 +927,17 @@ public sealed partial class ProtobufSerializer : TypeModel
 	private static void WriteRestrictionTarget(RestrictionTarget value, global::ProtoBuf.ProtoWriter writer)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value != RestrictionTarget.UNDEFINED)
+		if (value != RestrictionTarget.ANY)
 		{
-			if (value != RestrictionTarget.TYCOON)
+			if (value != RestrictionTarget.TWO)
 			{
-				if (value != RestrictionTarget.INTELLIGENCE)
+				if (value != RestrictionTarget.ALL)
 				{
-					if (value != RestrictionTarget.SKILLS)
+					if (value != RestrictionTarget.HERO_ONLY)
 					{
-						if (value != RestrictionTarget.CORRUPTION)
+						if (value != RestrictionTarget.BEAST_ONLY)
 						{
-							if (value != RestrictionTarget.ALIGNMENT)
+							if (value != RestrictionTarget.LEGION_ONLY)
 							{
 								global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 							}
@@ -979,22 +979,22 @@ public sealed partial class ProtobufSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = RestrictionTarget.UNDEFINED;
+			result = RestrictionTarget.ANY;
 			break;
 		case 1:
-			result = RestrictionTarget.TYCOON;
+			result = RestrictionTarget.TWO;
 			break;
 		case 2:
-			result = RestrictionTarget.INTELLIGENCE;
+			result = RestrictionTarget.ALL;
 			break;
 		case 3:
-			result = RestrictionTarget.SKILLS;
+			result = RestrictionTarget.HERO_ONLY;
 			break;
 		case 4:
-			result = RestrictionTarget.CORRUPTION;
+			result = RestrictionTarget.BEAST_ONLY;
 			break;
 		case 5:
-			result = RestrictionTarget.ALIGNMENT;
+			result = RestrictionTarget.LEGION_ONLY;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(RestrictionTarget), num);
@@ -1010,13 +1010,13 @@ public sealed partial class ProtobufSerializer : TypeModel
 	private static void WriteLeaderBoardOnEndBehaviour(LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour value, global::ProtoBuf.ProtoWriter writer)
 	{
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-		if (value != LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.KEEP)
+		if (value != LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.DISABLE)
 		{
 			if (value != LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.RESET)
 			{
-				if (value != LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.EMPTY)
+				if (value != LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.SEND_REWARD_AND_RESET)
 				{
-					if (value != LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.HIDDEN)
+					if (value != LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.SEND_REWARD_AND_KEEP_SCORE)
 					{
 						global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value);
 					}
@@ -1052,16 +1052,16 @@ public sealed partial class ProtobufSerializer : TypeModel
 		switch (num)
 		{
 		case 0:
-			result = LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.KEEP;
+			result = LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.DISABLE;
 			break;
 		case 1:
 			result = LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.RESET;
 			break;
 		case 2:
-			result = LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.EMPTY;
+			result = LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.SEND_REWARD_AND_RESET;
 			break;
 		case 3:
-			result = LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.HIDDEN;
+			result = LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.SEND_REWARD_AND_KEEP_SCORE;
 			break;
 		default:
 			reader.ThrowEnumException(typeof(LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour), num);

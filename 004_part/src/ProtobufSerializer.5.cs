@@ -786,13 +786,13 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // The wire values are fixed by this mapping, not by the enum's numeric values: Male is 0,
         // Female 1, Any 2, None 3. Renumbering the enum leaves the stream unchanged, but a new
         // member throws unless it is added here.
-        if(unitGenders != TheWallData.Data.UnitGenders.Male)
+        if(unitGenders != TheWallData.Data.UnitGenders.ALL)
         {
-            if(unitGenders != TheWallData.Data.UnitGenders.Female)
+            if(unitGenders != TheWallData.Data.UnitGenders.MALE)
             {
-                if(unitGenders != TheWallData.Data.UnitGenders.Any)
+                if(unitGenders != TheWallData.Data.UnitGenders.FEMALE)
                 {
-                    if(unitGenders == TheWallData.Data.UnitGenders.None)
+                    if(unitGenders == TheWallData.Data.UnitGenders.UNKNOWN)
                     {
                         ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     }
@@ -822,11 +822,11 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, writer);
         TheWallData.Data.AgeGroup ageGroupValue = ageGroup;
         // The mapping is None 0, Children 1, Adult 2. Any other value throws.
-        if(ageGroupValue != TheWallData.Data.AgeGroup.None)
+        if(ageGroupValue != TheWallData.Data.AgeGroup.YOUNG)
         {
-            if(ageGroupValue != TheWallData.Data.AgeGroup.Children)
+            if(ageGroupValue != TheWallData.Data.AgeGroup.MIDDLE)
             {
-                if(ageGroupValue != TheWallData.Data.AgeGroup.Adult)
+                if(ageGroupValue != TheWallData.Data.AgeGroup.OLD)
                 {
                     ProtoBuf.ProtoWriter.ThrowEnumException(writer, ageGroup);
                 }

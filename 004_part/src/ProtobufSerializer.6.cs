@@ -284,58 +284,58 @@ public sealed partial class ProtobufSerializer : TypeModel
 		// until a case is added.
 		switch (tmprace)
 		{
-			case TheWallData.Data.Races.UNDEFINED:
+			case TheWallData.Data.Races.NEUTRAL:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case TheWallData.Data.Races.ORC:
+			case TheWallData.Data.Races.HUMAN:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case TheWallData.Data.Races.ELF:
+			case TheWallData.Data.Races.TROLL:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case TheWallData.Data.Races.HUMAN:
+			case TheWallData.Data.Races.BARBOON:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case TheWallData.Data.Races.DWARF:
+			case TheWallData.Data.Races.UNDEAD:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case TheWallData.Data.Races.DARK_ELF:
+			case TheWallData.Data.Races.DINOSAUR:
 				ProtoWriter.WriteInt32(5, dest);
 				break;
-			case TheWallData.Data.Races.GOBLIN:
+			case TheWallData.Data.Races.DRAGON:
 				ProtoWriter.WriteInt32(6, dest);
 				break;
-			case TheWallData.Data.Races.UNKNOWN:
+			case TheWallData.Data.Races.HYBRID:
 				ProtoWriter.WriteInt32(7, dest);
 				break;
-			case TheWallData.Data.Races.SPIRIT:
+			case TheWallData.Data.Races.BIRDS:
 				ProtoWriter.WriteInt32(8, dest);
 				break;
-			case TheWallData.Data.Races.LIZARDMAN:
+			case TheWallData.Data.Races.LIGHT_BEAST:
 				ProtoWriter.WriteInt32(9, dest);
 				break;
-			case TheWallData.Data.Races.SLIME:
+			case TheWallData.Data.Races.HEAVY_BEAST:
 				ProtoWriter.WriteInt32(10, dest);
 				break;
-			case TheWallData.Data.Races.UNDEAD:
+			case TheWallData.Data.Races.WINDUS:
 				ProtoWriter.WriteInt32(11, dest);
 				break;
-			case TheWallData.Data.Races.HERETIC:
+			case TheWallData.Data.Races.REPTILIAN:
 				ProtoWriter.WriteInt32(12, dest);
 				break;
-			case TheWallData.Data.Races.RAKSASA:
+			case TheWallData.Data.Races.MONSTER:
 				ProtoWriter.WriteInt32(13, dest);
 				break;
-			case TheWallData.Data.Races.GREAT_SPIRIT:
+			case TheWallData.Data.Races.GOD:
 				ProtoWriter.WriteInt32(14, dest);
 				break;
-			case TheWallData.Data.Races.SAPIENSS_SPIRIT:
+			case TheWallData.Data.Races.GHOST:
 				ProtoWriter.WriteInt32(15, dest);
 				break;
-			case TheWallData.Data.Races.GOD:
+			case TheWallData.Data.Races.NONLIVING:
 				ProtoWriter.WriteInt32(16, dest);
 				break;
-			case TheWallData.Data.Races.DEMON:
+			case TheWallData.Data.Races.MECHA:
 				ProtoWriter.WriteInt32(17, dest);
 				break;
 			default:
@@ -347,25 +347,25 @@ public sealed partial class ProtobufSerializer : TypeModel
 		var tmpunitClass = (value.unitClass);
 		switch (tmpunitClass)
 		{
-			case TheWallData.Data.UnitClasses.UNDEFINED:
+			case TheWallData.Data.UnitClasses.MAGE:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case TheWallData.Data.UnitClasses.WARRIOR:
+			case TheWallData.Data.UnitClasses.SOLDIER:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case TheWallData.Data.UnitClasses.ROGUE:
+			case TheWallData.Data.UnitClasses.ARCHER:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case TheWallData.Data.UnitClasses.DEFENDER:
+			case TheWallData.Data.UnitClasses.TANK:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case TheWallData.Data.UnitClasses.MAGE:
+			case TheWallData.Data.UnitClasses.BRUTE:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case TheWallData.Data.UnitClasses.ARCHER:
+			case TheWallData.Data.UnitClasses.HEALER:
 				ProtoWriter.WriteInt32(5, dest);
 				break;
-			case TheWallData.Data.UnitClasses.SUPPORT:
+			case TheWallData.Data.UnitClasses.THIEF:
 				ProtoWriter.WriteInt32(6, dest);
 				break;
 			default:
@@ -379,43 +379,43 @@ public sealed partial class ProtobufSerializer : TypeModel
 		var tmpelement = (value.element);
 		switch (tmpelement)
 		{
-			case TheWallData.Data.UnitElements.UNDEFINED:
+			case TheWallData.Data.UnitElements.NONE:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case TheWallData.Data.UnitElements.WATER:
+			case TheWallData.Data.UnitElements.DIRT:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case TheWallData.Data.UnitElements.FIRE:
+			case TheWallData.Data.UnitElements.LEAF:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case TheWallData.Data.UnitElements.WOOD:
+			case TheWallData.Data.UnitElements.LIFE:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case TheWallData.Data.UnitElements.EARTH:
+			case TheWallData.Data.UnitElements.SUN:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case TheWallData.Data.UnitElements.LIGHT:
+			case TheWallData.Data.UnitElements.BLAZE:
 				ProtoWriter.WriteInt32(5, dest);
 				break;
-			case TheWallData.Data.UnitElements.DARK:
+			case TheWallData.Data.UnitElements.THUNDER:
 				ProtoWriter.WriteInt32(6, dest);
 				break;
-			case TheWallData.Data.UnitElements.MASTER:
+			case TheWallData.Data.UnitElements.WIND:
 				ProtoWriter.WriteInt32(7, dest);
 				break;
-			case TheWallData.Data.UnitElements.TEN:
+			case TheWallData.Data.UnitElements.RAIN:
 				ProtoWriter.WriteInt32(8, dest);
 				break;
-			case TheWallData.Data.UnitElements.N_A:
+			case TheWallData.Data.UnitElements.DEATH:
 				ProtoWriter.WriteInt32(9, dest);
 				break;
-			case TheWallData.Data.UnitElements.NEUTRAL:
+			case TheWallData.Data.UnitElements.MOON:
 				ProtoWriter.WriteInt32(10, dest);
 				break;
-			case TheWallData.Data.UnitElements.MULTI:
+			case TheWallData.Data.UnitElements.STONE:
 				ProtoWriter.WriteInt32(11, dest);
 				break;
-			case TheWallData.Data.UnitElements.RANDOM:
+			case TheWallData.Data.UnitElements.SNOW:
 				ProtoWriter.WriteInt32(12, dest);
 				break;
 			default:
@@ -427,43 +427,43 @@ public sealed partial class ProtobufSerializer : TypeModel
 		var tmpelement2 = (value.element2);
 		switch (tmpelement2)
 		{
-			case TheWallData.Data.UnitElements.UNDEFINED:
+			case TheWallData.Data.UnitElements.NONE:
 				ProtoWriter.WriteInt32(0, dest);
 				break;
-			case TheWallData.Data.UnitElements.WATER:
+			case TheWallData.Data.UnitElements.DIRT:
 				ProtoWriter.WriteInt32(1, dest);
 				break;
-			case TheWallData.Data.UnitElements.FIRE:
+			case TheWallData.Data.UnitElements.LEAF:
 				ProtoWriter.WriteInt32(2, dest);
 				break;
-			case TheWallData.Data.UnitElements.WOOD:
+			case TheWallData.Data.UnitElements.LIFE:
 				ProtoWriter.WriteInt32(3, dest);
 				break;
-			case TheWallData.Data.UnitElements.EARTH:
+			case TheWallData.Data.UnitElements.SUN:
 				ProtoWriter.WriteInt32(4, dest);
 				break;
-			case TheWallData.Data.UnitElements.LIGHT:
+			case TheWallData.Data.UnitElements.BLAZE:
 				ProtoWriter.WriteInt32(5, dest);
 				break;
-			case TheWallData.Data.UnitElements.DARK:
+			case TheWallData.Data.UnitElements.THUNDER:
 				ProtoWriter.WriteInt32(6, dest);
 				break;
-			case TheWallData.Data.UnitElements.MASTER:
+			case TheWallData.Data.UnitElements.WIND:
 				ProtoWriter.WriteInt32(7, dest);
 				break;
-			case TheWallData.Data.UnitElements.TEN:
+			case TheWallData.Data.UnitElements.RAIN:
 				ProtoWriter.WriteInt32(8, dest);
 				break;
-			case TheWallData.Data.UnitElements.N_A:
+			case TheWallData.Data.UnitElements.DEATH:
 				ProtoWriter.WriteInt32(9, dest);
 				break;
-			case TheWallData.Data.UnitElements.NEUTRAL:
+			case TheWallData.Data.UnitElements.MOON:
 				ProtoWriter.WriteInt32(10, dest);
 				break;
-			case TheWallData.Data.UnitElements.MULTI:
+			case TheWallData.Data.UnitElements.STONE:
 				ProtoWriter.WriteInt32(11, dest);
 				break;
-			case TheWallData.Data.UnitElements.RANDOM:
+			case TheWallData.Data.UnitElements.SNOW:
 				ProtoWriter.WriteInt32(12, dest);
 				break;
 			default:

@@ -1,4 +1,5 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
+using ProtoBuf.Meta;
 public sealed partial class ProtobufSerializer : global::ProtoBuf.Meta.TypeModel {
         static global::TheWallData.Data.BattleArenaData ReadBattleArenaData(global::TheWallData.Data.BattleArenaData instance, global::ProtoBuf.ProtoReader reader)
         {

@@ -34,31 +34,31 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
                         switch (num50)
                         {
                             case 0:
-                                val50 = global::TheWallData.Data.BattleEventBehavior.VARIABLE;
+                                val50 = global::TheWallData.Data.BattleEventBehavior.ASSIGN_TARGET_LIST;
                                 break;
                             case 1:
-                                val50 = global::TheWallData.Data.BattleEventBehavior.PLAYSOUND;
+                                val50 = global::TheWallData.Data.BattleEventBehavior.GO_TO_TARGET;
                                 break;
                             case 2:
-                                val50 = global::TheWallData.Data.BattleEventBehavior.SHOW_BUBBLE;
+                                val50 = global::TheWallData.Data.BattleEventBehavior.PLAY_ANIMATION;
                                 break;
                             case 3:
-                                val50 = global::TheWallData.Data.BattleEventBehavior.CENTER_CAMERA;
+                                val50 = global::TheWallData.Data.BattleEventBehavior.SEND_PROJECTILE;
                                 break;
                             case 4:
-                                val50 = global::TheWallData.Data.BattleEventBehavior.EMIT_PARTICLES;
+                                val50 = global::TheWallData.Data.BattleEventBehavior.GO_TO_BATTLEPOSITION;
                                 break;
                             case 5:
-                                val50 = global::TheWallData.Data.BattleEventBehavior.SHAKE_CAMERA;
+                                val50 = global::TheWallData.Data.BattleEventBehavior.APPLY_EFFECT;
                                 break;
                             case 6:
-                                val50 = global::TheWallData.Data.BattleEventBehavior.FORCE_PLAY_SPINE_ANIMATION;
+                                val50 = global::TheWallData.Data.BattleEventBehavior.ACTION_IS_COMPLETE;
                                 break;
                             case 7:
-                                val50 = global::TheWallData.Data.BattleEventBehavior.ATTACH_EFFECT;
+                                val50 = global::TheWallData.Data.BattleEventBehavior.SPAWN_UNIT;
                                 break;
                             case 8:
-                                val50 = global::TheWallData.Data.BattleEventBehavior.DEATH_ANIMATION;
+                                val50 = global::TheWallData.Data.BattleEventBehavior.CHANCE_TO_CONTINUE;
                                 break;
                             default:
                                 source.ThrowEnumException(typeof(global::TheWallData.Data.BattleEventBehavior), num50);

@@ -350,16 +350,16 @@ global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber, global::ProtoBuf.Wire
 global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour tmp96 = instance.onEndBehaviour;
 switch (tmp96)
 {
-case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.Callback:
+case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.DISABLE:
 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 break;
-case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.SendRewardMail:
+case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.RESET:
 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
-case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.Notify:
+case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.SEND_REWARD_AND_RESET:
 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break;
-case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.NothingOrCallbackHandler:
+case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour.SEND_REWARD_AND_KEEP_SCORE:
 ProtoBuf.ProtoWriter.WriteInt32(3, dest);
 break;
 default:
@@ -390,10 +390,10 @@ global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber, global::ProtoBuf.Wire
 global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardScoreFormat tmp103 = instance.scoreFormat;
 switch (tmp103)
 {
-case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardScoreFormat.Number:
+case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardScoreFormat.NONE:
 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 break;
-case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardScoreFormat.Time:
+case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardScoreFormat.TIME:
 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
 default:
@@ -411,13 +411,13 @@ global::ProtoBuf.ProtoWriter.WriteFieldHeader(fieldNumber, global::ProtoBuf.Wire
 global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour tmp105 = instance.updateScoreBehaviour;
 switch (tmp105)
 {
-case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour.Overwrite:
+case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour.ONLY_HIGHER_SCORE:
 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
 break;
-case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour.Max:
+case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour.ANY_SCORE:
 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
 break;
-case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour.Min:
+case global::TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour.ONLY_LOWER_SCORE:
 ProtoBuf.ProtoWriter.WriteInt32(2, dest);
 break;
 default:

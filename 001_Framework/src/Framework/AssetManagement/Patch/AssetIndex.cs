@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace Framework.AssetManagement.Patch
+{
+    [ProtoContract]
+    public class AssetIndex
+    {
+    }
+}

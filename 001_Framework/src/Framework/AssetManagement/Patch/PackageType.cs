@@ -1,0 +1,7 @@
+namespace Framework.AssetManagement.Patch
+{
+    public enum PackageType
+    {
+        None
+    }
+}

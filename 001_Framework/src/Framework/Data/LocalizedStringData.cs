@@ -1,0 +1,10 @@
+using ProtoBuf;
+using SolvaRexData;
+
+namespace Framework.Data
+{
+    [ProtoContract]
+    public class LocalizedStringData : GameData
+    {
+    }
+}

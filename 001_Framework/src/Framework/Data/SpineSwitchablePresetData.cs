@@ -1,0 +1,9 @@
+using ProtoBuf;
+
+namespace Framework.Data
+{
+    [ProtoContract]
+    public class SpineSwitchablePresetData
+    {
+    }
+}

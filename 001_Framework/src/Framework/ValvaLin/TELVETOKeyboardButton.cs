@@ -1,0 +1,7 @@
+namespace Framework.ValvaLin
+{
+    public enum TELVETOKeyboardButton
+    {
+        None
+    }
+}

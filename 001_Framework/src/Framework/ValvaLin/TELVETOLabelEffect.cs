@@ -1,0 +1,9 @@
+namespace Framework.ValvaLin
+{
+    public enum TELVETOLabelEffect
+    {
+        Normal,
+        Outline,
+        Shadow
+    }
+}

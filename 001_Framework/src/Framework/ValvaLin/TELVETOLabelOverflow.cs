@@ -1,0 +1,10 @@
+namespace Framework.ValvaLin
+{
+    public enum TELVETOLabelOverflow
+    {
+        Normal,
+        ShrinkContent,
+        ClampContent,
+        ResizeHeight
+    }
+}

@@ -1,0 +1,9 @@
+namespace Framework.ValvaLin
+{
+    public enum TELVETOTextAlignment
+    {
+        TopLeft,
+        Middle,
+        BottomRight
+    }
+}
