@@ -90,10 +90,9 @@ public sealed partial class ProtobufSerializer : TypeModel
             case 69: return ReadBeastModelData((global::TheWallData.Data.BeastModelData)value, source);
             case 70: return ReadHeroModelData((global::TheWallData.Data.HeroModelData)value, source);
             case 71: return ReadLegionModelData((global::TheWallData.Data.LegionModelData)value, source);
-            // Keys 72 to 101 all call the one overloaded Read. Overload resolution picks the
-            // method from the GameDataReference type argument in each cast, so each key must keep
-            // the exact generic argument shown. Changing the argument makes the key read a
-            // different reference type.
+            // Keys 72 to 101 each call the reader of one GameDataReference type argument, so each
+            // key must keep the exact generic argument shown. Changing the argument makes the key
+            // read a different reference type.
             case 72: return Read4_GameDataReference_GachaData((SolvaRexData.GameDataReference<global::TheWallData.Data.GachaData>)value, source);
             case 73: return Read6_GameDataReference_SkillData((SolvaRexData.GameDataReference<global::TheWallData.Data.SkillData>)value, source);
             case 74: return Read8_GameDataReference_BattleArenaData((SolvaRexData.GameDataReference<global::TheWallData.Data.BattleArenaData>)value, source);
