@@ -14,9 +14,10 @@ static class Program
 
     static void Main(string[] args)
     {
-        if (args.Length > 0)
+        // Optional: the resources folder (GameData.bytes, layouts), then the save folder; "" keeps the default.
+        if (args.Length > 0 && args[0] != "")
             Resources.Folder = args[0];
-        if (args.Length > 1)
+        if (args.Length > 1 && args[1] != "")
             Application.persistentDataPath = args[1];
 
         new GameObject("MainScript").AddComponent<MainScript>();

@@ -29,6 +29,17 @@ namespace UnityEngine
         }
 
         /// <summary>
+        /// Takes the object out of the scene: it is no longer found, and its components no longer
+        /// start or update.
+        /// </summary>
+        internal void Remove()
+        {
+            all.Remove(this);
+            foreach (MonoBehaviour component in components)
+                PlayerLoop.Remove(component);
+        }
+
+        /// <summary>
         /// The last object made with that name, or null.
         /// </summary>
         public static GameObject Find(string name)

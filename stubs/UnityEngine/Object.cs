@@ -8,6 +8,16 @@ namespace UnityEngine
         public string name { get; set; }
 
         /// <summary>
+        /// Removes a GameObject from the scene.
+        /// </summary>
+        public static void Destroy(Object obj)
+        {
+            GameObject gameObject = obj as GameObject;
+            if (gameObject != null)
+                gameObject.Remove();
+        }
+
+        /// <summary>
         /// Makes an asset of the given type from a file's content: a TextAsset holds the bytes,
         /// the other types are blank placeholders named after the file.
         /// </summary>

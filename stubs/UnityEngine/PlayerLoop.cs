@@ -29,6 +29,12 @@ namespace UnityEngine
             starting.Add(behaviour);
         }
 
+        internal static void Remove(MonoBehaviour behaviour)
+        {
+            behaviours.Remove(behaviour);
+            starting.Remove(behaviour);
+        }
+
         /// <summary>
         /// One frame of deltaTime seconds: new behaviours start, every behaviour updates, and every
         /// running coroutine advances by one step.

@@ -1,4 +1,5 @@
 using System.IO;
+using Framework.Core;
 using Framework.LogicManagement;
 using ProtoBuf;
 using SolvaRexData;
@@ -27,14 +28,19 @@ namespace TheWall
 		void Start ()
 		{
 			var gameData = (TextAsset)Resources.Load ("GameData", typeof(TextAsset));
+			int records = 0;
 			using (var stream = new MemoryStream (gameData.bytes))
 			{
 				foreach (GameData data in new ProtobufSerializer ().DeserializeItems<GameData> (stream, PrefixStyle.Base128, 1))
+				{
 					GameDataBroker.Instance.AddData (data);
+					records++;
+				}
 			}
 			GameLogicProvider.Instance.CreateLogics ();
 			GameLogicProvider.Instance.OnDataUpdated ();
 			allManagerAreLoaded = true;
+			Log.Trace ("MainScript: " + records + " game-data records loaded, all managers loaded");
 		}
 
 		void Update ()
