@@ -10,6 +10,8 @@ namespace UnityEngine
         static readonly List<GameObject> all = new List<GameObject>();
         readonly List<MonoBehaviour> components = new List<MonoBehaviour>();
 
+        public Transform transform { get; } = new Transform();
+
         public GameObject(string name)
         {
             this.name = name;

@@ -13,5 +13,7 @@ namespace UnityEngine
             this.y = y;
             this.z = z;
         }
+
+        public static Vector3 one => new Vector3(1, 1, 1);
     }
 }

@@ -1,6 +1,6 @@
 using Framework.Helpers;
 using SolvaRexData;
-using ValvaLin;
+using Framework.ValvaLin;
 using TheWallData.Data;
 using TheWallData.Interface;
 using TheWallData.Logic;

@@ -6,7 +6,7 @@ using Framework.Collections;
 using TheWallData.Model;
 using TheWallData.Interface;
 
-using ValvaLin;
+using Framework.ValvaLin;
 
 namespace TheWallData.Logic
 {

@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 
-using ValvaLin;
+using Framework.ValvaLin;
 using UnityEngine;
 
 using Framework.Collections;

@@ -2,7 +2,7 @@ using UnityEngine;
 using System.Collections.Generic;
 using System.Collections;
 using System.Linq;
-using ValvaLin;
+using Framework.ValvaLin;
 using TheWallData.Data;
 using TheWallData.Logic;
 using TheWallData.Interface;

@@ -1,0 +1,7 @@
+namespace Framework.ValvaLin
+{
+	public class TELVETOLabel : TELVETOContainer
+	{
+		public string Text { get; set; }
+	}
+}

@@ -1,0 +1,6 @@
+namespace Framework.ValvaLin
+{
+	public class TELVETOProgressBar : TELVETOContainer
+	{
+	}
+}
