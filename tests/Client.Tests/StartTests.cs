@@ -11,7 +11,7 @@ namespace Client.Tests
 {
     public class StartTests
     {
-        static MainScript Boot(string saveFolder)
+        internal static MainScript Boot(string saveFolder)
         {
             if (MainScript.Instance != null)
                 Object.Destroy(MainScript.Instance.gameObject);
@@ -21,7 +21,7 @@ namespace Client.Tests
             return main;
         }
 
-        static string NewFolder()
+        internal static string NewFolder()
         {
             return Path.Combine(Path.GetTempPath(), "client-start-" + Guid.NewGuid().ToString("N"));
         }
@@ -68,7 +68,7 @@ namespace Client.Tests
         {
             Boot(NewFolder());
             Assert.Null(ObjectiveDataManager.Instance["obj.unknown"]);
-            Assert.Equal(3, ObjectiveDataManager.Instance.GetData().Count);
+            Assert.Equal(4, ObjectiveDataManager.Instance.GetData().Count);
             Assert.Equal(2, HeroesDataManager.Instance.GetData().Count);
 
             var leaderboards = LeaderBoardDataManager.Instance;

@@ -3,6 +3,7 @@ using System.Collections;
 using System.Globalization;
 using Framework.Core;
 using Framework.ValvaLin;
+using TheWallData.Data;
 using UnityEngine;
 
 namespace TheWallData.Interface
@@ -126,6 +127,15 @@ namespace TheWallData.Interface
 		public static void CustomizePowBarForSynergy(TELVETOContainer bar, float synergy)
 		{
 			bar.UIGameObject.transform.localScale = new Vector3(1 + synergy, 1, 1);
+		}
+
+		/// <summary>
+		/// The container shows the reward: it is bound to it, and the engine draws it inside the
+		/// scroll area that holds the container, animated or not.
+		/// </summary>
+		public static void DisplayRewardOnContainer(RewardData reward, TELVETOContainer container, TELVETOScrollArea area, bool animated)
+		{
+			container.BindData(reward);
 		}
 
 		private static IEnumerator After(float delay, Action action)
