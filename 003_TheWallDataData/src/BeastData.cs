@@ -9,7 +9,7 @@ namespace TheWallData.Data
     /// number breaks data already serialized.
     /// </summary>
     [ProtoBuf.ProtoContract]
-    public class BeastData : GameData
+    public class BeastData : GameData, UnitCoreData.BeastDefinition
     {
         [ProtoBuf.ProtoMember(1)]
 		public BeastDefinitionData definition { get; set; }

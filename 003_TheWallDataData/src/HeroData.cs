@@ -10,7 +10,7 @@ namespace TheWallData.Data
     /// number breaks data already serialized.
     /// </summary>
     [ProtoContract]
-    public class HeroData : GameData
+    public class HeroData : GameData, UnitCoreData.HeroDefinition
     {
         [ProtoMember(1)]public HeroDefinitionData definition { get; set; }
         [ProtoMember(2)]public GameDataReference<HeritageData> heritage { get; set; }

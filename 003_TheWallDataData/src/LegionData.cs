@@ -10,7 +10,7 @@ namespace TheWallData.Data
     /// stored legion data deserializes into the wrong members.
     /// </summary>
     [ProtoContract]
-    public class LegionData : GameData
+    public class LegionData : GameData, UnitCoreData.LegionDefinition
     {
         [ProtoMember(1)]public LegionDefinitionData definition { get; set; }
         [ProtoMember(2)]public List<GameDataReference<SkillData>> synergyPool { get; set; }

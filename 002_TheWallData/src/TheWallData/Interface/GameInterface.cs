@@ -3,6 +3,8 @@ using System.Collections;
 using System.Globalization;
 using Framework.Core;
 using Framework.ValvaLin;
+using TheWallData.Logic;
+using TheWallData.Model;
 using UnityEngine;
 
 namespace TheWallData.Interface
@@ -126,6 +128,16 @@ namespace TheWallData.Interface
 		public static void CustomizePowBarForSynergy(TELVETOContainer bar, float synergy)
 		{
 			bar.UIGameObject.transform.localScale = new Vector3(1 + synergy, 1, 1);
+		}
+
+		/// <summary>
+		/// Fills the area with the player's teams that are ready to sail, each a TeamDetailsMini.
+		/// </summary>
+		public static void DrawAllStockedShip(TELVETOScrollArea area)
+		{
+			ScrollElementInfo info = new ScrollElementInfo();
+			info.AddTemplate(typeof(BattleTeamModel), "TeamDetailsMini");
+			area.BindData(Player.Instance.model.data.allReadyBattleTeam, info);
 		}
 
 		private static IEnumerator After(float delay, Action action)

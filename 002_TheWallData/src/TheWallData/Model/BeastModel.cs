@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+using Newtonsoft.Json;
 using TheWallData.Data;
 
 namespace TheWallData.Model
@@ -13,6 +15,31 @@ namespace TheWallData.Model
 		public BeastModel (BeastModelData data)
 		{
 			this.data = data;
+		}
+
+		[JsonIgnore]
+		public override ArmyUnitDefinitionData definition {
+			get { return data.beast.Resolve ().definition; }
+		}
+
+		protected override BattleUnitModelData GetModelData ()
+		{
+			return data;
+		}
+
+		protected override IEnumerable<BattleDefinitionData> GetBattleDefinitions ()
+		{
+			return new [] { data.beast.Resolve ().battleDefinition };
+		}
+
+		protected override FloatInterval GetBuildTimeInterval ()
+		{
+			return data.beast.Resolve ().buildTimeInterval;
+		}
+
+		public override CostData GetBuildingCost ()
+		{
+			return data.beast.Resolve ().usageCost;
 		}
 	}
 }

@@ -578,10 +578,10 @@ namespace TheWallData.Model
 		private static int OrderByNew(object obj1, object obj2) {
 			BattleUnitModel model1 = obj1 as BattleUnitModel;
 			BattleUnitModel model2 = obj2 as BattleUnitModel;
-			if (model1.isNew) {
+			if (model1.isNew == model2.isNew) {
 				return 0;
 			}
-			return 1;
+			return model1.isNew ? -1 : 1;
 		}
 
 		/// <summary>

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using Framework.Collections;
 
 namespace TheWallData.Model
 {
@@ -13,5 +14,20 @@ namespace TheWallData.Model
 		public IList<HeroModel> heroInventory = new List<HeroModel> ();
 		public IList<BeastModel> beastInventory = new List<BeastModel> ();
 		public IList<LegionModel> legionInventory = new List<LegionModel> ();
+
+		public int maxHeroSlot;
+		public int maxBeastSlot;
+		public int maxLegionSlot;
+		public IList<ResourceModel> allCustomResources = new List<ResourceModel> ();
+		public IList<BattleItemModel> battleItemInventory = new List<BattleItemModel> ();
+		/// <summary>
+		/// The teams built and waiting to sail.
+		/// </summary>
+		public ObservableCollection<BattleTeamModel> allReadyBattleTeam = new ObservableCollection<BattleTeamModel> ();
+		public IList<BookmarkBattleTeam> allBookmark = new List<BookmarkBattleTeam> ();
+		/// <summary>
+		/// The highest pow of a team the player has built.
+		/// </summary>
+		public int maxPowBuilt;
 	}
 }
