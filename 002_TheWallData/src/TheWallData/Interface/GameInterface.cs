@@ -4,6 +4,8 @@ using System.Globalization;
 using Framework.Core;
 using Framework.ValvaLin;
 using TheWallData.Data;
+using TheWallData.Logic;
+using TheWallData.Model;
 using UnityEngine;
 
 namespace TheWallData.Interface
@@ -136,6 +138,16 @@ namespace TheWallData.Interface
 		public static void DisplayRewardOnContainer(RewardData reward, TELVETOContainer container, TELVETOScrollArea area, bool animated)
 		{
 			container.BindData(reward);
+		}
+
+		/// <summary>
+		/// Fills the area with the player's teams that are ready to sail, each a TeamDetailsMini.
+		/// </summary>
+		public static void DrawAllStockedShip(TELVETOScrollArea area)
+		{
+			ScrollElementInfo info = new ScrollElementInfo();
+			info.AddTemplate(typeof(BattleTeamModel), "TeamDetailsMini");
+			area.BindData(Player.Instance.model.data.allReadyBattleTeam, info);
 		}
 
 		private static IEnumerator After(float delay, Action action)
