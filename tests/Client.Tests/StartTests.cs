@@ -11,7 +11,7 @@ namespace Client.Tests
 {
     public class StartTests
     {
-        static MainScript Boot(string saveFolder)
+        internal static MainScript Boot(string saveFolder)
         {
             if (MainScript.Instance != null)
                 Object.Destroy(MainScript.Instance.gameObject);
@@ -21,7 +21,7 @@ namespace Client.Tests
             return main;
         }
 
-        static string NewFolder()
+        internal static string NewFolder()
         {
             return Path.Combine(Path.GetTempPath(), "client-start-" + Guid.NewGuid().ToString("N"));
         }

@@ -3,6 +3,7 @@ using Framework.Core;
 using Framework.LogicManagement;
 using ProtoBuf;
 using SolvaRexData;
+using TheWall.Notifications;
 using UnityEngine;
 
 namespace TheWall
@@ -46,6 +47,7 @@ namespace TheWall
 		void Update ()
 		{
 			GameLogicProvider.Instance.Update (Time.deltaTime);
+			NotificationHandler.Instance.RetrieveNotifications ();
 		}
 
 		void OnApplicationQuit ()

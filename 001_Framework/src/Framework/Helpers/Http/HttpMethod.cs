@@ -1,0 +1,7 @@
+namespace Framework.Helpers.Http
+{
+    public enum HttpMethod
+    {
+        GET
+    }
+}

@@ -1,0 +1,7 @@
+namespace TheWallData.Model
+{
+	public enum GameNotificationType
+	{
+		BATTLE_PVP
+	}
+}
