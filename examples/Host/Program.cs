@@ -21,6 +21,8 @@ static class Program
             Application.persistentDataPath = args[1];
 
         new GameObject("MainScript").AddComponent<MainScript>();
+        // The helpdesk SDK calls back the object of this name.
+        new GameObject("HelpShiftHandler").AddComponent<HelpShiftHandler>();
 
         var lines = new BlockingCollection<string>();
         var input = new Thread(() =>

@@ -128,7 +128,7 @@ namespace TheWallData.Interface
 			bar.UIGameObject.transform.localScale = new Vector3(1 + synergy, 1, 1);
 		}
 
-		private static IEnumerator After(float delay, Action action)
+		internal static IEnumerator After(float delay, Action action)
 		{
 			float end = Time.time + delay;
 			while (Time.time < end)

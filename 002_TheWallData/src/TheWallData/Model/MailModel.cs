@@ -41,6 +41,19 @@ namespace TheWallData.Model
 		}
 
 		/// <summary>
+		/// Finishes a mail made on the device once its fields are set: a new mail, sent now, that
+		/// expires duration seconds later.
+		/// </summary>
+		public void InitMail ()
+		{
+			ObjectId = Guid.NewGuid ().ToString ();
+			isNew = true;
+			originDate = Player.Now ();
+			timerExpiration = new TimerModel ("Mail model");
+			timerExpiration.StartTimer (originDate, duration, this, "MailHasExpired", true);
+		}
+
+		/// <summary>
 		/// Erases the mail from the inbox.
 		/// </summary>
 		public void EraseMail ()

@@ -13,5 +13,9 @@ namespace TheWallData.Model
 		public IList<HeroModel> heroInventory = new List<HeroModel> ();
 		public IList<BeastModel> beastInventory = new List<BeastModel> ();
 		public IList<LegionModel> legionInventory = new List<LegionModel> ();
+		// What the helpdesk is told about the player: seconds played, money spent, crashes.
+		public float totalPlayTime;
+		public float dollarSpent;
+		public int TotalCrashNumber;
 	}
 }
