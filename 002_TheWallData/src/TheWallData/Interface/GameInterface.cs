@@ -150,7 +150,7 @@ namespace TheWallData.Interface
 			area.BindData(Player.Instance.model.data.allReadyBattleTeam, info);
 		}
 
-		private static IEnumerator After(float delay, Action action)
+		internal static IEnumerator After(float delay, Action action)
 		{
 			float end = Time.time + delay;
 			while (Time.time < end)

@@ -29,5 +29,9 @@ namespace TheWallData.Model
 		/// The highest pow of a team the player has built.
 		/// </summary>
 		public int maxPowBuilt;
+		// What the helpdesk is told about the player: seconds played, money spent, crashes.
+		public float totalPlayTime;
+		public float dollarSpent;
+		public int TotalCrashNumber;
 	}
 }
