@@ -163,6 +163,20 @@ namespace Client.Tests
             Assert.Equal(new[] { 8, 12 }, Inventory.FilterCollectionItem(beasts, locked).Select(item => item.GetMinLevel()));
         }
 
+        [Fact]
+        public void EveryCollectionUnitNotOwnedIsDrawnUnderItsLevelHeader()
+        {
+            Start();
+            InventoryParameters beasts = OpenInventoryWindow(InventoryCategory.BEAST);
+            Inventory.RefreshInventory();
+            var drawn = beasts.ScrollArea.Content.Children.Select(element => element.DataContext).ToList();
+            Assert.Equal(new[] { "beast.boar", "beast.drake", "beast.griffin" },
+                drawn.OfType<CollectionItemModel>().Select(item => item.GetUnitID()).OrderBy(id => id));
+            Assert.Contains(drawn.OfType<AddSlotItem>(), header => header.starRange == 8);
+            Inventory.ReleaseInventory();
+            beasts.InventoryWindow.Close();
+        }
+
         static int[] Restricted(UnitRestriction restriction)
         {
             Inventory.ChangeInventoryRestriction(restriction);

@@ -873,7 +873,7 @@ namespace TheWallData.Model
 				// player level) collect into one group. Each new locked level flushes the gathered
 				// group and then adds an AddSlotItem header whose starRange is that level. At
 				// player level 5, levels 1, 3, 8, 12 give [1, 3] followed by a header with
-				// starRange 8. The final index forces a flush, and no header follows it.
+				// starRange 8. The final index joins the group it flushes, and no header follows it.
 				for (int i = 0; i < filterCount; i++) {
 					int level = notInInventory[i].GetMinLevel();
 
@@ -888,6 +888,8 @@ namespace TheWallData.Model
 						// Ascending max pow, so the item flagged displayAsSpecial is the one with
 						// the highest max pow in its group. The flag is written onto shared
 						// CollectionItemModel objects, so it stays set between draws.
+						if (i == filterCount - 1)
+							subList.Add(notInInventory[i]);
 						subList = subList.OrderBy(o => o.GetMaxPow()).ToList();
 						for (int list = 0; list < subList.Count; list++) {
 							CollectionItemModel collect = subList[list];
