@@ -1,4 +1,5 @@
 using Framework.LogicManagement;
+using TheWallData.Data;
 
 namespace TheWallData.Logic
 {
@@ -11,6 +12,21 @@ namespace TheWallData.Logic
 		/// The pow bonus that one synergy gives a team (BattleTeamModel.synergyBonus).
 		/// </summary>
 		public float synergyBonusFactor = 0.1f;
+
+		/// <summary>
+		/// The index of the opponent's wave being fought: the teams of the waves before it are dead.
+		/// </summary>
+		public int waveInProgress;
+
+		/// <summary>
+		/// What the teams sent to the battle must meet; null when the battle has no restriction.
+		/// </summary>
+		public TeamRestrictionData currentRestriction;
+
+		/// <summary>
+		/// How many of the player's teams have died in the battle.
+		/// </summary>
+		public int numberOfDeath;
 
 		public static BattleManager Instance {
 			get {

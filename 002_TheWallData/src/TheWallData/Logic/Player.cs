@@ -136,5 +136,78 @@ namespace TheWallData.Logic
 		}
 
 		#endregion
+
+		#region Battle teams
+
+		/// <summary>
+		/// The strongest team the player can build: the inventory's strongest hero, beast and legion;
+		/// null when one of the three inventories is empty.
+		/// </summary>
+		public BattleTeamModel GetTopTeam ()
+		{
+			return GetRequiredTeam (null);
+		}
+
+		/// <summary>
+		/// The strongest team the player can build that meets the restriction (any team when it is
+		/// null); null when none does. Its restrictionTarget tells which of the team's units must pass
+		/// it: ANY one, TWO, ALL, or the one HERO_ONLY, BEAST_ONLY or LEGION_ONLY names.
+		/// </summary>
+		public BattleTeamModel GetRequiredTeam (TeamRestrictionData restriction)
+		{
+			var teams = from hero in StrongestUnits (model.data.heroInventory, restriction)
+			            from beast in StrongestUnits (model.data.beastInventory, restriction)
+			            from legion in StrongestUnits (model.data.legionInventory, restriction)
+			            where restriction == null || TeamMeetsRestriction (restriction, hero, beast, legion)
+			            orderby hero.GetPow () + beast.GetPow () + legion.GetPow () descending
+			            select new BattleTeamModel (hero, beast, legion);
+			return teams.FirstOrDefault ();
+		}
+
+		/// <summary>
+		/// The strongest unit of the inventory and its strongest unit that passes the restriction:
+		/// passing more never fails a restriction, so the strongest team that meets it takes one of
+		/// these of each kind.
+		/// </summary>
+		private static IEnumerable<T> StrongestUnits<T> (IList<T> inventory, TeamRestrictionData restriction) where T : BattleUnitModel
+		{
+			List<T> strongestFirst = inventory.OrderByDescending (unit => unit.GetPow ()).ToList ();
+			return strongestFirst.Take (1).Concat (strongestFirst.Where (unit => restriction != null && UnitMeetsRestriction (unit, restriction)).Take (1)).Distinct ();
+		}
+
+		private static bool TeamMeetsRestriction (TeamRestrictionData restriction, HeroModel hero, BeastModel beast, LegionModel legion)
+		{
+			int passing = new BattleUnitModel [] { hero, beast, legion }.Count (unit => UnitMeetsRestriction (unit, restriction));
+			switch (restriction.restrictionTarget) {
+			case RestrictionTarget.ANY:
+				return passing >= 1;
+			case RestrictionTarget.TWO:
+				return passing >= 2;
+			case RestrictionTarget.HERO_ONLY:
+				return UnitMeetsRestriction (hero, restriction);
+			case RestrictionTarget.BEAST_ONLY:
+				return UnitMeetsRestriction (beast, restriction);
+			case RestrictionTarget.LEGION_ONLY:
+				return UnitMeetsRestriction (legion, restriction);
+			}
+			return passing == 3;
+		}
+
+		/// <summary>
+		/// Whether the unit is of the restriction's race (any for NEUTRAL), gender (any for ALL; a
+		/// unit of ALL genders passes either), element (element or element2; any for NONE) and star
+		/// range (any when its max is 0). Nothing in a unit tells its season.
+		/// </summary>
+		private static bool UnitMeetsRestriction (BattleUnitModel unit, TeamRestrictionData restriction)
+		{
+			ArmyUnitDefinitionData definition = unit.definition;
+			IntInterval stars = restriction.requiredStarRange;
+			return (restriction.requiredRace == Races.NEUTRAL || definition.race == restriction.requiredRace)
+				&& (restriction.requiredGender == UnitGenders.ALL || definition.gender == restriction.requiredGender || definition.gender == UnitGenders.ALL)
+				&& (restriction.AllowedElement == UnitElements.NONE || definition.element == restriction.AllowedElement || definition.element2 == restriction.AllowedElement)
+				&& (stars.max == 0 || (definition.rarity >= stars.min && definition.rarity <= stars.max));
+		}
+
+		#endregion
 	}
 }
