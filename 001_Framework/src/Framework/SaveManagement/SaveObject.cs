@@ -1,6 +1,6 @@
 using System;
-using System.Collections.Generic;
 using System.IO;
+using Framework.Data;
 using Newtonsoft.Json;
 using UnityEngine;
 
@@ -8,11 +8,10 @@ namespace Framework.SaveManagement
 {
     /// <summary>
     /// A part of the game state saved as JSON in the file its [Storage] names; public members are
-    /// saved unless marked [JsonIgnore].
+    /// saved unless marked [JsonIgnore]. Its members may keep their values in the property store.
     /// </summary>
-    public abstract class SaveObject
+    public abstract class SaveObject : ProxyWrapper
     {
-        readonly Dictionary<string, object> properties = new Dictionary<string, object>();
         float timeSinceSave;
 
         /// <summary>
@@ -25,19 +24,6 @@ namespace Framework.SaveManagement
 
         public virtual void Initialize()
         {
-        }
-
-        protected T GetProperty<T>(string name)
-        {
-            object value;
-            if (properties.TryGetValue(name, out value) && value is T)
-                return (T)value;
-            return default(T);
-        }
-
-        protected void SetProperty<T>(string name, T value)
-        {
-            properties[name] = value;
         }
 
         static StorageAttribute StorageOf(Type type)
