@@ -17,17 +17,27 @@ namespace UnityEngine
 
         /// <summary>
         /// One frame: waits while the routine's last yield is an unfinished coroutine, else runs it
-        /// to its next yield (null, a request or a WWW, all complete, wait one frame).
+        /// to its next yield (null, a request or a WWW, all complete, wait one frame). A routine
+        /// that throws is logged and stops.
         /// </summary>
         internal void Step()
         {
             Coroutine nested = current as Coroutine;
             if (isDone || (nested != null && !nested.isDone))
                 return;
-            if (routine.MoveNext())
-                current = routine.Current;
-            else
+            try
+            {
+                if (routine.MoveNext())
+                    current = routine.Current;
+                else
+                    isDone = true;
+            }
+            catch (System.Exception e)
+            {
+                // As the engine does: the exception is logged and the coroutine stops.
+                System.Console.Error.WriteLine(e);
                 isDone = true;
+            }
         }
     }
 }

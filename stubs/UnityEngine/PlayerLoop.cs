@@ -1,5 +1,6 @@
 // Stand-in for the engine's (UnityEngine) frame loop: the host, or a test, calls Tick once a frame
 // and Quit at the end; it calls the behaviours' Start, Update and OnApplicationQuit and runs the coroutines.
+// As in the engine, an exception a script throws is logged and the frame goes on.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -67,8 +68,17 @@ namespace UnityEngine
         static void Call(MonoBehaviour behaviour, string name)
         {
             MethodInfo method = behaviour.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
-            if (method != null)
+            if (method == null)
+                return;
+            try
+            {
                 method.Invoke(behaviour, null);
+            }
+            catch (TargetInvocationException e)
+            {
+                // As the engine does: the script's exception is logged and the frame goes on.
+                Console.Error.WriteLine(e.InnerException);
+            }
         }
     }
 }
