@@ -51,15 +51,24 @@ namespace UnityEngine
 
         /// <summary>
         /// Calls the method of that name on each component that has one, with the value when the
-        /// method takes one.
+        /// method takes one; an exception it throws is logged.
         /// </summary>
         public void SendMessage(string methodName, object value)
         {
             foreach (MonoBehaviour component in components)
             {
                 MethodInfo method = component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (method != null)
+                if (method == null)
+                    continue;
+                try
+                {
                     method.Invoke(component, method.GetParameters().Length == 0 ? null : new[] { value });
+                }
+                catch (TargetInvocationException e)
+                {
+                    // As the engine does: the script's exception is logged and the frame goes on.
+                    Console.Error.WriteLine(e.InnerException);
+                }
             }
         }
     }

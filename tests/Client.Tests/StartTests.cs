@@ -40,12 +40,16 @@ namespace Client.Tests
 
             TutorialManager.Instance.FinishTutorial("secondBoat");
             Player.Instance.model.data.coins = 120;
+            float playTime = Player.Instance.model.data.totalPlayTime;
+            PlayerLoop.Tick(2f);
+            Assert.Equal(playTime + 2f, Player.Instance.model.data.totalPlayTime, 3);
             PlayerLoop.Quit();
 
             Boot(saves);
             Assert.True(TutorialManager.Instance.TutorialIsFinished("secondBoat"));
             Assert.False(TutorialManager.Instance.TutorialIsFinished("firstBattleIsComplete"));
             Assert.Equal(120, Player.Instance.model.data.coins);
+            Assert.True(Player.Instance.model.data.totalPlayTime >= playTime + 2f);
             Assert.NotNull(Player.Instance.currentGameValues);
         }
 

@@ -4,6 +4,7 @@ using Framework.LogicManagement;
 using ProtoBuf;
 using SolvaRexData;
 using TheWall.Notifications;
+using TheWallData.Logic;
 using UnityEngine;
 
 namespace TheWall
@@ -47,6 +48,7 @@ namespace TheWall
 		void Update ()
 		{
 			GameLogicProvider.Instance.Update (Time.deltaTime);
+			Player.Instance.model.data.totalPlayTime += Time.deltaTime;
 			NotificationHandler.Instance.RetrieveNotifications ();
 		}
 

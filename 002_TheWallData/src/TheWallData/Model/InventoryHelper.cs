@@ -2,7 +2,6 @@ using UnityEngine;
 using System.Collections.Generic;
 using System.Collections;
 using System.Linq;
-using Framework.ValvaLin;
 using TheWallData.Data;
 using TheWallData.Logic;
 using TheWallData.Interface;
