@@ -173,6 +173,18 @@ namespace Client.Tests
             Assert.Equal(new[] { "beast.boar", "beast.drake", "beast.griffin" },
                 drawn.OfType<CollectionItemModel>().Select(item => item.GetUnitID()).OrderBy(id => id));
             Assert.Contains(drawn.OfType<AddSlotItem>(), header => header.starRange == 8);
+
+            // A rewarded unit has its pow and counts in the collection: no longer drawn as one to collect.
+            var boar = new BeastModelData { beast = new GameDataReference<BeastData> { RefID = "beast.boar" }, level = 3, hpIv = 1, actionIv = 1 };
+            new RewardDataModel(new RewardData { beastModel = boar }).SafeCollect(1, null);
+            new RewardDataModel(new RewardData { hero = new GameDataReference<HeroData> { RefID = "hero.knight" } }).SafeCollect(2, null);
+            Assert.Same(boar, Owned.beastInventory.Last().data);
+            Assert.Equal(14, Owned.heroInventory.Last().GetPow());
+            Assert.Equal(1, CollectionManager.Instance.GetCollectionItemModelForID("beast.boar").totalCollected);
+            Assert.Equal(3, CollectionManager.Instance.GetCollectionItemModelForID("hero.knight").totalCollected);
+            Inventory.RefreshInventory();
+            Assert.Equal(new[] { "beast.drake", "beast.griffin" }, beasts.ScrollArea.Content.Children
+                .Select(element => element.DataContext).OfType<CollectionItemModel>().Select(item => item.GetUnitID()).OrderBy(id => id));
             Inventory.ReleaseInventory();
             beasts.InventoryWindow.Close();
         }

@@ -135,6 +135,11 @@ namespace Client.Tests
             foreach (ObjectiveModel objective in Objectives.allObjectives)
                 objective.isNew = false;
             Assert.Equal(2, Objectives.GetNumberOfInterestingObjective());
+
+            Player.Instance.model.data.coins = 400;
+            Assert.Equal(0, coins.GetPercentage());
+            var noRunScript = new ObjectiveModel { data = new ObjectiveData { GetPercentageScript = "int other() { return 1; }", targetValue = 1 } };
+            Assert.Equal(0, noRunScript.GetPercentage());
         }
 
         [Fact]

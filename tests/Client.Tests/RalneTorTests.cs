@@ -38,6 +38,20 @@ namespace Client.Tests
         }
 
         [Fact]
+        public void ATextIsCompiledOnceAndEachProgramHasItsOwnInstance()
+        {
+            const string text = "int count; int next() { return ++count; }";
+            var first = new RalneTorProgram(text);
+            int assemblies = AppDomain.CurrentDomain.GetAssemblies().Length;
+            var second = new RalneTorProgram(text);
+
+            Assert.Equal(assemblies, AppDomain.CurrentDomain.GetAssemblies().Length);
+            Assert.Equal(1, first.GetFunction("next").CallFunction());
+            Assert.Equal(2, first.GetFunction("next").CallFunction());
+            Assert.Equal(1, second.GetFunction("next").CallFunction());
+        }
+
+        [Fact]
         public void ProgramThatDoesNotCompileLogsTheCompilerAndHasNoFunction()
         {
             var error = new StringWriter();

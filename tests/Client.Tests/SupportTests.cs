@@ -66,6 +66,12 @@ namespace Client.Tests
             Assert.True(Windows.IsOpen("Mail"));
             PlayerLoop.Tick(0.2f);
             Assert.False(Windows.IsOpen("Mail"));
+
+            // A script with no runScript does nothing.
+            mail = SupportMail("int other() { return 1; }");
+            mail.OnButton1Click(OpenMail());
+            Assert.Contains(mail, MailManager.Instance.allMail);
+            Windows.GetOpenWindow("Mail").Close();
         }
 
         [Fact]

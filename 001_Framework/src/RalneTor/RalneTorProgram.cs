@@ -17,12 +17,27 @@ namespace RalneTor
     {
         const string ClassName = "RalneTorScript";
 
+        /// <summary>
+        /// The class each text compiled to, null for a text that doesn't compile: a text is compiled once.
+        /// </summary>
+        static readonly Dictionary<string, Type> compiled = new Dictionary<string, Type>();
+
         object instance;
 
         /// <summary>
         /// A program that doesn't compile is logged with the compiler's errors and declares no function.
+        /// Each program has its own instance of the class its text compiled to.
         /// </summary>
         public RalneTorProgram(string source)
+        {
+            Type type;
+            if (!compiled.TryGetValue(source ?? "", out type))
+                compiled[source ?? ""] = type = Compile(source);
+            if (type != null)
+                instance = Activator.CreateInstance(type);
+        }
+
+        static Type Compile(string source)
         {
             Assembly client = typeof(RalneTorProgram).Assembly;
             IEnumerable<string> namespaces = client.GetExportedTypes().Select(t => t.Namespace).Where(n => n != null)
@@ -42,9 +57,9 @@ namespace RalneTor
                 {
                     Log.Error("RalneTor program does not compile:\n" + string.Join("\n",
                         result.Diagnostics.Where(d => d.Severity == DiagnosticSeverity.Error)));
-                    return;
+                    return null;
                 }
-                instance = Activator.CreateInstance(Assembly.Load(image.ToArray()).GetType(ClassName));
+                return Assembly.Load(image.ToArray()).GetType(ClassName);
             }
         }
 

@@ -74,7 +74,9 @@ namespace TheWallData.Model
 		/// </summary>
 		public void OnButton1Click (TELVETOButton sender)
 		{
-			new RalneTorProgram (onButton1ClickScript).GetFunction ("runScript").CallFunction (this, sender);
+			FunctionDefinition function = new RalneTorProgram (onButton1ClickScript).GetFunction ("runScript");
+			if (function != null)
+				function.CallFunction (this, sender);
 		}
 	}
 }

@@ -53,7 +53,7 @@ namespace TheWallData.Model
 		{
 			if (!string.IsNullOrEmpty (data.GetPercentageScript))
 			{
-				return Math.Min (1f, (RunScript (data.GetPercentageScript) - startValue) / data.targetValue);
+				return Math.Max (0f, Math.Min (1f, (RunScript (data.GetPercentageScript) - startValue) / data.targetValue));
 			}
 			if (!string.IsNullOrEmpty (data.targetTutorialFinished) && TutorialManager.Instance.TutorialIsFinished (data.targetTutorialFinished))
 			{
@@ -63,11 +63,13 @@ namespace TheWallData.Model
 		}
 
 		/// <summary>
-		/// Runs the script's runScript(ObjectiveModel model), which returns a number.
+		/// Runs the script's runScript(ObjectiveModel model), which returns a number; 0 when it gives
+		/// nothing or the script has no runScript.
 		/// </summary>
 		private float RunScript (string script)
 		{
-			return Convert.ToSingle (new RalneTorProgram (script).GetFunction ("runScript").CallFunction (this));
+			FunctionDefinition function = new RalneTorProgram (script).GetFunction ("runScript");
+			return function != null ? Convert.ToSingle (function.CallFunction (this)) : 0;
 		}
 	}
 }
