@@ -58,17 +58,8 @@ namespace UnityEngine
             foreach (MonoBehaviour component in components)
             {
                 MethodInfo method = component.GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-                if (method == null)
-                    continue;
-                try
-                {
-                    method.Invoke(component, method.GetParameters().Length == 0 ? null : new[] { value });
-                }
-                catch (TargetInvocationException e)
-                {
-                    // As the engine does: the script's exception is logged and the frame goes on.
-                    Console.Error.WriteLine(e.InnerException);
-                }
+                if (method != null)
+                    PlayerLoop.Invoke(component, method, method.GetParameters().Length == 0 ? null : new[] { value });
             }
         }
     }

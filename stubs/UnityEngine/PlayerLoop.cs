@@ -68,15 +68,22 @@ namespace UnityEngine
         static void Call(MonoBehaviour behaviour, string name)
         {
             MethodInfo method = behaviour.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, Type.EmptyTypes, null);
-            if (method == null)
-                return;
+            if (method != null)
+                Invoke(behaviour, method, null);
+        }
+
+        /// <summary>
+        /// Calls the behaviour's method; as the engine does, an exception the script throws is logged
+        /// and the frame goes on.
+        /// </summary>
+        internal static void Invoke(MonoBehaviour behaviour, MethodInfo method, object[] args)
+        {
             try
             {
-                method.Invoke(behaviour, null);
+                method.Invoke(behaviour, args);
             }
             catch (TargetInvocationException e)
             {
-                // As the engine does: the script's exception is logged and the frame goes on.
                 Console.Error.WriteLine(e.InnerException);
             }
         }
