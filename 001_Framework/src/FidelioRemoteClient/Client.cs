@@ -74,6 +74,8 @@ namespace FidelioRemoteClient
             {
                 // A synchronous failure resets state at once, so TryConnect reads false and
                 // ConnectFailed reports the remote endpoint.
+                if (_client != null && !IsConnected)
+                    _client.Close();
                 _client = null;
 
                 _tryConnect = false;
@@ -122,6 +124,13 @@ namespace FidelioRemoteClient
             }
             catch (Exception ex)
             {
+                // A failed attempt releases its socket so the next Connect starts clean.
+                if (_client != null && !IsConnected)
+                {
+                    _client.Close();
+                    _client = null;
+                }
+
                  OnConnectFailed(ex.Message);
             }
             finally
