@@ -202,42 +202,48 @@ namespace FidelioRemoteClient
         {
             // The count is read once, and the loop stops at the first failed send; the failed
             // message stays at the head, so order is kept.
-            int count = _pendingMessages.Count;
-            for (int i = 0; i < count; i++)
+            lock (_pendingMessages)
             {
-                PendingMessage message = _pendingMessages.Peek();
-                if (_client.Send(message.Command, message.Parameters))
+                int count = _pendingMessages.Count;
+                for (int i = 0; i < count; i++)
                 {
-                    _pendingMessages.Dequeue();
-                    ReleaseMessage(message);
+                    PendingMessage message = _pendingMessages.Peek();
+                    if (_client.Send(message.Command, message.Parameters))
+                    {
+                        _pendingMessages.Dequeue();
+                        ReleaseMessage(message);
+                    }
+                    else break;
                 }
-                else break;
             }
         }
 
         private void Send(string command, string text, bool queueIfDisconnected)
         {
-            // create and prepare message
-            PendingMessage message = GetAvailableMessage();
-            message.Command = command;
-            // Pooled messages come back with no parameters, so this text is the only one.
-            message.Parameters.Add(text);
+            lock (_pendingMessages)
+            {
+                // create and prepare message
+                PendingMessage message = GetAvailableMessage();
+                message.Command = command;
+                // Pooled messages come back with no parameters, so this text is the only one.
+                message.Parameters.Add(text);
 
-            // if connected, send message
-            if (_client.IsConnected)
-            {
-                // send command to server
-                if (_client.Send(message.Command, message.Parameters))
-                    ReleaseMessage(message);
-            }
-            // else if queue if disconnected, prepare for when client is connected
-            else if (queueIfDisconnected)
-            {
-                _pendingMessages.Enqueue(message);
-                // Checked after each enqueue, so the queue never holds more than MaxHistory once
-                // this returns.
-                if (_pendingMessages.Count > MaxHistory)
-                    ReleaseMessage(_pendingMessages.Dequeue());
+                // if connected, send message
+                if (_client.IsConnected)
+                {
+                    // send command to server
+                    if (_client.Send(message.Command, message.Parameters))
+                        ReleaseMessage(message);
+                }
+                // else if queue if disconnected, prepare for when client is connected
+                else if (queueIfDisconnected)
+                {
+                    _pendingMessages.Enqueue(message);
+                    // Checked after each enqueue, so the queue never holds more than MaxHistory once
+                    // this returns.
+                    if (_pendingMessages.Count > MaxHistory)
+                        ReleaseMessage(_pendingMessages.Dequeue());
+                }
             }
         }
 
