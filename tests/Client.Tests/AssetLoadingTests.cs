@@ -187,6 +187,13 @@ namespace Client.Tests
             Assert.Equal(new[] { "readme:Failed", "pack:Failed" }, told);
             Assert.Null(AssetManager.Instance.GetAsset("docs/readme.md"));
             Assert.Null(AssetManager.Instance.GetAsset("notes.md"));
+
+            // Loaded at once, such a child is logged too and the handler told.
+            WriteBundle("docs/sync.unity3d", "notes.md", "n", "later.txt", "l");
+            log = Logged(() => AssetManager.Instance.Load(new AssetPath("docs/sync.unity3d", AssetOrigin.StreamingAssets),
+                Handler("sync"), "notes.md", "later.txt"));
+            Assert.Contains("Could not get type for extension '.md' in : 'notes.md'", log);
+            Assert.Equal(new[] { "readme:Failed", "pack:Failed", "sync:Failed" }, told);
         }
     }
 }

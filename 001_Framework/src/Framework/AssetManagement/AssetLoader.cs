@@ -200,6 +200,11 @@ namespace Framework.AssetManagement
 
 
 				var type = GetResourceType(path.Extension);
+				if (type == null)
+				{
+					Log.Error("Could not get type for extension '" + path.Extension + "' in : '" + path.Id + "'");
+					continue;
+				}
 				finalAssetInfo.Data = bundle.LoadAsset(path.Source, type);
 			}
 
