@@ -82,6 +82,7 @@ namespace Client.Tests
             string traced = Traced(() => Support.GiveMultiple(100, 5, "", 0, SupportMail(), OpenMail()));
             Assert.Equal(coins + 100, Data.coins);
             Assert.Equal(gems + 5, Data.gems);
+            Assert.Single(traced.Split('\n'), line => line.StartsWith("Tracking CollectSupportMail"));
             Assert.Contains("Tracking CollectSupportMail: COINS=100, GEMS=5", traced);
             Assert.Empty(MailManager.Instance.allMail);
             PlayerLoop.Tick(1.1f);

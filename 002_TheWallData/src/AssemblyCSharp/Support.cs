@@ -20,12 +20,12 @@ namespace AssemblyCSharp
 
         public static void GiveCoins(int quantity, MailModel model, TELVETOButton button)
         {
-            GiveResourceInternal(quantity, Currencies.COINS, model, button, true);
+            GiveResourceInternal(quantity, Currencies.COINS, model, button, true, true);
         }
 
         public static void GiveGems(int quantity, MailModel model, TELVETOButton button)
         {
-            GiveResourceInternal(quantity, Currencies.GEMS, model, button, true);
+            GiveResourceInternal(quantity, Currencies.GEMS, model, button, true, true);
         }
 
         public static void GiveGacha(string gachaId, int gachaQuantity, MailModel model, TELVETOButton button)
@@ -59,23 +59,26 @@ namespace AssemblyCSharp
             return info;
         }
 
-        static void GiveResourceInternal(int quantity, Currencies currency, MailModel model, TELVETOButton button, bool shouldCloseNow)
+        static void GiveResourceInternal(int quantity, Currencies currency, MailModel model, TELVETOButton button, bool shouldCloseNow, bool shouldLog)
         {
             RewardData data = new RewardData();
             data.quantity = quantity;
             data.currency = currency;
             RewardDataModel rewardData = new RewardDataModel(data);
             float displayTime = rewardData.SafeCollect(1, button);
-            // When false, the mail stays and nothing is logged, so the caller logs one combined
-            // event.
+            // When shouldCloseNow is false, the mail stays; when shouldLog is false, nothing is
+            // logged, so the caller logs one combined event.
             if (shouldCloseNow)
             {
                 model.EraseMail();
                 // The close is delayed by the reward display time so the animation can finish.
                 GameInterface.ScheduleClose(button.RootWindow, displayTime);
-                Dictionary<string, object> info = new Dictionary<string, object>();
-                info[currency.ToString()] = quantity;
-                TrackingManager.Instance.LogEvent("CollectSupportMail", info);
+                if (shouldLog)
+                {
+                    Dictionary<string, object> info = new Dictionary<string, object>();
+                    info[currency.ToString()] = quantity;
+                    TrackingManager.Instance.LogEvent("CollectSupportMail", info);
+                }
             }
         }
 
@@ -106,16 +109,16 @@ namespace AssemblyCSharp
             if (coins > 0)
             {
                 info[Currencies.COINS.ToString()] = coins;
-                // Only the last reward granted closes the window, erases the mail and logs. With
+                // Only the last reward granted closes the window and erases the mail. With
                 // coins 100, gems 0 and no gacha, coins close it; with gems too, gems do.
                 bool shouldCoinsCloseWindow = !hasGems && !hasGacha;
-                GiveResourceInternal(coins, Currencies.COINS, model, button, shouldCoinsCloseWindow);
+                GiveResourceInternal(coins, Currencies.COINS, model, button, shouldCoinsCloseWindow, false);
             }
             if (hasGems)
             {
                 info[Currencies.GEMS.ToString()] = gems;
                 bool shouldGemsCloseWindow = !hasGacha;
-                GiveResourceInternal(gems, Currencies.GEMS, model, button, shouldGemsCloseWindow);
+                GiveResourceInternal(gems, Currencies.GEMS, model, button, shouldGemsCloseWindow, false);
             }
             if (hasGacha)
             {
