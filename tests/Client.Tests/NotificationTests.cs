@@ -102,6 +102,7 @@ namespace Client.Tests
             UseBackend(port, "player-1");
             using (StartBackend(port, "player-1", backendLog,
                 Notification(1, "pvp-1", now, new JObject { ["opponentId"] = "rival-7" }),
+                Notification(1, "pvp-2", now, new JObject { ["opponentId"] = "rival-7" }),
                 Notification(2, "mail-old", now.AddHours(-2), new JObject { ["from"] = "Team", ["shortName"] = "Old news" }, 3600),
                 Notification(2, "mail-1", now.AddMinutes(-30), new JObject { ["from"] = "Team", ["shortName"] = "Welcome", ["customButton1String"] = "Claim" }, 3600),
                 Notification(3, "friend-1", now, null),
@@ -124,7 +125,8 @@ namespace Client.Tests
                     Console.SetError(stderr);
                 }
 
-                PvpBattle battle = GameNotificationManager.Instance.pvpAttacks[0];
+                // Two battles against one opponent in one fetch give one attack and one history entry.
+                PvpBattle battle = Assert.Single(GameNotificationManager.Instance.pvpAttacks);
                 Assert.Equal("rival-7", battle.OpponentScore.Owner.PlayerId);
                 Assert.Equal(1250, battle.OpponentScore.Score);
                 Assert.Same(battle, PvPManager.Instance.GetEventModelForCategory("standard").pvpHistory.Single());

@@ -62,7 +62,10 @@ namespace TheWall.Notifications
 			var pvpBattle = new PvpBattle(json, categoryName);
             notif.DataContext = pvpBattle;
    
-			_opponentIds.Add(pvpBattle.OpponentScore.Owner.PlayerId);
+			if (!_latest.ContainsKey(pvpBattle.OpponentScore.Owner.PlayerId))
+			{
+				_opponentIds.Add(pvpBattle.OpponentScore.Owner.PlayerId);
+			}
 			// Keyed by opponent id, so a later battle against the same opponent replaces the
 			// earlier one.
 			_latest[pvpBattle.OpponentScore.Owner.PlayerId] = pvpBattle;
