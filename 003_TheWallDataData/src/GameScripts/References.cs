@@ -562,8 +562,8 @@ namespace TheWallData.Data
 			  low += hpInterval.GetInterpolatedValue(percentage, hpInterpolation, hpIv);
 			  // The cast binds before the multiplication, so the action value loses its fraction
 			  // before being weighted by 5. For example, 40.7 contributes 200, not 203. This line
-			  // passes hpInterpolation as the curve, the same curve used for hp.
-			  low += (int)actionInterval.GetInterpolatedValue(percentage, hpInterpolation, actionIv) * 5;
+			  // passes actionInterpolation as the curve, the one configured for action.
+			  low += (int)actionInterval.GetInterpolatedValue(percentage, actionInterpolation, actionIv) * 5;
 			  // A powFactor of zero or below leaves the sum unscaled, so records that never set
 			  // field 7 (which defaults to 0) keep their raw score. Rounding happens only on this
 			  // branch.
