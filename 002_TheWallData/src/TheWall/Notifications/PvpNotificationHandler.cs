@@ -88,8 +88,8 @@ namespace TheWall.Notifications
                         battle.OpponentScore = opponentScore;
 						GameNotificationManager.Instance.RegisterNewPvpAttackNotification(battle);
 
-                        var modBoatManager = PvPManager.Instance.GetEventModelForCategory("standard");
-                        modBoatManager.AddBattleToPvpHistory(battle);
+                        var eventModel = PvPManager.Instance.GetEventModelForCategory("standard");
+                        eventModel.AddBattleToPvpHistory(battle);
                     }
 
                     _latest = null;

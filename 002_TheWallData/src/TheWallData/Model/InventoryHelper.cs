@@ -498,14 +498,14 @@ namespace TheWallData.Model
 		/// copied back in the new order.
 		/// </summary>
 		public static void SortBattleUnitList(List<BattleUnitModel> battleUnitList, UnitFilter filter) {
-			List<object> causeDotNetHateGenericity = new List<object>(battleUnitList.Count);
+			List<object> objectList = new List<object>(battleUnitList.Count);
 			for (int i = 0; i < battleUnitList.Count; i++) {
-				causeDotNetHateGenericity.Add(battleUnitList[i]);
+				objectList.Add(battleUnitList[i]);
 			}
-			SortBattleUnitList(causeDotNetHateGenericity, filter);
+			SortBattleUnitList(objectList, filter);
 			battleUnitList.Clear();
-			for (int i = 0; i < causeDotNetHateGenericity.Count; i++) {
-				battleUnitList.Add(causeDotNetHateGenericity[i] as BattleUnitModel);
+			for (int i = 0; i < objectList.Count; i++) {
+				battleUnitList.Add(objectList[i] as BattleUnitModel);
 			}
 		}
 
@@ -670,24 +670,24 @@ namespace TheWallData.Model
 		/// </summary>
 		public static BattleTeamModel GetQuickBuildTeam() {
 			TELVETOContainer window = TELVETOWindowManager.Instance.GetOpenWindow("QuickBuild");
-			TELVETOScrollArea area = window.FindChild("ScrollAreaLegion", true) as TELVETOScrollArea;
-			if (area.RetrieveCenteredElement() == null) {
+			TELVETOScrollArea legionArea = window.FindChild("ScrollAreaLegion", true) as TELVETOScrollArea;
+			if (legionArea.RetrieveCenteredElement() == null) {
 				return null;
 			}
-			if (!(area.RetrieveCenteredElement().DataContext is BattleUnitModel)) {
+			if (!(legionArea.RetrieveCenteredElement().DataContext is BattleUnitModel)) {
 				return null;
 			}
-			BattleUnitModel legion = area.RetrieveCenteredElement().DataContext as BattleUnitModel;
-			TELVETOScrollArea area2 = window.FindChild("ScrollAreaBeast", true) as TELVETOScrollArea;
-			if (!(area2.RetrieveCenteredElement().DataContext is BattleUnitModel)) {
+			BattleUnitModel legion = legionArea.RetrieveCenteredElement().DataContext as BattleUnitModel;
+			TELVETOScrollArea beastArea = window.FindChild("ScrollAreaBeast", true) as TELVETOScrollArea;
+			if (!(beastArea.RetrieveCenteredElement().DataContext is BattleUnitModel)) {
 				return null;
 			}
-			BattleUnitModel beast = area2.RetrieveCenteredElement().DataContext as BattleUnitModel;
-			TELVETOScrollArea area3 = window.FindChild("ScrollAreaHero", true) as TELVETOScrollArea;
-			if (!(area3.RetrieveCenteredElement().DataContext is BattleUnitModel)) {
+			BattleUnitModel beast = beastArea.RetrieveCenteredElement().DataContext as BattleUnitModel;
+			TELVETOScrollArea heroArea = window.FindChild("ScrollAreaHero", true) as TELVETOScrollArea;
+			if (!(heroArea.RetrieveCenteredElement().DataContext is BattleUnitModel)) {
 				return null;
 			}
-			BattleUnitModel hero = area3.RetrieveCenteredElement().DataContext as BattleUnitModel;
+			BattleUnitModel hero = heroArea.RetrieveCenteredElement().DataContext as BattleUnitModel;
 			BattleTeamModel team = new BattleTeamModel(hero as HeroModel, beast as BeastModel, legion as LegionModel);
 			return team;
 		}
