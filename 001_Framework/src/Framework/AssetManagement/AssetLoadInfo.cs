@@ -8,7 +8,7 @@ namespace Framework.AssetManagement
 	/// </summary>
 	internal sealed class AssetLoadInfo
 	{
-		private const string BundleExtension = ".unity3d";
+		internal const string BundleExtension = ".unity3d";
 
 		private AssetPath _mainAssets;
 		private List<AssetLoadInfo> _childAssets = new List<AssetLoadInfo>(4);

@@ -37,7 +37,7 @@ namespace Framework.AssetManagement
 								{ ".ttf",    typeof(Font) }
 							  };
 
-			_fileReaderExtension = new[] { ".unity3d" };
+			_fileReaderExtension = new[] { AssetLoadInfo.BundleExtension };
 
 			_defaultProcessor = new DefaultProcessor();
 			_processorsManager = manager;

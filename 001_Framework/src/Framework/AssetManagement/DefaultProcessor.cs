@@ -7,13 +7,11 @@ namespace Framework.AssetManagement
 	/// </summary>
 	internal sealed class DefaultProcessor : IAssetProcessor
 	{
-		private const string BundleExtension = ".unity3d";
-
 		public object Process(string id, object data)
 		{
 			var www = data as WWW;
 			var bytes = www != null ? www.bytes : ((AssetFileReader)data).ReadAllBytes();
-			if (id.EndsWith(BundleExtension)) return AssetBundle.LoadFromMemory(bytes);
+			if (id.EndsWith(AssetLoadInfo.BundleExtension)) return AssetBundle.LoadFromMemory(bytes);
 			return bytes;
 		}
 	}
