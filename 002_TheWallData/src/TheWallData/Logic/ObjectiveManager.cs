@@ -255,7 +255,7 @@ namespace TheWallData.Logic
 			for (int i = PopUpManager.Instance.allPopUp.Count - 1; i >= 0; i--)
 			{
 				TheWallData.Model.PopUpModel popUpModel = PopUpManager.Instance.allPopUp[i];
-				if (popUpModel.DataContext == (object)model)
+				if (popUpModel.DataContext == model)
 				{
 					PopUpManager.Instance.allPopUp.Remove (popUpModel);
 				}

@@ -688,8 +688,7 @@ namespace TheWallData.Model
 				return null;
 			}
 			BattleUnitModel hero = heroArea.RetrieveCenteredElement().DataContext as BattleUnitModel;
-			BattleTeamModel team = new BattleTeamModel(hero as HeroModel, beast as BeastModel, legion as LegionModel);
-			return team;
+			return new BattleTeamModel(hero as HeroModel, beast as BeastModel, legion as LegionModel);
 		}
 
 		public static void RefreshShipStock() {
