@@ -5,12 +5,12 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 {
     #region Sub-Serializer methods
     /// <summary>
-    /// These numbered methods all follow one pattern. Each takes a boxed existing value, or null,
-    /// and the reader. It reads one value of a single enum type from the stream and returns it
-    /// boxed as object. Every method here does the same thing for its own type, so a change to the
-    /// pattern should be made to all of them.
+    /// These methods, one per key from 194 to 251, all follow one pattern. Each takes a boxed
+    /// existing value, or null, and the reader. It reads one value of a single enum type from the
+    /// stream and returns it boxed as object. Every method here does the same thing for its own
+    /// type, so a change to the pattern should be made to all of them.
     /// </summary>
-    internal static object _194(object a, ProtoReader b)
+    internal static object ReadBoxedEffectApplicationTime(object a, ProtoReader b)
     {
         // A null existing value is mapped to 0, so it takes the same path as an existing value
         // whose numeric value is zero. Any non-null a is cast to this enum before the int
@@ -27,7 +27,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadEffectApplicationTime((GameScripts.EffectApplicationTime)a, b);
         }
     }
-    internal static object _195(object a, ProtoReader b)
+    internal static object ReadBoxedUnitGenders(object a, ProtoReader b)
     {
         // The same null-to-zero mapping applies here. A null input and a zero value both start
         // from default(UnitGenders).
@@ -37,7 +37,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadUnitGenders((TheWallData.Data.UnitGenders)a, b);
         }
     }
-    internal static object _196(object a, ProtoReader b)
+    internal static object ReadBoxedAgeGroup(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.AgeGroup)a)))
         {
@@ -45,7 +45,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadAgeGroup((TheWallData.Data.AgeGroup)a, b);
         }
     }
-    internal static object _197(object a, ProtoReader b)
+    internal static object ReadBoxedRaces(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.Races)a)))
         {
@@ -53,7 +53,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadRaces((TheWallData.Data.Races)a, b);
         }
     }
-    internal static object _198(object a, ProtoReader b)
+    internal static object ReadBoxedUnitClasses(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.UnitClasses)a)))
         {
@@ -61,7 +61,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadUnitClasses((TheWallData.Data.UnitClasses)a, b);
         }
     }
-    internal static object _199(object a, ProtoReader b)
+    internal static object ReadBoxedUnitElements(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.UnitElements)a)))
         {
@@ -69,7 +69,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadUnitElements((TheWallData.Data.UnitElements)a, b);
         }
     }
-    internal static object _200(object a, ProtoReader b)
+    internal static object ReadBoxedLegionFormationType(object a, ProtoReader b)
     {
         // The same pattern applies to LegionFormationType. A null input starts from the zero
         // member, and any other value is passed through unchanged.
@@ -79,7 +79,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadLegionFormationType((TheWallData.Data.LegionFormationType)a, b);
         }
     }
-    internal static object _201(object a, ProtoReader b)
+    internal static object ReadBoxedValueInterpolation(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.ValueInterpolation)a)))
         {
@@ -87,7 +87,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadValueInterpolation((TheWallData.Data.ValueInterpolation)a, b);
         }
     }
-    internal static object _202(object a, ProtoReader b)
+    internal static object ReadBoxedBattleEventBehavior(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.BattleEventBehavior)a)))
         {
@@ -95,7 +95,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadBattleEventBehavior((TheWallData.Data.BattleEventBehavior)a, b);
         }
     }
-    internal static object _203(object a, ProtoReader b)
+    internal static object ReadBoxedBattleSide(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.BattleSide)a)))
         {
@@ -103,7 +103,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadBattleSide((TheWallData.Data.BattleSide)a, b);
         }
     }
-    internal static object _204(object a, ProtoReader b)
+    internal static object ReadBoxedBattleTarget(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.BattleTarget)a)))
         {
@@ -111,7 +111,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadBattleTarget((TheWallData.Data.BattleTarget)a, b);
         }
     }
-    internal static object _205(object a, ProtoReader b)
+    internal static object ReadBoxedBattlePriorityTarget(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.BattlePriorityTarget)a)))
         {
@@ -119,7 +119,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadBattlePriorityTarget((TheWallData.Data.BattlePriorityTarget)a, b);
         }
     }
-    internal static object _206(object a, ProtoReader b)
+    internal static object ReadBoxedLocationType(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.LocationType)a)))
         {
@@ -127,7 +127,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadLocationType((TheWallData.Data.LocationType)a, b);
         }
     }
-    internal static object _207(object a, ProtoReader b)
+    internal static object ReadBoxedGameAnimationType(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.GameAnimationType)a)))
         {
@@ -135,7 +135,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadGameAnimationType((TheWallData.Data.GameAnimationType)a, b);
         }
     }
-    internal static object _208(object a, ProtoReader b)
+    internal static object ReadBoxedGenericResourceType(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.GenericResourceType)a)))
         {
@@ -143,7 +143,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadGenericResourceType((TheWallData.Data.GenericResourceType)a, b);
         }
     }
-    internal static object _209(object a, ProtoReader b)
+    internal static object ReadBoxedIslandLocationType(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.IslandLocationType)a)))
         {
@@ -151,7 +151,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadIslandLocationType((TheWallData.Data.IslandLocationType)a, b);
         }
     }
-    internal static object _210(object a, ProtoReader b)
+    internal static object ReadBoxedDisplayActionType(object a, ProtoReader b)
     {
         // The enum here is nested inside LocalNotificationData, so the full nested name has to
         // match in the switch and in both calls. The read method itself is named only by the inner
@@ -162,7 +162,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadDisplayActionType((TheWallData.Data.LocalNotificationData.DisplayActionType)a, b);
         }
     }
-    internal static object _211(object a, ProtoReader b)
+    internal static object ReadBoxedQuestType(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.QuestType)a)))
         {
@@ -170,7 +170,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadQuestType((TheWallData.Data.QuestType)a, b);
         }
     }
-    internal static object _212(object a, ProtoReader b)
+    internal static object ReadBoxedQuestCategory(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.QuestCategory)a)))
         {
@@ -178,7 +178,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadQuestCategory((TheWallData.Data.QuestCategory)a, b);
         }
     }
-    internal static object _213(object a, ProtoReader b)
+    internal static object ReadBoxedAISkillGoal(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.AISkillGoal)a)))
         {
@@ -186,7 +186,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadAISkillGoal((TheWallData.Data.AISkillGoal)a, b);
         }
     }
-    internal static object _214(object a, ProtoReader b)
+    internal static object ReadBoxedAISkillZone(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.AISkillZone)a)))
         {
@@ -194,7 +194,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadAISkillZone((TheWallData.Data.AISkillZone)a, b);
         }
     }
-    internal static object _215(object a, ProtoReader b)
+    internal static object ReadBoxedAISkillPower(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.AISkillPower)a)))
         {
@@ -202,7 +202,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadAISkillPower((TheWallData.Data.AISkillPower)a, b);
         }
     }
-    internal static object _216(object a, ProtoReader b)
+    internal static object ReadBoxedAnimationType(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.AnimationType)a)))
         {
@@ -210,7 +210,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadAnimationType((TheWallData.Data.AnimationType)a, b);
         }
     }
-    internal static object _217(object a, ProtoReader b)
+    internal static object ReadBoxedEaseType(object a, ProtoReader b)
     {
         // This enum comes from the HOTween library rather than from the game's data namespace. The
         // existing value must still be a boxed EaseType, and null still starts from its zero
@@ -221,7 +221,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadEaseType((Holoville.HOTween.EaseType)a, b);
         }
     }
-    internal static object _218(object a, ProtoReader b)
+    internal static object ReadBoxedSpecialObjectType(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.SpecialObjectType)a)))
         {
@@ -229,7 +229,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadSpecialObjectType((TheWallData.Data.SpecialObjectType)a, b);
         }
     }
-    internal static object _219(object a, ProtoReader b)
+    internal static object ReadBoxedActionType(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.ActionType)a)))
         {
@@ -237,7 +237,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadActionType((TheWallData.Data.ActionType)a, b);
         }
     }
-    internal static object _220(object a, ProtoReader b)
+    internal static object ReadBoxedExplosionTarget(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.ExplosionTarget)a)))
         {
@@ -245,7 +245,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadExplosionTarget((TheWallData.Data.ExplosionTarget)a, b);
         }
     }
-    internal static object _221(object a, ProtoReader b)
+    internal static object ReadBoxedTimeType(object a, ProtoReader b)
     {
         // TimeType is nested inside TimeData. A null input starts from default(TimeData.TimeType).
         switch(a == null?0:((int)((TheWallData.Data.TimeData.TimeType)a)))
@@ -254,7 +254,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTimeType((TheWallData.Data.TimeData.TimeType)a, b);
         }
     }
-    internal static object _222(object a, ProtoReader b)
+    internal static object ReadBoxedTimeUnit(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.TimeUnit)a)))
         {
@@ -262,7 +262,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTimeUnit((TheWallData.Data.TimeUnit)a, b);
         }
     }
-    internal static object _223(object a, ProtoReader b)
+    internal static object ReadBoxedTravelEventType(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.TravelEventType)a)))
         {
@@ -270,7 +270,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTravelEventType((TheWallData.Data.TravelEventType)a, b);
         }
     }
-    internal static object _224(object a, ProtoReader b)
+    internal static object ReadBoxedTravelPriorityRoute(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.TravelPriorityRoute)a)))
         {
@@ -278,7 +278,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTravelPriorityRoute((TheWallData.Data.TravelPriorityRoute)a, b);
         }
     }
-    internal static object _225(object a, ProtoReader b)
+    internal static object ReadBoxedTutorialOpeningBehavior(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.TutorialOpeningBehavior)a)))
         {
@@ -286,7 +286,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTutorialOpeningBehavior((TheWallData.Data.TutorialOpeningBehavior)a, b);
         }
     }
-    internal static object _226(object a, ProtoReader b)
+    internal static object ReadBoxedTutorialDisplaySide(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.TutorialDisplaySide)a)))
         {
@@ -294,7 +294,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTutorialDisplaySide((TheWallData.Data.TutorialDisplaySide)a, b);
         }
     }
-    internal static object _227(object a, ProtoReader b)
+    internal static object ReadBoxedIslandType(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.IslandType)a)))
         {
@@ -302,7 +302,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadIslandType((TheWallData.Data.IslandType)a, b);
         }
     }
-    internal static object _228(object a, ProtoReader b)
+    internal static object ReadBoxedShakeBehavior(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.ShakeBehavior)a)))
         {
@@ -310,7 +310,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadShakeBehavior((TheWallData.Data.ShakeBehavior)a, b);
         }
     }
-    internal static object _229(object a, ProtoReader b)
+    internal static object ReadBoxedTechGroup(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.TechGroup)a)))
         {
@@ -318,7 +318,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTechGroup((TheWallData.Data.TechGroup)a, b);
         }
     }
-    internal static object _230(object a, ProtoReader b)
+    internal static object ReadBoxedMissionType(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.MissionType)a)))
         {
@@ -326,7 +326,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadMissionType((TheWallData.Data.MissionType)a, b);
         }
     }
-    internal static object _231(object a, ProtoReader b)
+    internal static object ReadBoxedDynamicCharacter(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.DynamicCharacter)a)))
         {
@@ -334,7 +334,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadDynamicCharacter((TheWallData.Data.DynamicCharacter)a, b);
         }
     }
-    internal static object _232(object a, ProtoReader b)
+    internal static object ReadBoxedSEASON(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.SEASON)a)))
         {
@@ -342,7 +342,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadSEASON((TheWallData.Data.SEASON)a, b);
         }
     }
-    internal static object _233(object a, ProtoReader b)
+    internal static object ReadBoxedRestrictionTarget(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.RestrictionTarget)a)))
         {
@@ -350,7 +350,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadRestrictionTarget((TheWallData.Data.RestrictionTarget)a, b);
         }
     }
-    internal static object _234(object a, ProtoReader b)
+    internal static object ReadBoxedLeaderBoardOnEndBehaviour(object a, ProtoReader b)
     {
         // The three LeaderBoard enums here and below are nested inside LeaderBoardDefinitionData.
         // Each uses its own read method but the same null-to-zero start.
@@ -360,7 +360,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadLeaderBoardOnEndBehaviour((TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardOnEndBehaviour)a, b);
         }
     }
-    internal static object _235(object a, ProtoReader b)
+    internal static object ReadBoxedLeaderBoardUpdateScoreBehaviour(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour)a)))
         {
@@ -368,7 +368,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadLeaderBoardUpdateScoreBehaviour((TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardUpdateScoreBehaviour)a, b);
         }
     }
-    internal static object _236(object a, ProtoReader b)
+    internal static object ReadBoxedLeaderBoardScoreFormat(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardScoreFormat)a)))
         {
@@ -376,7 +376,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadLeaderBoardScoreFormat((TheWallData.Data.LeaderBoardDefinitionData.LeaderBoardScoreFormat)a, b);
         }
     }
-    internal static object _237(object a, ProtoReader b)
+    internal static object ReadBoxedObjectiveType(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((TheWallData.Data.ObjectiveType)a)))
         {
@@ -384,7 +384,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadObjectiveType((TheWallData.Data.ObjectiveType)a, b);
         }
     }
-    internal static object _238(object a, ProtoReader b)
+    internal static object ReadBoxedTELVETOTextAlignment(object a, ProtoReader b)
     {
         // The UI enums from this line through _248 live in Framework.ValvaLin. Their casts must
         // use that namespace, because a boxed value of a differently named enum would not unbox
@@ -395,7 +395,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTELVETOTextAlignment((Framework.ValvaLin.TELVETOTextAlignment)a, b);
         }
     }
-    internal static object _239(object a, ProtoReader b)
+    internal static object ReadBoxedTELVETOLabelOverflow(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((Framework.ValvaLin.TELVETOLabelOverflow)a)))
         {
@@ -403,7 +403,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTELVETOLabelOverflow((Framework.ValvaLin.TELVETOLabelOverflow)a, b);
         }
     }
-    internal static object _240(object a, ProtoReader b)
+    internal static object ReadBoxedTELVETOLabelEffect(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((Framework.ValvaLin.TELVETOLabelEffect)a)))
         {
@@ -411,7 +411,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTELVETOLabelEffect((Framework.ValvaLin.TELVETOLabelEffect)a, b);
         }
     }
-    internal static object _241(object a, ProtoReader b)
+    internal static object ReadBoxedTELVETOStretch(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((Framework.ValvaLin.TELVETOStretch)a)))
         {
@@ -419,7 +419,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTELVETOStretch((Framework.ValvaLin.TELVETOStretch)a, b);
         }
     }
-    internal static object _242(object a, ProtoReader b)
+    internal static object ReadBoxedTELVETOInputType(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((Framework.ValvaLin.TELVETOInputType)a)))
         {
@@ -427,7 +427,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTELVETOInputType((Framework.ValvaLin.TELVETOInputType)a, b);
         }
     }
-    internal static object _243(object a, ProtoReader b)
+    internal static object ReadBoxedTELVETOKeyboardType(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((Framework.ValvaLin.TELVETOKeyboardType)a)))
         {
@@ -435,7 +435,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTELVETOKeyboardType((Framework.ValvaLin.TELVETOKeyboardType)a, b);
         }
     }
-    internal static object _244(object a, ProtoReader b)
+    internal static object ReadBoxedTELVETOValidationType(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((Framework.ValvaLin.TELVETOValidationType)a)))
         {
@@ -443,7 +443,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTELVETOValidationType((Framework.ValvaLin.TELVETOValidationType)a, b);
         }
     }
-    internal static object _245(object a, ProtoReader b)
+    internal static object ReadBoxedTELVETOKeyboardButton(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((Framework.ValvaLin.TELVETOKeyboardButton)a)))
         {
@@ -451,7 +451,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTELVETOKeyboardButton((Framework.ValvaLin.TELVETOKeyboardButton)a, b);
         }
     }
-    internal static object _246(object a, ProtoReader b)
+    internal static object ReadBoxedTELVETOLabelVerticalAlign(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((Framework.ValvaLin.TELVETOLabelVerticalAlign)a)))
         {
@@ -459,7 +459,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTELVETOLabelVerticalAlign((Framework.ValvaLin.TELVETOLabelVerticalAlign)a, b);
         }
     }
-    internal static object _247(object a, ProtoReader b)
+    internal static object ReadBoxedTELVETOScrollMovement(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((Framework.ValvaLin.TELVETOScrollMovement)a)))
         {
@@ -467,7 +467,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
             default: return ReadTELVETOScrollMovement((Framework.ValvaLin.TELVETOScrollMovement)a, b);
         }
     }
-    internal static object _248(object a, ProtoReader b)
+    internal static object ReadBoxedTELVETOScrollBarDirection(object a, ProtoReader b)
     {
         switch(a == null?0:((int)((Framework.ValvaLin.TELVETOScrollBarDirection)a)))
         {
@@ -479,7 +479,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// This entry reads a key/value pair of strings rather than an enum, so it uses a plain null
     /// check instead of a switch on the numeric value.
     /// </summary>
-    internal static object _249(object a, ProtoReader b)
+    internal static object ReadBoxedKVPStringString(object a, ProtoReader b)
     {
         // KeyValuePair is a struct, so a null existing value cannot be unboxed to it. Null is
         // replaced with default(KeyValuePair<string, string>), whose key and value are both null.
@@ -490,7 +490,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// This entry reads a pair of a string key and a PackageInfo value, using the same null
     /// handling as the string pair above.
     /// </summary>
-    internal static object _250(object a, ProtoReader b)
+    internal static object ReadBoxedKVPStringPackageInfo(object a, ProtoReader b)
     {
         // A null existing value becomes default(KeyValuePair<string, PackageInfo>), with a null
         // key and a null PackageInfo. A non-null a must be a boxed pair of exactly these type
@@ -500,7 +500,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// This method returns to the enum pattern, for PackageType in the asset patch namespace.
     /// </summary>
-    internal static object _251(object a, ProtoReader b)
+    internal static object ReadBoxedPackageType(object a, ProtoReader b)
     {
         // A null input and a zero-valued PackageType both start the read from the zero member. Any
         // other value is passed through unchanged.
