@@ -5,7 +5,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// never returns null: an empty message still yields a reference whose Data was never set.
     /// Field 1 holds the referenced data and any other field number is skipped.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.AdditionalPackageData> Read26_GameDataReference_AdditionalPackageData(SolvaRexData.GameDataReference<TheWallData.Data.AdditionalPackageData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.AdditionalPackageData> ReadGameDataReferenceOfAdditionalPackageData(SolvaRexData.GameDataReference<TheWallData.Data.AdditionalPackageData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         // ReadFieldHeader returns 0 at the end of the current message or sub-message, which ends
@@ -117,7 +117,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a BattleSupportData reference in the same way as the AdditionalPackageData reader: the
     /// result is never null, and unknown fields are skipped.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.BattleSupportData> Read28_GameDataReference_BattleSupportData(SolvaRexData.GameDataReference<TheWallData.Data.BattleSupportData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.BattleSupportData> ReadGameDataReferenceOfBattleSupportData(SolvaRexData.GameDataReference<TheWallData.Data.BattleSupportData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -202,7 +202,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a BattleIAData reference and never returns null. Field 1 is merged into any existing
     /// Data, and other fields are skipped.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.BattleIAData> Read30_GameDataReference_BattleIAData(SolvaRexData.GameDataReference<TheWallData.Data.BattleIAData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.BattleIAData> ReadGameDataReferenceOfBattleIAData(SolvaRexData.GameDataReference<TheWallData.Data.BattleIAData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -285,7 +285,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads an ArmyUnitData reference. An empty or unknown-only message still yields a new
     /// registered reference.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.ArmyUnitData> Read32_GameDataReference_ArmyUnitData(SolvaRexData.GameDataReference<TheWallData.Data.ArmyUnitData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.ArmyUnitData> ReadGameDataReferenceOfArmyUnitData(SolvaRexData.GameDataReference<TheWallData.Data.ArmyUnitData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -368,7 +368,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a CitizenData reference. The result is never null, and a null data result keeps the
     /// earlier Data.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.CitizenData> Read34_GameDataReference_CitizenData(SolvaRexData.GameDataReference<TheWallData.Data.CitizenData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.CitizenData> ReadGameDataReferenceOfCitizenData(SolvaRexData.GameDataReference<TheWallData.Data.CitizenData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -449,7 +449,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a CampaignData reference. Field 1 is merged into the existing Data, and unknown fields
     /// are skipped.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.CampaignData> Read36_GameDataReference_CampaignData(SolvaRexData.GameDataReference<TheWallData.Data.CampaignData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.CampaignData> ReadGameDataReferenceOfCampaignData(SolvaRexData.GameDataReference<TheWallData.Data.CampaignData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -529,7 +529,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Reads a CityData reference. The result is never null, even for an empty message.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.CityData> Read38_GameDataReference_CityData(SolvaRexData.GameDataReference<TheWallData.Data.CityData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.CityData> ReadGameDataReferenceOfCityData(SolvaRexData.GameDataReference<TheWallData.Data.CityData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -610,7 +610,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a HeroData reference. Registration happens before the data read, and unknown fields
     /// are skipped.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.HeroData> Read40_GameDataReference_HeroData(SolvaRexData.GameDataReference<TheWallData.Data.HeroData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.HeroData> ReadGameDataReferenceOfHeroData(SolvaRexData.GameDataReference<TheWallData.Data.HeroData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -691,7 +691,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a BeastData reference. The result is never null, and a null data result keeps the
     /// earlier Data.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.BeastData> Read42_GameDataReference_BeastData(SolvaRexData.GameDataReference<TheWallData.Data.BeastData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.BeastData> ReadGameDataReferenceOfBeastData(SolvaRexData.GameDataReference<TheWallData.Data.BeastData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -771,7 +771,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Reads a LegionData reference. The result is never null, and unknown fields are skipped.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.LegionData> Read44_GameDataReference_LegionData(SolvaRexData.GameDataReference<TheWallData.Data.LegionData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.LegionData> ReadGameDataReferenceOfLegionData(SolvaRexData.GameDataReference<TheWallData.Data.LegionData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -852,7 +852,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// Reads a GenericResource reference. The result is never null, and field 1 is merged into any
     /// existing Data.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.GenericResource> Read46_GameDataReference_GenericResource(SolvaRexData.GameDataReference<TheWallData.Data.GenericResource> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.GenericResource> ReadGameDataReferenceOfGenericResource(SolvaRexData.GameDataReference<TheWallData.Data.GenericResource> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)
@@ -932,7 +932,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// Reads a BattleItemData reference. The result is never null, and unknown fields are skipped.
     /// </summary>
-    private static SolvaRexData.GameDataReference<TheWallData.Data.BattleItemData> Read48_GameDataReference_BattleItemData(SolvaRexData.GameDataReference<TheWallData.Data.BattleItemData> instance, ProtoBuf.ProtoReader source)
+    private static SolvaRexData.GameDataReference<TheWallData.Data.BattleItemData> ReadGameDataReferenceOfBattleItemData(SolvaRexData.GameDataReference<TheWallData.Data.BattleItemData> instance, ProtoBuf.ProtoReader source)
     {
         int tag;
         while ((tag = source.ReadFieldHeader()) > 0)

@@ -93,38 +93,38 @@ public sealed partial class ProtobufSerializer : TypeModel
             // Keys 72 to 101 each call the reader of one GameDataReference type argument, so each
             // key must keep the exact generic argument shown. Changing the argument makes the key
             // read a different reference type.
-            case 72: return Read4_GameDataReference_GachaData((SolvaRexData.GameDataReference<global::TheWallData.Data.GachaData>)value, source);
-            case 73: return Read6_GameDataReference_SkillData((SolvaRexData.GameDataReference<global::TheWallData.Data.SkillData>)value, source);
-            case 74: return Read8_GameDataReference_BattleArenaData((SolvaRexData.GameDataReference<global::TheWallData.Data.BattleArenaData>)value, source);
-            case 75: return Read10_GameDataReference_LeaderBoardDefinitionData((SolvaRexData.GameDataReference<global::TheWallData.Data.LeaderBoardDefinitionData>)value, source);
-            case 76: return Read12_GameDataReference_LootPoolData((SolvaRexData.GameDataReference<global::TheWallData.Data.LootPoolData>)value, source);
-            case 77: return Read14_GameDataReference_CraftingCostData((SolvaRexData.GameDataReference<global::TheWallData.Data.CraftingCostData>)value, source);
-            case 78: return Read16_GameDataReference_ArmorData((SolvaRexData.GameDataReference<global::TheWallData.Data.ArmorData>)value, source);
-            case 79: return Read18_GameDataReference_XpTableData((SolvaRexData.GameDataReference<global::TheWallData.Data.XpTableData>)value, source);
-            case 80: return Read20_GameDataReference_UnitClassData((SolvaRexData.GameDataReference<global::TheWallData.Data.UnitClassData>)value, source);
-            case 81: return Read22_GameDataReference_ShareStoryData((SolvaRexData.GameDataReference<global::TheWallData.Data.ShareStoryData>)value, source);
-            case 82: return Read24_GameDataReference_SoundData((SolvaRexData.GameDataReference<Framework.Data.SoundData>)value, source);
-            case 83: return Read26_GameDataReference_AdditionalPackageData((SolvaRexData.GameDataReference<global::TheWallData.Data.AdditionalPackageData>)value, source);
-            case 84: return Read28_GameDataReference_BattleSupportData((SolvaRexData.GameDataReference<global::TheWallData.Data.BattleSupportData>)value, source);
-            case 85: return Read30_GameDataReference_BattleIAData((SolvaRexData.GameDataReference<global::TheWallData.Data.BattleIAData>)value, source);
-            case 86: return Read32_GameDataReference_ArmyUnitData((SolvaRexData.GameDataReference<global::TheWallData.Data.ArmyUnitData>)value, source);
-            case 87: return Read34_GameDataReference_CitizenData((SolvaRexData.GameDataReference<global::TheWallData.Data.CitizenData>)value, source);
-            case 88: return Read36_GameDataReference_CampaignData((SolvaRexData.GameDataReference<global::TheWallData.Data.CampaignData>)value, source);
-            case 89: return Read38_GameDataReference_CityData((SolvaRexData.GameDataReference<global::TheWallData.Data.CityData>)value, source);
-            case 90: return Read40_GameDataReference_HeroData((SolvaRexData.GameDataReference<global::TheWallData.Data.HeroData>)value, source);
-            case 91: return Read42_GameDataReference_BeastData((SolvaRexData.GameDataReference<global::TheWallData.Data.BeastData>)value, source);
-            case 92: return Read44_GameDataReference_LegionData((SolvaRexData.GameDataReference<global::TheWallData.Data.LegionData>)value, source);
-            case 93: return Read46_GameDataReference_GenericResource((SolvaRexData.GameDataReference<global::TheWallData.Data.GenericResource>)value, source);
-            case 94: return Read48_GameDataReference_BattleItemData((SolvaRexData.GameDataReference<global::TheWallData.Data.BattleItemData>)value, source);
-            case 95: return Read50_GameDataReference_HeritageData((SolvaRexData.GameDataReference<global::TheWallData.Data.HeritageData>)value, source);
-            case 96: return Read52_GameDataReference_BuildingData((SolvaRexData.GameDataReference<global::TheWallData.Data.BuildingData>)value, source);
-            case 97: return Read54_GameDataReference_ResearchGroupData((SolvaRexData.GameDataReference<global::TheWallData.Data.ResearchGroupData>)value, source);
-            case 98: return Read56_GameDataReference_BattleSequenceData((SolvaRexData.GameDataReference<global::TheWallData.Data.BattleSequenceData>)value, source);
-            case 99: return Read58_GameDataReference_QuizzPoolData((SolvaRexData.GameDataReference<global::TheWallData.Data.QuizzPoolData>)value, source);
+            case 72: return ReadGameDataReferenceOfGachaData((SolvaRexData.GameDataReference<global::TheWallData.Data.GachaData>)value, source);
+            case 73: return ReadGameDataReferenceOfSkillData((SolvaRexData.GameDataReference<global::TheWallData.Data.SkillData>)value, source);
+            case 74: return ReadGameDataReferenceOfBattleArenaData((SolvaRexData.GameDataReference<global::TheWallData.Data.BattleArenaData>)value, source);
+            case 75: return ReadGameDataReferenceOfLeaderBoardDefinitionData((SolvaRexData.GameDataReference<global::TheWallData.Data.LeaderBoardDefinitionData>)value, source);
+            case 76: return ReadGameDataReferenceOfLootPoolData((SolvaRexData.GameDataReference<global::TheWallData.Data.LootPoolData>)value, source);
+            case 77: return ReadGameDataReferenceOfCraftingCostData((SolvaRexData.GameDataReference<global::TheWallData.Data.CraftingCostData>)value, source);
+            case 78: return ReadGameDataReferenceOfArmorData((SolvaRexData.GameDataReference<global::TheWallData.Data.ArmorData>)value, source);
+            case 79: return ReadGameDataReferenceOfXpTableData((SolvaRexData.GameDataReference<global::TheWallData.Data.XpTableData>)value, source);
+            case 80: return ReadGameDataReferenceOfUnitClassData((SolvaRexData.GameDataReference<global::TheWallData.Data.UnitClassData>)value, source);
+            case 81: return ReadGameDataReferenceOfShareStoryData((SolvaRexData.GameDataReference<global::TheWallData.Data.ShareStoryData>)value, source);
+            case 82: return ReadGameDataReferenceOfSoundData((SolvaRexData.GameDataReference<Framework.Data.SoundData>)value, source);
+            case 83: return ReadGameDataReferenceOfAdditionalPackageData((SolvaRexData.GameDataReference<global::TheWallData.Data.AdditionalPackageData>)value, source);
+            case 84: return ReadGameDataReferenceOfBattleSupportData((SolvaRexData.GameDataReference<global::TheWallData.Data.BattleSupportData>)value, source);
+            case 85: return ReadGameDataReferenceOfBattleIAData((SolvaRexData.GameDataReference<global::TheWallData.Data.BattleIAData>)value, source);
+            case 86: return ReadGameDataReferenceOfArmyUnitData((SolvaRexData.GameDataReference<global::TheWallData.Data.ArmyUnitData>)value, source);
+            case 87: return ReadGameDataReferenceOfCitizenData((SolvaRexData.GameDataReference<global::TheWallData.Data.CitizenData>)value, source);
+            case 88: return ReadGameDataReferenceOfCampaignData((SolvaRexData.GameDataReference<global::TheWallData.Data.CampaignData>)value, source);
+            case 89: return ReadGameDataReferenceOfCityData((SolvaRexData.GameDataReference<global::TheWallData.Data.CityData>)value, source);
+            case 90: return ReadGameDataReferenceOfHeroData((SolvaRexData.GameDataReference<global::TheWallData.Data.HeroData>)value, source);
+            case 91: return ReadGameDataReferenceOfBeastData((SolvaRexData.GameDataReference<global::TheWallData.Data.BeastData>)value, source);
+            case 92: return ReadGameDataReferenceOfLegionData((SolvaRexData.GameDataReference<global::TheWallData.Data.LegionData>)value, source);
+            case 93: return ReadGameDataReferenceOfGenericResource((SolvaRexData.GameDataReference<global::TheWallData.Data.GenericResource>)value, source);
+            case 94: return ReadGameDataReferenceOfBattleItemData((SolvaRexData.GameDataReference<global::TheWallData.Data.BattleItemData>)value, source);
+            case 95: return ReadGameDataReferenceOfHeritageData((SolvaRexData.GameDataReference<global::TheWallData.Data.HeritageData>)value, source);
+            case 96: return ReadGameDataReferenceOfBuildingData((SolvaRexData.GameDataReference<global::TheWallData.Data.BuildingData>)value, source);
+            case 97: return ReadGameDataReferenceOfResearchGroupData((SolvaRexData.GameDataReference<global::TheWallData.Data.ResearchGroupData>)value, source);
+            case 98: return ReadGameDataReferenceOfBattleSequenceData((SolvaRexData.GameDataReference<global::TheWallData.Data.BattleSequenceData>)value, source);
+            case 99: return ReadGameDataReferenceOfQuizzPoolData((SolvaRexData.GameDataReference<global::TheWallData.Data.QuizzPoolData>)value, source);
             // The base GameData record has its own key. The specific data types that appear
             // earlier are not routed through this case, so each keeps its own reader.
-            case 100: return Read60_GameDataReference_QuestData((SolvaRexData.GameDataReference<global::TheWallData.Data.QuestData>)value, source);
-            case 101: return Read62_GameDataReference_ObjectiveData((SolvaRexData.GameDataReference<global::TheWallData.Data.ObjectiveData>)value, source);
+            case 100: return ReadGameDataReferenceOfQuestData((SolvaRexData.GameDataReference<global::TheWallData.Data.QuestData>)value, source);
+            case 101: return ReadGameDataReferenceOfObjectiveData((SolvaRexData.GameDataReference<global::TheWallData.Data.ObjectiveData>)value, source);
             // Keys 102 to 113 and 187 to 188 cover the user-interface layout models. Each key gets
             // its own case even where the model types may be related. A shared case would lose the
             // concrete type that the cast selects.

@@ -651,7 +651,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
     /// <summary>
     /// An empty message yields a reference with no Data assigned by this method.
     /// </summary>
-    private static global::SolvaRexData.GameDataReference<TheWallData.Data.GachaData> Read4_GameDataReference_GachaData(global::SolvaRexData.GameDataReference<TheWallData.Data.GachaData> obj, ProtoBuf.ProtoReader source)
+    private static global::SolvaRexData.GameDataReference<TheWallData.Data.GachaData> ReadGameDataReferenceOfGachaData(global::SolvaRexData.GameDataReference<TheWallData.Data.GachaData> obj, ProtoBuf.ProtoReader source)
     {
         int num;
         while ((num = source.ReadFieldHeader()) > 0)

@@ -12,7 +12,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// number is skipped, so newer data with extra fields still loads. If the stream holds no
 	/// fields, a new empty reference is still returned, so the result is never null.
 	/// </summary>
-	private static SolvaRexData.GameDataReference<TheWallData.Data.HeritageData> Read50_GameDataReference_HeritageData(SolvaRexData.GameDataReference<TheWallData.Data.HeritageData> reference, ProtoBuf.ProtoReader reader)
+	private static SolvaRexData.GameDataReference<TheWallData.Data.HeritageData> ReadGameDataReferenceOfHeritageData(SolvaRexData.GameDataReference<TheWallData.Data.HeritageData> reference, ProtoBuf.ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
@@ -93,7 +93,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// Same layout and null rules as the HeritageData reader: field 1 holds the nested
 	/// BuildingData, and other fields are skipped.
 	/// </summary>
-	private static SolvaRexData.GameDataReference<TheWallData.Data.BuildingData> Read52_GameDataReference_BuildingData(SolvaRexData.GameDataReference<TheWallData.Data.BuildingData> reference, ProtoBuf.ProtoReader reader)
+	private static SolvaRexData.GameDataReference<TheWallData.Data.BuildingData> ReadGameDataReferenceOfBuildingData(SolvaRexData.GameDataReference<TheWallData.Data.BuildingData> reference, ProtoBuf.ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
@@ -154,7 +154,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Same pattern for ResearchGroupData. Field 1 is merged into any existing Data.
 	/// </summary>
-	private static SolvaRexData.GameDataReference<TheWallData.Data.ResearchGroupData> Read54_GameDataReference_ResearchGroupData(SolvaRexData.GameDataReference<TheWallData.Data.ResearchGroupData> reference, ProtoBuf.ProtoReader reader)
+	private static SolvaRexData.GameDataReference<TheWallData.Data.ResearchGroupData> ReadGameDataReferenceOfResearchGroupData(SolvaRexData.GameDataReference<TheWallData.Data.ResearchGroupData> reference, ProtoBuf.ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
@@ -215,7 +215,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Same pattern for BattleSequenceData.
 	/// </summary>
-	private static SolvaRexData.GameDataReference<TheWallData.Data.BattleSequenceData> Read56_GameDataReference_BattleSequenceData(SolvaRexData.GameDataReference<TheWallData.Data.BattleSequenceData> reference, ProtoBuf.ProtoReader reader)
+	private static SolvaRexData.GameDataReference<TheWallData.Data.BattleSequenceData> ReadGameDataReferenceOfBattleSequenceData(SolvaRexData.GameDataReference<TheWallData.Data.BattleSequenceData> reference, ProtoBuf.ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
@@ -276,7 +276,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Same pattern for QuizzPoolData.
 	/// </summary>
-	private static SolvaRexData.GameDataReference<TheWallData.Data.QuizzPoolData> Read58_GameDataReference_QuizzPoolData(SolvaRexData.GameDataReference<TheWallData.Data.QuizzPoolData> reference, ProtoBuf.ProtoReader reader)
+	private static SolvaRexData.GameDataReference<TheWallData.Data.QuizzPoolData> ReadGameDataReferenceOfQuizzPoolData(SolvaRexData.GameDataReference<TheWallData.Data.QuizzPoolData> reference, ProtoBuf.ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
@@ -337,7 +337,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Same pattern for QuestData.
 	/// </summary>
-	private static SolvaRexData.GameDataReference<TheWallData.Data.QuestData> Read60_GameDataReference_QuestData(SolvaRexData.GameDataReference<TheWallData.Data.QuestData> reference, ProtoBuf.ProtoReader reader)
+	private static SolvaRexData.GameDataReference<TheWallData.Data.QuestData> ReadGameDataReferenceOfQuestData(SolvaRexData.GameDataReference<TheWallData.Data.QuestData> reference, ProtoBuf.ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)
@@ -398,7 +398,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
 	/// <summary>
 	/// Same pattern for ObjectiveData.
 	/// </summary>
-	private static SolvaRexData.GameDataReference<TheWallData.Data.ObjectiveData> Read62_GameDataReference_ObjectiveData(SolvaRexData.GameDataReference<TheWallData.Data.ObjectiveData> reference, ProtoBuf.ProtoReader reader)
+	private static SolvaRexData.GameDataReference<TheWallData.Data.ObjectiveData> ReadGameDataReferenceOfObjectiveData(SolvaRexData.GameDataReference<TheWallData.Data.ObjectiveData> reference, ProtoBuf.ProtoReader reader)
 	{
 		int field;
 		while ((field = reader.ReadFieldHeader()) > 0)

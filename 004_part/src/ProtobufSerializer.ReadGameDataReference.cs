@@ -74,7 +74,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					// outer limit. Skipping EndSubItem, or calling it out of order, desynchronises
 					// every field read afterwards.
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.GachaData> value = Read4_GameDataReference_GachaData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.GachaData> value = ReadGameDataReferenceOfGachaData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					// Whatever object the subclass reader returns, including a newly created one,
 					// becomes the current instance, so later fields land on it.
@@ -94,7 +94,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.SkillData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.SkillData> value = Read6_GameDataReference_SkillData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.SkillData> value = ReadGameDataReferenceOfSkillData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -112,7 +112,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.BattleArenaData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.BattleArenaData> value = Read8_GameDataReference_BattleArenaData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.BattleArenaData> value = ReadGameDataReferenceOfBattleArenaData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -127,7 +127,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.LeaderBoardDefinitionData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.LeaderBoardDefinitionData> value = Read10_GameDataReference_LeaderBoardDefinitionData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.LeaderBoardDefinitionData> value = ReadGameDataReferenceOfLeaderBoardDefinitionData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -142,7 +142,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.LootPoolData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.LootPoolData> value = Read12_GameDataReference_LootPoolData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.LootPoolData> value = ReadGameDataReferenceOfLootPoolData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -157,7 +157,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.CraftingCostData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.CraftingCostData> value = Read14_GameDataReference_CraftingCostData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.CraftingCostData> value = ReadGameDataReferenceOfCraftingCostData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -172,7 +172,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.ArmorData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.ArmorData> value = Read16_GameDataReference_ArmorData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.ArmorData> value = ReadGameDataReferenceOfArmorData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -187,7 +187,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.XpTableData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.XpTableData> value = Read18_GameDataReference_XpTableData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.XpTableData> value = ReadGameDataReferenceOfXpTableData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -202,7 +202,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.UnitClassData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.UnitClassData> value = Read20_GameDataReference_UnitClassData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.UnitClassData> value = ReadGameDataReferenceOfUnitClassData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -217,7 +217,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.ShareStoryData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.ShareStoryData> value = Read22_GameDataReference_ShareStoryData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.ShareStoryData> value = ReadGameDataReferenceOfShareStoryData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -234,7 +234,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::Framework.Data.SoundData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::Framework.Data.SoundData> value = Read24_GameDataReference_SoundData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::Framework.Data.SoundData> value = ReadGameDataReferenceOfSoundData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -249,7 +249,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.AdditionalPackageData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.AdditionalPackageData> value = Read26_GameDataReference_AdditionalPackageData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.AdditionalPackageData> value = ReadGameDataReferenceOfAdditionalPackageData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -264,7 +264,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.BattleSupportData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.BattleSupportData> value = Read28_GameDataReference_BattleSupportData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.BattleSupportData> value = ReadGameDataReferenceOfBattleSupportData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -279,7 +279,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.BattleIAData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.BattleIAData> value = Read30_GameDataReference_BattleIAData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.BattleIAData> value = ReadGameDataReferenceOfBattleIAData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -294,7 +294,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.ArmyUnitData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.ArmyUnitData> value = Read32_GameDataReference_ArmyUnitData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.ArmyUnitData> value = ReadGameDataReferenceOfArmyUnitData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -309,7 +309,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.CitizenData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.CitizenData> value = Read34_GameDataReference_CitizenData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.CitizenData> value = ReadGameDataReferenceOfCitizenData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -324,7 +324,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.CampaignData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.CampaignData> value = Read36_GameDataReference_CampaignData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.CampaignData> value = ReadGameDataReferenceOfCampaignData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -339,7 +339,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.CityData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.CityData> value = Read38_GameDataReference_CityData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.CityData> value = ReadGameDataReferenceOfCityData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -354,7 +354,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.HeroData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.HeroData> value = Read40_GameDataReference_HeroData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.HeroData> value = ReadGameDataReferenceOfHeroData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -369,7 +369,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.BeastData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.BeastData> value = Read42_GameDataReference_BeastData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.BeastData> value = ReadGameDataReferenceOfBeastData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -384,7 +384,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.LegionData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.LegionData> value = Read44_GameDataReference_LegionData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.LegionData> value = ReadGameDataReferenceOfLegionData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -399,7 +399,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.GenericResource>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.GenericResource> value = Read46_GameDataReference_GenericResource(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.GenericResource> value = ReadGameDataReferenceOfGenericResource(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -414,7 +414,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.BattleItemData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.BattleItemData> value = Read48_GameDataReference_BattleItemData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.BattleItemData> value = ReadGameDataReferenceOfBattleItemData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -429,7 +429,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.HeritageData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.HeritageData> value = Read50_GameDataReference_HeritageData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.HeritageData> value = ReadGameDataReferenceOfHeritageData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -444,7 +444,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.BuildingData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.BuildingData> value = Read52_GameDataReference_BuildingData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.BuildingData> value = ReadGameDataReferenceOfBuildingData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -459,7 +459,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.ResearchGroupData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.ResearchGroupData> value = Read54_GameDataReference_ResearchGroupData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.ResearchGroupData> value = ReadGameDataReferenceOfResearchGroupData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -474,7 +474,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.BattleSequenceData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.BattleSequenceData> value = Read56_GameDataReference_BattleSequenceData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.BattleSequenceData> value = ReadGameDataReferenceOfBattleSequenceData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -489,7 +489,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.QuizzPoolData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.QuizzPoolData> value = Read58_GameDataReference_QuizzPoolData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.QuizzPoolData> value = ReadGameDataReferenceOfQuizzPoolData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -504,7 +504,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.QuestData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.QuestData> value = Read60_GameDataReference_QuestData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.QuestData> value = ReadGameDataReferenceOfQuestData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;
@@ -522,7 +522,7 @@ public sealed partial class ProtobufSerializer : TypeModel {
 					}
 					newBase = (global::SolvaRexData.GameDataReference<global::TheWallData.Data.ObjectiveData>)instance;
 					SubItemToken token = ProtoReader.StartSubItem(source);
-					global::SolvaRexData.GameDataReference<global::TheWallData.Data.ObjectiveData> value = Read62_GameDataReference_ObjectiveData(newBase, source);
+					global::SolvaRexData.GameDataReference<global::TheWallData.Data.ObjectiveData> value = ReadGameDataReferenceOfObjectiveData(newBase, source);
 					ProtoReader.EndSubItem(token, source);
 					instance = value;
 					break;

@@ -32,7 +32,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<SkillData> Read6_GameDataReference_SkillData(GameDataReference<SkillData> value, ProtoReader reader)
+  private static GameDataReference<SkillData> ReadGameDataReferenceOfSkillData(GameDataReference<SkillData> value, ProtoReader reader)
   {
     int fieldNumber;
     // Fields are read until ReadFieldHeader returns 0, which marks the end of the current message
@@ -106,7 +106,7 @@ public sealed partial class ProtobufSerializer : TypeModel
   /// Same merge rules as the SkillData reader: create lazily, skip unknown fields, never return
   /// null.
   /// </summary>
-  private static GameDataReference<BattleArenaData> Read8_GameDataReference_BattleArenaData(GameDataReference<BattleArenaData> value, ProtoReader reader)
+  private static GameDataReference<BattleArenaData> ReadGameDataReferenceOfBattleArenaData(GameDataReference<BattleArenaData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -160,7 +160,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<LeaderBoardDefinitionData> Read10_GameDataReference_LeaderBoardDefinitionData(GameDataReference<LeaderBoardDefinitionData> value, ProtoReader reader)
+  private static GameDataReference<LeaderBoardDefinitionData> ReadGameDataReferenceOfLeaderBoardDefinitionData(GameDataReference<LeaderBoardDefinitionData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -214,7 +214,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<LootPoolData> Read12_GameDataReference_LootPoolData(GameDataReference<LootPoolData> value, ProtoReader reader)
+  private static GameDataReference<LootPoolData> ReadGameDataReferenceOfLootPoolData(GameDataReference<LootPoolData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -423,7 +423,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<CraftingCostData> Read14_GameDataReference_CraftingCostData(GameDataReference<CraftingCostData> value, ProtoReader reader)
+  private static GameDataReference<CraftingCostData> ReadGameDataReferenceOfCraftingCostData(GameDataReference<CraftingCostData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -477,7 +477,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<ArmorData> Read16_GameDataReference_ArmorData(GameDataReference<ArmorData> value, ProtoReader reader)
+  private static GameDataReference<ArmorData> ReadGameDataReferenceOfArmorData(GameDataReference<ArmorData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -531,7 +531,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<XpTableData> Read18_GameDataReference_XpTableData(GameDataReference<XpTableData> value, ProtoReader reader)
+  private static GameDataReference<XpTableData> ReadGameDataReferenceOfXpTableData(GameDataReference<XpTableData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -585,7 +585,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<UnitClassData> Read20_GameDataReference_UnitClassData(GameDataReference<UnitClassData> value, ProtoReader reader)
+  private static GameDataReference<UnitClassData> ReadGameDataReferenceOfUnitClassData(GameDataReference<UnitClassData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -639,7 +639,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<ShareStoryData> Read22_GameDataReference_ShareStoryData(GameDataReference<ShareStoryData> value, ProtoReader reader)
+  private static GameDataReference<ShareStoryData> ReadGameDataReferenceOfShareStoryData(GameDataReference<ShareStoryData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
@@ -693,7 +693,7 @@ public sealed partial class ProtobufSerializer : TypeModel
     ProtoWriter.EndSubItem(token, writer);
   }
 
-  private static GameDataReference<SoundData> Read24_GameDataReference_SoundData(GameDataReference<SoundData> value, ProtoReader reader)
+  private static GameDataReference<SoundData> ReadGameDataReferenceOfSoundData(GameDataReference<SoundData> value, ProtoReader reader)
   {
     int fieldNumber;
     while ((fieldNumber = reader.ReadFieldHeader()) > 0)
