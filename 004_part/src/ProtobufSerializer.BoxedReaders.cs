@@ -484,7 +484,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // KeyValuePair is a struct, so a null existing value cannot be unboxed to it. Null is
         // replaced with default(KeyValuePair<string, string>), whose key and value are both null.
         // A non-null a must be a boxed KeyValuePair<string, string>, or the cast throws.
-        return a != null ? MergeExistignSS_KVPStringString((System.Collections.Generic.KeyValuePair<string, string>)a, b) : MergeExistignSS_KVPStringString(default(System.Collections.Generic.KeyValuePair<string, string>), b);
+        return a != null ? MergeExistingKVPStringString((System.Collections.Generic.KeyValuePair<string, string>)a, b) : MergeExistingKVPStringString(default(System.Collections.Generic.KeyValuePair<string, string>), b);
     }
     /// <summary>
     /// This entry reads a pair of a string key and a PackageInfo value, using the same null
@@ -495,7 +495,7 @@ public sealed partial class ProtobufSerializer : ProtoBuf.Meta.TypeModel
         // A null existing value becomes default(KeyValuePair<string, PackageInfo>), with a null
         // key and a null PackageInfo. A non-null a must be a boxed pair of exactly these type
         // arguments. The result comes back boxed as a new pair value.
-        return a != null ? MergeExistignSPI_KVPStringPackageInfo((System.Collections.Generic.KeyValuePair<string, Framework.AssetManagement.Patch.PackageInfo>)a, b) : MergeExistignSPI_KVPStringPackageInfo(default(System.Collections.Generic.KeyValuePair<string, Framework.AssetManagement.Patch.PackageInfo>), b);
+        return a != null ? MergeExistingKVPStringPackageInfo((System.Collections.Generic.KeyValuePair<string, Framework.AssetManagement.Patch.PackageInfo>)a, b) : MergeExistingKVPStringPackageInfo(default(System.Collections.Generic.KeyValuePair<string, Framework.AssetManagement.Patch.PackageInfo>), b);
     }
     /// <summary>
     /// This method returns to the enum pattern, for PackageType in the asset patch namespace.

@@ -371,7 +371,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         WriteStringField(2, pair.Value, writer);
     }
 
-    private static KeyValuePair<string, string> MergeExistignSS_KVPStringString(KeyValuePair<string, string> pair, ProtoReader reader)
+    private static KeyValuePair<string, string> MergeExistingKVPStringString(KeyValuePair<string, string> pair, ProtoReader reader)
     {
         string key = pair.Key, value = pair.Value;
         int field;
@@ -390,7 +390,7 @@ public sealed partial class ProtobufSerializer : TypeModel
         WriteSubItem(2, pair.Value, WritePackageInfo, writer);
     }
 
-    private static KeyValuePair<string, PackageInfo> MergeExistignSPI_KVPStringPackageInfo(KeyValuePair<string, PackageInfo> pair, ProtoReader reader)
+    private static KeyValuePair<string, PackageInfo> MergeExistingKVPStringPackageInfo(KeyValuePair<string, PackageInfo> pair, ProtoReader reader)
     {
         string key = pair.Key;
         PackageInfo value = pair.Value;
