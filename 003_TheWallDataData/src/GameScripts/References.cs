@@ -558,22 +558,22 @@ namespace TheWallData.Data
 		  /// null.
 		  /// </summary>
 		  public int GetPowForLevel(float percentage, float hpIv, float actionIv) {
-			  int low = 0;
-			  low += hpInterval.GetInterpolatedValue(percentage, hpInterpolation, hpIv);
+			  int score = 0;
+			  score += hpInterval.GetInterpolatedValue(percentage, hpInterpolation, hpIv);
 			  // The cast binds before the multiplication, so the action value loses its fraction
 			  // before being weighted by 5. For example, 40.7 contributes 200, not 203. This line
 			  // passes actionInterpolation as the curve, the one configured for action.
-			  low += (int)actionInterval.GetInterpolatedValue(percentage, actionInterpolation, actionIv) * 5;
+			  score += (int)actionInterval.GetInterpolatedValue(percentage, actionInterpolation, actionIv) * 5;
 			  // A powFactor of zero or below leaves the sum unscaled, so records that never set
 			  // field 7 (which defaults to 0) keep their raw score. Rounding happens only on this
 			  // branch.
 			  if (powFactor > 0f) {
-				  low = UnityEngine.Mathf.RoundToInt(low * powFactor);
+				  score = UnityEngine.Mathf.RoundToInt(score * powFactor);
 			  }
 			  // Integer division truncates toward zero, so a combined score below 20 yields a
 			  // power of 0. Worked example: hp 1000 and action 40 give 1000 + 200 = 1200; with
 			  // powFactor 1.5 that becomes 1800, and 1800 / 20 = 90.
-			  return low / 20;
+			  return score / 20;
 		  }
 	}
 
