@@ -143,6 +143,7 @@ namespace Client.Tests
             Assert.Same(standard, Inventory.GetInventoryParameters(InventoryType.STANDARD));
             Inventory.ReleaseInventory();
             Inventory.ReleaseInventory();
+            Assert.Equal(7, Listed().Length);
 
             // The restriction buttons, one a restriction the player can choose.
             var filters = (TELVETOScrollArea)standard.FilterContainer;

@@ -329,14 +329,16 @@ namespace TheWallData.Model
 			_items.Clear();
 			if (type == InventoryType.SACRIFICE) 
 			{
-				// restriction is stored on the helper, so it stays MAXED after this returns and
-				// applies to later filtering until changed.
+				// restriction is stored on the helper: MAXED holds only while the sacrifice list is
+				// filtered, then the player's own restriction comes back.
+				UnitRestriction playerRestriction = restriction;
 				restriction = UnitRestriction.MAXED;
 				// The NoReset variant appends without clearing, so heroes, legions and beasts
 				// collect into one list. The list was cleared once above.
 				FilterUnitNoReset<HeroModel>(Player.Instance.model.data.heroInventory, _items, parameters);
 				FilterUnitNoReset<LegionModel>(Player.Instance.model.data.legionInventory, _items, parameters);
 				FilterUnitNoReset<BeastModel>(Player.Instance.model.data.beastInventory, _items, parameters);
+				restriction = playerRestriction;
 				return;
 			}
 
