@@ -277,6 +277,10 @@ namespace Client.Tests
             InventoryHelper.RefreshQuickBuildMenu();
             Assert.Null(InventoryHelper.GetQuickBuildTeam());
             Assert.Equal("???", Label(quickBuild, "PowLabel"));
+            Wheel(quickBuild, "ScrollAreaLegion", Owned.legionInventory[0]);
+            Assert.Null(InventoryHelper.GetQuickBuildTeam());
+            Wheel(quickBuild, "ScrollAreaBeast", Owned.beastInventory[1]);
+            Assert.Null(InventoryHelper.GetQuickBuildTeam());
             Assert.True(quickBuild.FindChild("GachaButton", true).Visible);
             Assert.False(quickBuild.FindChild("InstantButton", true).Visible);
             Assert.Equal(1f, quickBuild.FindChild("PowBar", true).UIGameObject.transform.localScale.x);

@@ -681,11 +681,17 @@ namespace TheWallData.Model
 			}
 			BattleUnitModel legion = legionArea.RetrieveCenteredElement().DataContext as BattleUnitModel;
 			TELVETOScrollArea beastArea = window.FindChild("ScrollAreaBeast", true) as TELVETOScrollArea;
+			if (beastArea.RetrieveCenteredElement() == null) {
+				return null;
+			}
 			if (!(beastArea.RetrieveCenteredElement().DataContext is BattleUnitModel)) {
 				return null;
 			}
 			BattleUnitModel beast = beastArea.RetrieveCenteredElement().DataContext as BattleUnitModel;
 			TELVETOScrollArea heroArea = window.FindChild("ScrollAreaHero", true) as TELVETOScrollArea;
+			if (heroArea.RetrieveCenteredElement() == null) {
+				return null;
+			}
 			if (!(heroArea.RetrieveCenteredElement().DataContext is BattleUnitModel)) {
 				return null;
 			}
